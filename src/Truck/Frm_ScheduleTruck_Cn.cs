@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using Services.Model.Concept;
+using Services.Model.Model;
+using Services.UI.Truck.Model;
+
+namespace Services.UI.Truck
+{
+    /// <summary>
+    /// Mainland variant of the shared schedule form; only the purpose differs.
+    /// </summary>
+    class Frm_ScheduleTruck_Cn : Frm_ScheduleTruck_CnHk  
+    {
+        public Frm_ScheduleTruck_Cn()
+        {
+            // Purpose picks the mainland behaviour in the shared base form.
+            _purpose = Purpose.Cn;
+        }
+    }
+}
