@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using SalesSystem.Sales.SalesOrder;
 using Services.UI.WebClient;
 
 #endregion usings
@@ -61,6 +60,7 @@ namespace Services.UI
 		public static string UserName_Chinese
 		{
 			get { return _UserName_Chinese; }
+			set { _UserName_Chinese = value; }
 		}
 
 		private static string _UserName = "";
@@ -68,6 +68,7 @@ namespace Services.UI
 		public static string UserName
 		{
 			get { return _UserName; }
+			set { _UserName = value; }
 		}
 
 		/// <summary>登陆人员代码和姓名</summary>
@@ -83,6 +84,7 @@ namespace Services.UI
 		public static string ThisEdition
 		{
 			get { return _ThisEdition; }
+			set { _ThisEdition = value; }
 		}
 
 		private static string _CompanyName = "";
@@ -90,6 +92,7 @@ namespace Services.UI
 		public static string CompanyName
 		{
 			get { return _CompanyName; }
+			set { _CompanyName = value; }
 		}
 
 		private static string _CompanyCode = "";
@@ -97,6 +100,7 @@ namespace Services.UI
 		public static string CompanyCode
 		{
 			get { return _CompanyCode; }
+			set { _CompanyCode = value; }
 		}
 
 		/// <summary>登陆公司代码名称</summary>
@@ -155,6 +159,7 @@ namespace Services.UI
 		public static string UserStkCodeName
 		{
 			get { return _UserStkCodeName; }
+			set { _UserStkCodeName = value; }
 		}
 
 		/// <summary>仓库权限</summary>
@@ -232,6 +237,7 @@ namespace Services.UI
 		public static string OptCompanyPower
 		{
 			get { return _OptCompanyPower; }
+			set { _OptCompanyPower = value; }
 		}
 
 		/// <summary>转义SQL字符串中的单引号</summary>

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using SoftBaseUI;
 using Services.DAL;
 using System;
 using System.Collections.Generic;

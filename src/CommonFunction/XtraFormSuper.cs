@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using System.Text;
-using SalesSystem.CommonForSystem;
-using SalesSystem.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
@@ -19,7 +17,6 @@ using Services.MODEL;
 using Services.PUBLIC;
 using Services.MODEL.Models;
 using Services.UI.WebClient;
-using Services.UI.Tasks;
 
 namespace Services.UI.CommonFunction
 {

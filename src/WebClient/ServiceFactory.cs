@@ -5,7 +5,6 @@ using Services.MODEL;
 using System.Reflection;
 using System.Data;
 using Services.PUBLIC;
-using SoftBaseUI;
 using System.Windows.Forms;
 
 namespace Services.UI.WebClient
@@ -70,7 +69,7 @@ namespace Services.UI.WebClient
         /// <param name="method"></param>
         /// <param name="objectParams"></param>
         /// <returns></returns>
-        public DataSet WebServiceCommonMethod(Type classType, string method, Object[] objectParams)
+        public DataSet WebServiceCommonMethod(Type classType, string method, params Object[] objectParams)
         {
             if (CommonData.isTest)
             {
@@ -96,7 +95,7 @@ namespace Services.UI.WebClient
         /// <param name="method"></param>
         /// <param name="objectParams"></param>
         /// <returns></returns>
-        public object WebServiceCommonMethodRtnObject(Type classType, string method, Object[] objectParams)
+        public object WebServiceCommonMethodRtnObject(Type classType, string method, params Object[] objectParams)
         {
             if (CommonData.isTest)
             {

@@ -1,0 +1,94 @@
+// Services.PUBLIC (the program's own library): open/save file dialogs.
+using System.IO;
+using System.Windows.Forms;
+
+namespace Services.PUBLIC
+{
+    /// <summary>
+    /// 文件对话框；取消时返回 ""
+    /// </summary>
+    public static class FileDialogHelper
+    {
+        private const string ExcelFilter = "Excel 文件|*.xls;*.xlsx|所有文件|*.*";
+
+        private static string ShowSave(string title, string filter, string fileName, string defaultExt)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                if (!string.IsNullOrEmpty(title)) dlg.Title = title;
+                if (!string.IsNullOrEmpty(filter)) dlg.Filter = filter;
+                dlg.DefaultExt = defaultExt;
+                dlg.AddExtension = true;
+                dlg.FileName = fileName == null ? "" : Path.GetFileName(fileName);
+                dlg.RestoreDirectory = true;
+                return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : "";
+            }
+        }
+
+        private static OpenFileDialog CreateOpen(string title, string filter, bool restoreDirectory)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            if (!string.IsNullOrEmpty(title)) dlg.Title = title;
+            if (!string.IsNullOrEmpty(filter)) dlg.Filter = filter;
+            dlg.RestoreDirectory = restoreDirectory;
+            return dlg;
+        }
+
+        /// <summary>保存为 Excel 文件，fileName 为默认文件名</summary>
+        public static string SaveExcel(string fileName)
+        {
+            return ShowSave("保存为 Excel", ExcelFilter, fileName, "xls");
+        }
+
+        /// <summary>保存文件：标题、过滤条件（如 "|*.pdf"）、默认文件名</summary>
+        public static string Save(string title, string filter, string fileName)
+        {
+            return ShowSave(title, filter, fileName, "");
+        }
+
+        /// <summary>保存文件，fileName 为默认文件名（取其扩展名为默认扩展名）</summary>
+        public static string SaveFile(string fileName)
+        {
+            string ext = Path.GetExtension(fileName ?? "").TrimStart('.');
+            return ShowSave("保存", string.IsNullOrEmpty(ext) ? "所有文件|*.*" : "*." + ext + "|*." + ext + "|所有文件|*.*", fileName, ext);
+        }
+
+        /// <summary>选择一个 Excel 文件</summary>
+        public static string OpenExcel(bool restoreDirectory = true)
+        {
+            using (OpenFileDialog dlg = CreateOpen("打开 Excel 文件", ExcelFilter, restoreDirectory))
+            {
+                return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : "";
+            }
+        }
+
+        /// <summary>选择一个文件</summary>
+        public static string OpenFile(bool restoreDirectory = true)
+        {
+            using (OpenFileDialog dlg = CreateOpen("打开文件", "所有文件|*.*", restoreDirectory))
+            {
+                return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : "";
+            }
+        }
+
+        /// <summary>选择多个文件，返回以逗号分隔的全路径</summary>
+        public static string OpenMultiselect(string title, string filter, string initialDirectory)
+        {
+            using (OpenFileDialog dlg = CreateOpen(title, filter, true))
+            {
+                dlg.Multiselect = true;
+                if (!string.IsNullOrEmpty(initialDirectory)) dlg.InitialDirectory = initialDirectory;
+                return dlg.ShowDialog() == DialogResult.OK ? string.Join(",", dlg.FileNames) : "";
+            }
+        }
+
+        /// <summary>选择文件夹</summary>
+        public static string OpenDir()
+        {
+            using (FolderBrowserDialog dlg = new FolderBrowserDialog())
+            {
+                return dlg.ShowDialog() == DialogResult.OK ? dlg.SelectedPath : "";
+            }
+        }
+    }
+}

@@ -1,0 +1,175 @@
+// Stand-in for DevExpress.XtraEditors forms and containers: XtraForm, XtraUserControl, XtraMessageBox, LabelControl,
+// SimpleButton, GroupControl, PanelControl, SplitContainerControl, SplitterControl on the matching WinForms controls.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.LookAndFeel
+{
+    /// <summary>Skin settings: kept, not painted.</summary>
+    public class UserLookAndFeel
+    {
+        public string SkinName { get; set; } = "";
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
+        public void SetSkinStyle(string skinName) { SkinName = skinName; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
+    }
+
+    static class AppearanceApply
+    {
+        /// <summary>Carries the used settings of an AppearanceObject over to a control.</summary>
+        internal static void To(AppearanceObject ap, Control c)
+        {
+            if (ap.Options.UseBackColor) c.BackColor = ap.BackColor;
+            if (ap.Options.UseForeColor) c.ForeColor = ap.ForeColor;
+            if (ap.Options.UseFont && ap.Font != null) c.Font = ap.Font;
+        }
+    }
+
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed += (s, e) =>
+            {
+                AppearanceApply.To(Appearance, this);
+                if (Appearance.TextOptions.HAlignment == HorzAlignment.Center) TextAlign = ContentAlignment.MiddleCenter;
+                else if (Appearance.TextOptions.HAlignment == HorzAlignment.Far) TextAlign = ContentAlignment.MiddleRight;
+            };
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
+    }
+
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public class SimpleButton : Button
+    {
+        public SimpleButton()
+        {
+            Appearance.Changed += (s, e) => AppearanceApply.To(Appearance, this);
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    /// <summary>A captioned group box; BorderStyle NoBorder hides the frame and caption.</summary>
+    public class GroupControl : GroupBox
+    {
+        BorderStyles borderStyle;
+        public GroupControl()
+        {
+            Appearance.Changed += (s, e) => AppearanceApply.To(Appearance, this);
+            AppearanceCaption.Changed += (s, e) => AppearanceApply.To(AppearanceCaption, this);
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public bool ShowCaption { get; set; } = true;
+        public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (borderStyle == BorderStyles.NoBorder || !ShowCaption)
+            {
+                e.Graphics.Clear(BackColor);
+                return;
+            }
+            base.OnPaint(e);
+        }
+    }
+
+    public class PanelControl : Panel
+    {
+        BorderStyles borderStyle;
+        public PanelControl()
+        {
+            base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            Appearance.Changed += (s, e) => AppearanceApply.To(Appearance, this);
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+    }
+
+    /// <summary>One side of a SplitContainerControl; shows its Text as a caption when ShowCaption is on.</summary>
+    public class SplitGroupPanel : Panel
+    {
+        readonly Label caption = new Label { Dock = DockStyle.Top, Height = 18, Visible = false, BackColor = SystemColors.ControlDark, ForeColor = SystemColors.ControlLightLight };
+        bool showCaption;
+        public SplitGroupPanel() { Controls.Add(caption); }
+        public bool ShowCaption { get { return showCaption; } set { showCaption = value; caption.Visible = value; } }
+        public override string Text { get { return base.Text; } set { base.Text = value; caption.Text = value; } }
+    }
+
+    /// <summary>Two panels with a splitter between; Horizontal (default) puts them side by side.</summary>
+    public class SplitContainerControl : Control, ISupportInitialize
+    {
+        readonly Splitter splitter = new Splitter();
+        bool horizontal = true;
+        int splitterPosition = 100;
+
+        public SplitContainerControl()
+        {
+            Panel1 = new SplitGroupPanel();
+            Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            Controls.Add(Panel2);
+            Controls.Add(splitter);
+            Controls.Add(Panel1);
+            splitter.SplitterMoved += (s, e) => splitterPosition = horizontal ? Panel1.Width : Panel1.Height;
+            ApplyLayout();
+        }
+
+        public SplitGroupPanel Panel1 { get; }
+        public SplitGroupPanel Panel2 { get; }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool Horizontal { get { return horizontal; } set { horizontal = value; ApplyLayout(); } }
+        public int SplitterPosition { get { return splitterPosition; } set { splitterPosition = value; ApplyLayout(); } }
+
+        void ApplyLayout()
+        {
+            Panel1.Dock = horizontal ? DockStyle.Left : DockStyle.Top;
+            splitter.Dock = Panel1.Dock;
+            if (horizontal) Panel1.Width = splitterPosition; else Panel1.Height = splitterPosition;
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class SplitterControl : Splitter { }
+}

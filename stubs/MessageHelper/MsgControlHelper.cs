@@ -1,0 +1,77 @@
+// Stand-in for the maker's MessageHelper.MsgControlHelper: polls the message-centre URL for the user every
+// DoMsgInterval ms and shows the messages it returns in the host panel.
+using System;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
+
+namespace MessageHelper
+{
+    /// <summary>我的消息：定时向消息中心取当前用户的消息并显示</summary>
+    public class MsgControlHelper
+    {
+        /// <summary>当前用户（代码-姓名）</summary>
+        public string UserIdName = "";
+        /// <summary>消息中心地址</summary>
+        public string _url = "";
+        /// <summary>取消息的间隔（毫秒）</summary>
+        public int DoMsgInterval = 10000;
+        /// <summary>写日志</summary>
+        public Action<string> Log = null;
+
+        private readonly TextBox _txt = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
+        private readonly Timer _timer = new Timer();
+        private string _last = null;
+        private bool _busy = false;
+
+        public MsgControlHelper(Control host)
+        {
+            host.Controls.Add(_txt);
+            _txt.BringToFront();
+            _timer.Tick += (s, e) => Fetch();
+        }
+
+        /// <summary>开始取消息（立即取一次）</summary>
+        public void BeginMsg()
+        {
+            _timer.Interval = Math.Max(1000, DoMsgInterval);
+            _timer.Start();
+            Fetch();
+        }
+
+        /// <summary>停止取消息</summary>
+        public void StopMsg()
+        {
+            _timer.Stop();
+        }
+
+        private void Fetch()
+        {
+            if (_busy || string.IsNullOrEmpty(_url)) return;
+            _busy = true;
+            WebClient wc = new WebClient { Encoding = Encoding.UTF8 };
+            wc.DownloadStringCompleted += (s, e) =>
+            {
+                _busy = false;
+                wc.Dispose();
+                if (e.Error != null)
+                {
+                    if (Log != null) Log("MsgControlHelper: " + e.Error.Message);
+                    return;
+                }
+                if (string.IsNullOrEmpty(e.Result) || e.Result == _last || _txt.IsDisposed) return;
+                _last = e.Result;
+                _txt.AppendText("[" + DateTime.Now.ToString("HH:mm:ss") + "]" + Environment.NewLine + e.Result + Environment.NewLine);
+            };
+            try
+            {
+                wc.DownloadStringAsync(new Uri(_url + (_url.Contains("?") ? "&" : "?") + "user=" + Uri.EscapeDataString(UserIdName ?? "")));
+            }
+            catch (Exception ex)
+            {
+                _busy = false;
+                if (Log != null) Log("MsgControlHelper: " + ex.Message);
+            }
+        }
+    }
+}

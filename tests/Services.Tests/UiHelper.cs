@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Services.Tests
+{
+    /// <summary>Drives forms the way a user would: sets private controls, calls handlers, answers message boxes.</summary>
+    internal static class UiHelper
+    {
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static object Call(object owner, string method, params object[] args)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo mi = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (mi != null) return mi.Invoke(owner, args);
+            }
+            throw new MissingMethodException(owner.GetType().Name, method);
+        }
+
+        /// <summary>Runs the action while closing every message box it shows; returns the captions of the boxes.</summary>
+        public static List<string> AnswerMessageBoxes(Action action)
+        {
+            List<string> seen = new List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Count > 0 ? ToList(Application.OpenForms) : new List<Form>()))
+                {
+                    if (f.GetType().FullName.Contains("MessageBox"))
+                    {
+                        seen.Add(f.Text);
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time is up.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        private static List<Form> ToList(FormCollection forms)
+        {
+            List<Form> list = new List<Form>();
+            foreach (Form f in forms) list.Add(f);
+            return list;
+        }
+    }
+}
