@@ -1,7 +1,3 @@
-using Services.UI.TransForms.Forms.Records;
-using SOP.BaseDataModule.Forms;
-using SOP.LoginModule.Forms;
-using SOP.CustomerServicesModule.StorehouseRecord.VIP;
 using System;
 using System.Drawing;
 using System.ComponentModel;
@@ -10,19 +6,12 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Columns.Access;
-using Services.Public;
 using System.Collections.Generic;
-using Services.BaseFuction;
 using DevExpress.XtraReports.UI;
 using Services.UI.CommonFunction;
 using DevExpress.XtraEditors.Repository;
-using Services.Public.Class;
-using SOP.Session;
 using System.Net.Sockets;
 using DevExpress.Utils;
-using SOP.AccountsPayableModule.Forms;
-using SOP.CustomerServicesModule.CarRecord;
 
 namespace Services.UI
 {

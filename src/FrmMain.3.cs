@@ -4,17 +4,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using MSSql;
-using Services.BLL;
 using Services.UI.Properties;
 using CommonFunctionUI = Services.UI.CommonFunction;
-using CommonFunction = Services.BLL.CommonFunction;
-using Common.Data;
 using Services.MODEL;
 using MessageHelper;
-using Services.MODEL.Basic;
-using Services.MODEL.Sales;
-using Services.MODEL.Store;
 using System.IO;
 using System.Reflection;
 using MyselfFormsControl;
@@ -188,35 +181,6 @@ namespace Services.UI
                     }
                 }
             });
-        }
-        void addFormCloseEvent(string clkID) {
-            var logFileName = @"./usrLogFile";
-            if (!File.Exists(logFileName)) return;
-            List<ClickLogClass> logList = new List<ClickLogClass>();
-            string rowResult = FileTransfer.readFile(logFileName);
-            string[] lines = rowResult.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            foreach (var lin in lines) {
-                string[] cols = lin.Split(',');
-                if (2 <= cols.Length) logList.Add(new ClickLogClass() { ClickID = cols[0], OpenTime = CommonFunctionUI.UIQuery.StrToDate(cols[1]) });
-            }
-            logList.ForEach(log => {
-                if (log.ClickID.Equals(clkID)) {
-                    log.CloseTime = CommonData.ServerTime;
-                    log.IsClosed = true;
-                }
-            });
-            StringBuilder sb = new StringBuilder();
-            logList.ForEach(log => {
-                // Only entries marked closed are written back. IsClosed is not read from the file,
-                // so after this rewrite the file holds only the lines whose ID matches clkID.
-                if (log.IsClosed) {
-                    sb.Append(log.ClickID + ",");
-                    sb.Append(log.OpenTime + ",");
-                    sb.Append(log.CloseTime + ",");
-                    sb.Append(log.CloseTime - log.OpenTime + "\r\n");
-                }
-            });
-            FileTransfer.writeFle(logFileName, sb.ToString());
         }
     }
 

@@ -6,7 +6,6 @@ using System.Text;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;

@@ -9,22 +9,11 @@ using DevExpress.XtraBars;
 
 using Services.UI.CommonFunction;
 using Services.UI.Balance;
-using Services.BaseFORM;
-using Services.BaseFORM.EnumForm;
 using Services.PUBLIC;
 using Services.MODEL.OrderBill;
-using Services.MODEL.Hw;
 using Services.DAL;
-using Services.BLL;
-using Services.BLL.Balance;
-using Services.BLL.Hw;
-using Services.PRINT;
-using Services.UI.Print;
-using Services.BLL.OrderBill;
 
-using Services.BLL.Balance.CheckPriceMsg;
 
-using MODEL_Balance;
 
 namespace Services.UI.OrderBill
 {

@@ -3,7 +3,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Services.DAL.OrderBill;
-using Services.DAL.PubFunction;
 using Services.MODEL.Models;
 using Services.MODEL.OrderBill;
 using Services.PUBLIC;

@@ -5,11 +5,8 @@ using DevExpress.XtraEditors.Controls;
 using Services.PUBLIC;
 using System.Data;
 using DevExpress.XtraNavBar;
-using Services.PUBLIC.OrderBill;
 using Services.MODEL.OrderBill;
 using DevExpress.XtraEditors;
-using Services.UI.BaseData;
-using Services.UI.Pricing;
 
 namespace Services.UI.OrderBill
 {

@@ -7,28 +7,16 @@ using DevExpress.XtraGrid.Views.Grid;
 using Services.MODEL.OrderBill;
 using Services.PUBLIC;
 using Services.UI.CommonFunction;
-using WMS.COMMONUI;
 using System.Data.OleDb;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using WMS.MODEL;
 using DevExpress.XtraGrid.Columns;
-using WebServicePublicMethod;
-using WebServicePublicMethod.PlanService;
 using DevExpress.XtraReports.UI;
-using Services.UI.OrderBill.Report;
-using Services.UI.OrderBill.Export;
 using Services.UI.OrderBill;
 using Services.MODEL;
 using DevExpress.XtraEditors;
 using System.Linq;
-using Services.PUBLIC.PRINTERS;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Card;
-using WMS.UI.Report.Modoer;
-using WMS.UI.Balance.SportsmanReportMerge;
-using DevExpress.XtraEditors.DXErrorProvider;
-using Services.UI.CommonUsingUI;
-using Services.DAO;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Services.UI.OrderBill

@@ -11,19 +11,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 
-using Services.PUBLIC.BSF;
-using Services.PUBLIC.CommonFunction;
 
 using Services.PUBLIC;
-using Services.PUBLIC.CommonVariable;
-using Services.PUBLIC.ExtendMethod;
-using Services.MODEL.Autocompletion;
-using SOP_IFS.Sale;
 using Services.DAL;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 
 namespace Services.UI.OrderBill

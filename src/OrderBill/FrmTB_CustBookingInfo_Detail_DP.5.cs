@@ -13,12 +13,10 @@ using System.Linq;
 
 using Services.MODEL.OrderBill;
 using Services.MODEL;
-using Services.UI.OutBound;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using Services.UI.Balance;
-using Services.DAL.Balance;
 
 using Aspose.Cells;
 using DevExpress.XtraBars;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraEditors.Repository;
@@ -17,12 +16,10 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 
 using Services.PUBLIC;
-using Services.PUBLIC.CommonMethod;
 using MessageHelper;
 using System.Threading;
 using Services.UI.CommonFunction;
 using System.Data.SqlClient;
-using MessageHelper.utlis;
 using Services.MODEL.Models;
 using Services.MODEL.OrderBill;
 

@@ -3,10 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using BillMangement;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using Services.UI.SearchForms;
 using Services.PUBLIC;
 using Services.DAL;
 using Services.DAL.OrderBill;
@@ -15,7 +13,6 @@ using Services.MODEL;
 using Services.MODEL.OrderBill;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
-using SelectAddress;
 namespace Services.UI.OrderBill
 {
     public partial class FrmTB_CustBookingInfo_Detail_DP_B10 : XtraFormSuper

@@ -9,7 +9,6 @@ using Services.DAL.OrderBill;
 using Services.MODEL.Models;
 using Services.MODEL.OrderBill;
 using Services.PUBLIC;
-using Services.UI.Common;
 using Services.UI.CommonFunction;
 using System.Linq;
 

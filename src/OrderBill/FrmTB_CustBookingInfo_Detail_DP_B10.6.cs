@@ -8,22 +8,15 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using Services.BLL;
-using Services.Model;
-using Services.BIZ;
 using Services.UI;
 using Services.UI.CommonFunction;
 using MessageHelper;
 using System.Data.Odbc;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevDataAccess;
-using MyField;
 using System.Drawing.Imaging;
 using Drawing = System.Drawing;
-using System.Data.OracleClient;
 using Services.DAL;
-using Services.DBUtility;
 #endregion
 namespace Services.UI.OrderBill
 {
@@ -34,23 +27,6 @@ namespace Services.UI.OrderBill
         #region 默认构造函数
 
 
-        /// <summary>
-        /// 默认构造函数
-        /// </summary>
-        public FrmTB_CustBookingInfo_Detail_DP_B10(MyFormsControlInfo formInfo, XtraForm aboutToLockWhenOpen, XtraForm aboutToReleaseWhenExit)
-            : base(formInfo, aboutToLockWhenOpen, aboutToReleaseWhenExit)
-
-
-
-
-        {
-
-            InitializeComponent();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-        }
 
 
         private void CloseMainForm(object sender, FormClosedEventArgs e)

@@ -3,15 +3,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using MyControls;
 using DevExpress.XtraEditors.Repository;
 
-using Services.BaseBLL;
 using Services.MODEL;
-using Services.Biz;
 using DevExpress.XtraGrid.Views.Layout;
 
-using ulv=MyselfFormsControl.UserLoginView;
 
 namespace Services.UI.OrderBill
 {

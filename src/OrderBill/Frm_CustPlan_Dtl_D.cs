@@ -1,16 +1,11 @@
 using System.Windows.Forms;
 using Services.UI.CommonFunction;
-using Services.BLL;
 using Services.MODEL;
 using MessageHelper;
-using Services.Model.Common;
-using SOP_IFS.Comm.Comm;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Services.Model.Controls;
 using DevExpress.XtraEditors;
-using Services.UI.Common;
 
 namespace Services.UI.OrderBill
 {

@@ -6,7 +6,6 @@ using System.Text;
 using DevExpress.XtraEditors;
 using Services.DAL.OrderBill;
 using Services.MODEL.OrderBill;
-using Services.PUBLIC.Few;
 
 namespace Services.UI.OrderBill
 {

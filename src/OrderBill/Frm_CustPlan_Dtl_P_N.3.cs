@@ -4,11 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Services.DAL.BaseProvider.BLL;
-using Services.DAL.BaseProvider.Command;
-using Services.PUBLIC.EnumType;
 using Services.UI.CommonFunction;
-using Services.UI.Query;
 using Services.PUBLIC;
 
 

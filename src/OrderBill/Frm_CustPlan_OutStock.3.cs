@@ -5,7 +5,6 @@ using Services.PUBLIC;
 using System.Data;
 using Services.MODEL.OrderBill;
 using Services.MODEL;
-using SoftBaseUI;
 using System.Drawing.Imaging;
 using Services.DAL;
 using Services.DAL.OrderBill;

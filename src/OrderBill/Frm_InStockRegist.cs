@@ -1,7 +1,6 @@
 using Services.MODEL;
 using Services.MODEL.Models;
 using Services.UI.CommonFunction;
-using Services.UI.UIModule.Excel;
 using Services.UI.WebClient;
 using System;
 using System.Collections.Generic;

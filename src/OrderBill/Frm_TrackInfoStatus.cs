@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SalesSystem.Sales.C;
-using AnalyseUI.Util;
 using MessageHelper;
-using SalesSystem.Util;
 using SalesSystem;
-using Services.MODEL.WebService;
 using Services.MODEL;
 
 namespace Services.UI.OrderBill

@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 using Services.MODEL;
-using Services.DAL.MoneyActivity;
-using Services.DAL.Public_Function;
-using Services.UI.BaseObject;
-using Services.UI.Util;
-using Services.UI.Util.FileCommon;
 
 namespace Services.UI.Truck
 {

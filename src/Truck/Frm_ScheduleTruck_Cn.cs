@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Services.Model.Concept;
-using Services.Model.Model;
-using Services.UI.Truck.Model;
 
 namespace Services.UI.Truck
 {

@@ -1,8 +1,5 @@
-using Services.DAL.BaseProvider.BLL;
-using Services.DAL.BaseProvider.Command;
 using Services.PUBLIC;
 using Services.UI.CommonFunction;
-using Services.UI.Query;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Services.UI.Truck

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.Office.Interop.Excel;
-using MODEL_Balance;
 using MyselfFormsControl;
 using SalesSystem.Sales.P;
 using Services.DAL.Receivable;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using SalesSystem.Sales.S;
 using SalesSystem;
 using Services.UI.CommonFunction;
-using Services.UI.CommonFunction.CtrlExtender;
 
 namespace Services.UI.Balance.Receivable
 {

@@ -9,13 +9,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
-using DevExpress.XtraGrid.FilterEditor;
-using Services.PUBLIC.ExTools;
 using MyselfFormsControl;
 using Services.PUBLIC;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
-using SalesSystem.ExportData;
 using Services.UI.CommonFunction;
 using Services.MODEL.Balance.Receivable;
 

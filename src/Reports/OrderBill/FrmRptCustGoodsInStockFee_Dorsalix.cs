@@ -6,10 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Services.MODEL;
-using Services.Public.CommonEnumFile;
-using Services.Public.CommonFiles;
 using MessageHelper;
-using Services.UI.WebService;
 using Services.UI.CommonFunction;
 
 namespace Services.UI.Reports.OrderBill

@@ -10,7 +10,6 @@ namespace DevExpress.XtraBars
         object editValue;
 
         public RepositoryItem Edit { get; set; }
-        public int Width { get; set; }
 
         public object EditValue
         {
@@ -37,7 +36,15 @@ namespace DevExpress.XtraBars
             }
             var cb = new ToolStripComboBox();
             cb.DropDownStyle = combo.TextEditStyle == XtraEditors.Controls.TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            foreach (var i in combo.Items) cb.Items.Add(i);
+            // The combo follows the settings' item list, which callers may refill at run time.
+            EventHandler fill = (s, e) =>
+            {
+                cb.Items.Clear();
+                foreach (var i in combo.Items) cb.Items.Add(i);
+                foreach (var p in Views) if (p.Key == cb) RefreshView(cb, p.Value);
+            };
+            fill(null, null);
+            combo.Items.Changed += fill;
             cb.SelectedIndexChanged += (s, e) => { if (cb.SelectedItem != null) EditValue = cb.SelectedItem; };
             cb.Leave += (s, e) => { if (cb.DropDownStyle == ComboBoxStyle.DropDown) EditValue = cb.Text; };
             return cb;
@@ -47,8 +54,7 @@ namespace DevExpress.XtraBars
         {
             v.Enabled = Enabled;
             v.Available = link.Visible && Visibility != BarItemVisibility.Never;
-            int w = (link.UserDefine & BarLinkUserDefines.Width) != 0 && link.UserWidth > 0 ? link.UserWidth : Width;
-            if (w > 0) { v.AutoSize = false; v.Width = w; }
+            if ((link.UserDefine & BarLinkUserDefines.Width) != 0 && link.UserWidth > 0) { v.AutoSize = false; v.Width = link.UserWidth; }
             var cb = v as ToolStripComboBox;
             if (cb == null) { v.Text = Convert.ToString(editValue); return; }
             if (editValue != null && !cb.Items.Contains(editValue) && cb.DropDownStyle == ComboBoxStyle.DropDownList) cb.Items.Add(editValue);

@@ -88,11 +88,12 @@ namespace DevExpress.XtraBars
         int imageIndex = -1;
         // ToolStrip items that currently show this item, each with the link it stands for.
         internal readonly List<KeyValuePair<ToolStripItem, LinkPersistInfo>> Views = new List<KeyValuePair<ToolStripItem, LinkPersistInfo>>();
+        // The separator drawn before a view whose link begins a group; it shows only with the view.
+        internal readonly Dictionary<ToolStripItem, ToolStripSeparator> Separators = new Dictionary<ToolStripItem, ToolStripSeparator>();
 
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
         public int Id { get; set; }
         public object Tag { get; set; }
-        public string Hint { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarManager Manager { get; set; }
         public string Caption { get { return caption; } set { caption = value ?? ""; RefreshViews(); } }
@@ -148,13 +149,29 @@ namespace DevExpress.XtraBars
         internal void RemoveView(ToolStripItem v)
         {
             Views.RemoveAll(p => p.Key == v);
+            Separators.Remove(v);
             var dd = v as ToolStripDropDownItem;
             if (dd != null) BarSubItem.ClearViews(dd.DropDownItems);
         }
 
         internal void RefreshViews()
         {
-            foreach (var p in Views) RefreshView(p.Key, p.Value);
+            foreach (var p in Views)
+            {
+                RefreshView(p.Key, p.Value);
+                ToolStripSeparator sep;
+                if (Separators.TryGetValue(p.Key, out sep)) sep.Available = p.Key.Available;
+            }
+        }
+
+        /// <summary>Adds the view of link to items, after a separator when the link begins a group.</summary>
+        internal static void AddLink(ToolStripItemCollection items, LinkPersistInfo link, ToolStrip strip, bool menu)
+        {
+            ToolStripSeparator sep = null;
+            if (link.BeginGroup && items.Count > 0) items.Add(sep = new ToolStripSeparator());
+            var v = link.Item.AddView(link, strip, menu);
+            items.Add(v);
+            if (sep != null) { link.Item.Separators[v] = sep; sep.Available = v.Available; }
         }
 
         internal virtual void RefreshView(ToolStripItem v, LinkPersistInfo link)
@@ -168,7 +185,7 @@ namespace DevExpress.XtraBars
                 v.DisplayStyle = image == null || style == BarItemPaintStyle.Caption ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
             else
                 v.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            v.ToolTipText = string.IsNullOrEmpty(Hint) ? link.Caption : Hint;
+            v.ToolTipText = SuperTip != null ? SuperTip.ToString() : link.Caption;
             v.Enabled = enabled;
             v.Available = link.Visible && visibility != BarItemVisibility.Never;
             if (link.UserWidth > 0 && (link.UserDefine & BarLinkUserDefines.Width) != 0) { v.AutoSize = false; v.Width = link.UserWidth; }
@@ -200,7 +217,6 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateView(LinkPersistInfo link, ToolStrip strip, bool menu)
         {
             ToolStripDropDownItem v = menu || strip is MenuStrip ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
-            v.Tag = this;
             Fill(v);
             return v;
         }
@@ -209,12 +225,7 @@ namespace DevExpress.XtraBars
         {
             ClearViews(v.DropDownItems);
             v.DropDownItems.Clear();
-            foreach (var l in links)
-            {
-                if (l.Item == null) continue;
-                if (l.BeginGroup && v.DropDownItems.Count > 0) v.DropDownItems.Add(new ToolStripSeparator());
-                v.DropDownItems.Add(l.Item.AddView(l, v.Owner, true));
-            }
+            foreach (var l in links) if (l.Item != null) AddLink(v.DropDownItems, l, v.Owner, true);
         }
 
         internal static void ClearViews(ToolStripItemCollection items)
@@ -231,8 +242,6 @@ namespace DevExpress.XtraBars
     public partial class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; }
-        public bool AutoSize { get; set; }
-        public int Width { get; set; }
 
         internal override ToolStripItem CreateView(LinkPersistInfo link, ToolStrip strip, bool menu)
         {

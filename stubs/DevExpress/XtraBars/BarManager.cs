@@ -61,12 +61,7 @@ namespace DevExpress.XtraBars
         {
             BarSubItem.ClearViews(Strip.Items);
             Strip.Items.Clear();
-            foreach (var l in links)
-            {
-                if (l.Item == null) continue;
-                if (l.BeginGroup && Strip.Items.Count > 0) Strip.Items.Add(new ToolStripSeparator());
-                Strip.Items.Add(l.Item.AddView(l, Strip, false));
-            }
+            foreach (var l in links) if (l.Item != null) BarItem.AddLink(Strip.Items, l, Strip, false);
         }
     }
 

@@ -44,12 +44,6 @@ namespace DevExpress.XtraBars.Docking
         public ControlContainer() { Dock = System.Windows.Forms.DockStyle.Fill; }
     }
 
-    /// <summary>Holds auto-hidden panels (kept for callers that name the type).</summary>
-    [ToolboxItem(false)]
-    public class AutoHideContainer : Panel
-    {
-    }
-
     /// <summary>A side panel with a caption bar and a close button.</summary>
     public class DockPanel : Panel
     {
@@ -75,11 +69,6 @@ namespace DevExpress.XtraBars.Docking
         public DockingStyle SavedDock { get; set; }
         public int SavedIndex { get; set; }
         public string TabText { get; set; }
-        public DockManager DockManager { get; internal set; }
-        public ControlContainer ControlContainer
-        {
-            get { foreach (Control c in Controls) if (c is ControlContainer) return (ControlContainer)c; return null; }
-        }
 
         public override string Text { get { return base.Text; } set { base.Text = value; caption.Text = value; } }
 
@@ -144,12 +133,11 @@ namespace DevExpress.XtraBars.Docking
         int initCount;
         ContainerControl form;
 
-        public DockManager() { HiddenPanels = new DockPanelCollection(); Panels = new DockPanelCollection(); TopZIndexControls = new System.Collections.Specialized.StringCollection(); }
+        public DockManager() { HiddenPanels = new DockPanelCollection(); TopZIndexControls = new System.Collections.Specialized.StringCollection(); }
         public DockManager(IContainer container) : this() { if (container != null) container.Add(this); }
 
         public int AutoHideSpeed { get; set; }
         public DockPanelCollection HiddenPanels { get; private set; }
-        public DockPanelCollection Panels { get; private set; }
         public System.Collections.Specialized.StringCollection TopZIndexControls { get; private set; }
         public ContainerControl Form { get { return form; } set { form = value; if (initCount == 0) Place(); } }
 
@@ -159,14 +147,12 @@ namespace DevExpress.XtraBars.Docking
         void Place()
         {
             if (form == null) return;
-            foreach (var list in new[] { Panels, HiddenPanels })
-                foreach (var p in list)
-                {
-                    if (p.Parent == form) continue;
-                    p.DockManager = this;
-                    if (list == HiddenPanels) p.Visibility = DockVisibility.Hidden;
-                    DockLayout.PlaceInner(form, p);
-                }
+            foreach (var p in HiddenPanels)
+            {
+                if (p.Parent == form) continue;
+                p.Visibility = DockVisibility.Hidden;
+                DockLayout.PlaceInner(form, p);
+            }
         }
     }
 }

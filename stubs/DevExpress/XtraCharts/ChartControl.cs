@@ -32,16 +32,11 @@ namespace DevExpress.XtraCharts
     }
     public class SideBySideBarSeriesLabel : SeriesLabelBase { }
 
-    public class SeriesPoint
+    internal class SeriesPoint
     {
         public SeriesPoint(object argument, params double[] values) { Argument = argument; Values = values; }
-        public object Argument { get; set; }
-        public double[] Values { get; set; }
-    }
-
-    public class SeriesPointCollection : Collection<SeriesPoint>
-    {
-        public void AddRange(SeriesPoint[] points) { foreach (var p in points) Add(p); }
+        public object Argument;
+        public double[] Values;
     }
 
     public class ValueDataMemberCollection : Collection<string>
@@ -74,16 +69,11 @@ namespace DevExpress.XtraCharts
 
     public class Series : SeriesBase
     {
-        public Series() { Points = new SeriesPointCollection(); Visible = true; }
-        public Series(string name) : this() { Name = name; }
         public string Name { get; set; }
-        public bool Visible { get; set; }
-        public SeriesPointCollection Points { get; private set; }
 
-        /// <summary>The points to draw: those of the bound data source when set, else Points.</summary>
+        /// <summary>The points to draw, one per row of the bound data source.</summary>
         internal List<SeriesPoint> GetPoints()
         {
-            if (DataSource == null) return Points.ToList();
             var list = new List<SeriesPoint>();
             foreach (var row in ListBindingHelper.GetList(DataSource) as System.Collections.IEnumerable ?? new object[0])
             {
@@ -158,7 +148,6 @@ namespace DevExpress.XtraCharts
         public Diagram Diagram { get; set; }
         public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Clear(); Series.AddRange(value); } }
 
-        public void RefreshData() { Invalidate(); }
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
 
@@ -174,7 +163,7 @@ namespace DevExpress.XtraCharts
                 g.DrawString(t.Text ?? "", Font, Brushes.Black, area.Left + (area.Width - size.Width) / 2, area.Top);
                 area.Y += (int)size.Height + 4; area.Height -= (int)size.Height + 4;
             }
-            var shown = Series.Where(s => s.Visible).ToList();
+            var shown = Series.ToList();
             var points = shown.Select(s => s.GetPoints()).ToList();
             // Legend down the right side.
             int legendW = shown.Count == 0 ? 0 : (int)shown.Max(s => g.MeasureString(s.Name ?? "", Font).Width) + 24;

@@ -42,10 +42,9 @@ namespace DevExpress.XtraNavBar
         internal readonly Button Header = new Button { FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Height = 24, TabStop = false };
 
         public NavBarGroup() { Header.Click += (s, e) => Expanded = !Expanded; }
-        public NavBarGroup(string caption) : this() { Caption = caption; }
 
         public string Name { get; set; }
-        public NavBarControl NavBar { get; internal set; }
+        internal NavBarControl NavBar;
         public NavBarGroupStyle GroupStyle { get; set; }
         public int GroupClientHeight { get; set; }
         public NavBarGroupControlContainer ControlContainer { get; set; }

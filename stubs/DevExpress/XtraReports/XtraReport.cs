@@ -178,8 +178,6 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRPanel : XRControl { }
-
     public class Band : XRControl
     {
         public Band() { HeightF = 100; }
@@ -195,7 +193,7 @@ namespace DevExpress.XtraReports.UI
     public class BandCollection : Collection<Band>
     {
         public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
-        public T GetBand<T>() where T : Band { return this.OfType<T>().FirstOrDefault(); }
+        internal T GetBand<T>() where T : Band { return this.OfType<T>().FirstOrDefault(); }
     }
 
     /// <summary>A report: bands laid out down pages of PaperKind (or PageWidth x PageHeight), 1 unit = 1/100 inch.</summary>
@@ -217,11 +215,8 @@ namespace DevExpress.XtraReports.UI
         public PaperKind PaperKind { get; set; }
         public bool Landscape { get; set; }
         public Font Font { get; set; }
-        public object DataSource { get; set; }
-        public string DataMember { get; set; }
         public int PageWidth { get; set; }
         public int PageHeight { get; set; }
-        public int PageCount { get { CreateDocument(); return pages.Count; } }
 
         Size PageSize
         {
@@ -289,11 +284,6 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Writes all pages, one under the other, into one image file.</summary>
         public void ExportToImage(string path, ImageFormat format)
         {
-            using (var s = System.IO.File.Create(path)) ExportToImage(s, format);
-        }
-
-        public void ExportToImage(System.IO.Stream stream, ImageFormat format)
-        {
             CreateDocument();
             var size = PageSize;
             using (var all = new Bitmap(size.Width, size.Height * pages.Count))
@@ -304,7 +294,7 @@ namespace DevExpress.XtraReports.UI
                     g.Clear(Color.White);
                     for (int i = 0; i < pages.Count; i++) using (var p = RenderPage(i)) g.DrawImageUnscaled(p, 0, i * size.Height);
                 }
-                all.Save(stream, format);
+                all.Save(path, format);
             }
         }
 
@@ -329,17 +319,7 @@ namespace DevExpress.XtraReports.UI
 
         public void Print() { using (var doc = CreatePrintDocument()) doc.Print(); }
 
-        public void Print(string printerName)
-        {
-            using (var doc = CreatePrintDocument())
-            {
-                if (!string.IsNullOrEmpty(printerName)) doc.PrinterSettings.PrinterName = printerName;
-                doc.Print();
-            }
-        }
-
         public void ShowPreview() { CreatePreviewForm().Show(); }
-        public DialogResult ShowPreviewDialog() { using (var f = CreatePreviewForm()) return f.ShowDialog(); }
 
         /// <summary>A window with the page images and Print / Save-as-image buttons.</summary>
         Form CreatePreviewForm()

@@ -19,9 +19,6 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : TabPage
     {
         public XtraTabPage() { UseVisualStyleBackColor = true; }
-        public XtraTabPage(string text) : this() { Text = text; }
-        public bool PageVisible { get; set; } = true;
-        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
     }
 
     public class XtraTabPageCollection : IEnumerable<XtraTabPage>
@@ -31,11 +28,7 @@ namespace DevExpress.XtraTab
         public int Count { get { return owner.BasePages.Count; } }
         public XtraTabPage this[int index] { get { return (XtraTabPage)owner.BasePages[index]; } }
         public void Add(XtraTabPage page) { owner.BasePages.Add(page); }
-        public XtraTabPage Add(string text) { var p = new XtraTabPage(text); Add(p); return p; }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        public void Remove(XtraTabPage page) { owner.BasePages.Remove(page); }
-        public bool Contains(XtraTabPage page) { return owner.BasePages.Contains(page); }
-        public int IndexOf(XtraTabPage page) { return owner.BasePages.IndexOf(page); }
         public IEnumerator<XtraTabPage> GetEnumerator() { foreach (TabPage p in owner.BasePages) yield return (XtraTabPage)p; }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }

@@ -64,14 +64,7 @@ namespace DevExpress.XtraTreeList
     }
 }
 
-namespace DevExpress.XtraTreeList.Columns
-{
-    public class TreeListColumn
-    {
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
-    }
-}
+namespace DevExpress.XtraTreeList.Columns { }
 
 namespace DevExpress.XtraTreeList.Nodes
 {
