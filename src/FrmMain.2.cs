@@ -222,7 +222,7 @@ namespace Services.UI
                 // The shortcut passes itself through searchClick and hands the result to
                 // doItemClick; the state argument is unused. Each call of this method adds new
                 // buttons and removes none.
-                button.ItemClick += (send, e) => { SendOrPostCallback_Invoker(s => doItemClick(searchClick((BarButtonItem)send))); };
+                button.ItemClick += (send, e) => { SendOrPostCallback_Invoker(s => doItemClick(searchClick((BarButtonItem)e.Item))); };
 
                 barSubItem_oftenUse.AddItem(button);
 
@@ -244,9 +244,33 @@ namespace Services.UI
                     // moment, so clicks are counted. Buttons added later, such as the shortcut
                     // buttons, get no handler. Calling this method more than once counts each
                     // click that many times.
-                    btn.ItemClick += (send, e) => { SendOrPostCallback_Invoker(state => doItemClick((BarButtonItem)state), send); };
+                    btn.ItemClick += (send, e) => { SendOrPostCallback_Invoker(state => doItemClick((BarButtonItem)state), e.Item); };
                 }
             }
+        }
+
+        /// <summary>
+        /// 在界面线程上（当前点击处理完之后）执行回调
+        /// </summary>
+        private void SendOrPostCallback_Invoker(SendOrPostCallback callback, object state = null)
+        {
+            this.BeginInvoke(callback, state);
+        }
+
+        /// <summary>
+        /// 常用菜单项对应的原菜单：打开其窗口并返回该菜单
+        /// </summary>
+        private BarButtonItem searchClick(BarButtonItem shortCut)
+        {
+            foreach (BarItem item in barManager1.Items)
+            {
+                BarButtonItem btn = item as BarButtonItem;
+                if (btn == null || btn == shortCut || !shortCut.Caption.StartsWith(btn.Caption + "(")) continue;
+                if ((btn.Tag == null ? "" : btn.Tag.ToString()) != (shortCut.Tag == null ? "" : shortCut.Tag.ToString())) continue;
+                btn.PerformClick();
+                return btn;
+            }
+            return shortCut;
         }
 
         private void doItemClick(BarButtonItem btn)
@@ -256,7 +280,7 @@ namespace Services.UI
             // ends in "_3". It only lines up if ShowForm ran before this handler. When a click
             // merely reactivated an existing window, the counter did not move, so the click is
             // credited to the log entry of the last newly opened window.
-            string clkID = Services.PUBLIC.DateTimeMethod.GetLongStr(CommonData.LoginTime) + "_" + (this._menuClkTms - 1);
+            string clkID = Services.PUBLIC.DateTimeMethod.GetLongStr(CommonData.LoginTime) + "_" + (_menuClkTms - 1);
             _clkLogRstCls.LogList.ForEach(
             l =>
             {
@@ -290,6 +314,19 @@ namespace Services.UI
         /// File.CreateText truncates, so the whole file is rewritten with the serialized result
         /// each time. Any failure is swallowed, and the caller never learns a save did not happen.
         /// </summary>
+        /// <summary>
+        /// 对某个窗口的记录执行 action 后保存
+        /// </summary>
+        private void saveClkLog(string clkID, Action<ClickLogClass> action)
+        {
+            _clkLogRstCls.LogList.ForEach(l =>
+            {
+                if (l.ClickID == clkID)
+                    action(l);
+            });
+            saveClkLog();
+        }
+
         private void saveClkLog()
         {
             StreamWriter clkW = null;

@@ -22,6 +22,14 @@ namespace Services.UI
             public List<ClickLogClass> LogList = new List<ClickLogClass>();
 
             public List<ClickLogAnyClass> LogAnyList = new List<ClickLogAnyClass>();
+
+            /// <summary>记录菜单点击：最近一个尚未记录菜单的窗口归于该菜单</summary>
+            public void ClicCount(ClickLogAnyClass any) {
+                ClickLogClass log = LogList.FindLast(l => string.IsNullOrEmpty(l.MenuName));
+                if (null == log) return;
+                log.BtnAny = any;
+                log.MenuName = any.MenuName;
+            }
             public void Computer() {
                 LogAnyList.Clear();
                 // Iterates over a copy because List.ForEach throws if LogList is changed during
@@ -36,9 +44,7 @@ namespace Services.UI
                     } else {
                         ClickLogAnyClass logF = LogAnyList.Find(any => log.MenuName.Equals(any.MenuName));
                         if (null == logF) {
-                            logF = new ClickLogAnyClass() {
-                                MenuName = log.MenuName
-                            };
+                            logF = new ClickLogAnyClass(log.BtnAny.caption, log.BtnAny.tag, 0);
                             LogAnyList.Add(logF);
                         }
                         logF.ClkTms++;
@@ -55,6 +61,19 @@ namespace Services.UI
             }
         }
         class ClickLogAnyClass {
+            public ClickLogAnyClass() { }
+            public ClickLogAnyClass(string caption, string tag, int clkCnt) {
+                this.caption = caption;
+                this.tag = tag;
+                MenuName = caption;
+                ClkTms = clkCnt;
+            }
+            /// <summary>菜单标题</summary>
+            public string caption { get; set; }
+            /// <summary>菜单Tag（窗体名）</summary>
+            public string tag { get; set; }
+            /// <summary>使用次数</summary>
+            public int clkCnt { get { return ClkTms; } }
             private string menuName;
             public string MenuName {
                 get { return menuName; }
@@ -103,6 +122,13 @@ namespace Services.UI
                     closeTime = value;
                 }
             }
+            /// <summary>打开该窗口的菜单（未记录时标题为空）</summary>
+            public ClickLogAnyClass BtnAny { get; set; } = new ClickLogAnyClass();
+            /// <summary>附加标记（来源）</summary>
+            public string MarkTxt { get; set; }
+            public void AddMarkTxt(string txt) {
+                MarkTxt += txt;
+            }
             private bool isClosed;
 
             public bool IsClosed {
@@ -112,76 +138,6 @@ namespace Services.UI
         }
         private static int _menuClkTms = 0;
         public static Form _currentForm = null;
-        void addFormReopenItem(DevExpress.XtraBars.BarButtonItem param) {
-            int lines = 0;
-            int maxLines = 7;
-            ClickLogResultClass lcr = new ClickLogResultClass();
-            string filePath = @"./usrLogFile";
-            // Without a log file, no shortcuts are added.
-            if (!File.Exists(filePath)) return;
-            string rowResult = FileTransfer.readFile(filePath);
-            // Splits only on CRLF, the terminator the writer appends. The empty piece after the
-            // last line fails the two-column test below.
-            string[] lines1 = rowResult.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            foreach (var lin in lines1) {
-                string[] cols = lin.Split(',');
-                // Only the ID and open time are read back; any further columns are ignored.
-                if (2 <= cols.Length) lcr.LogList.Add(new ClickLogClass() { ClickID = cols[0], OpenTime = CommonFunctionUI.UIQuery.StrToDate(cols[1]) });
-            }
-            lcr.LogList.ForEach(log => {
-                // string.Equals(object) matches only when Tag is a string with the same text.
-                if (log.ClickID.Equals(barButtonItem_lateOpen.Tag)) {
-                    log.CloseTime = CommonData.ServerTime;
-                    log.IsClosed = true;
-                }
-            });
-            lcr.Computer();
-            lcr.LogAnyList.ForEach(lAny => {
-                if (string.IsNullOrEmpty(lAny.MenuName)) return;
-                // Adds at most seven shortcuts; lines counts only buttons actually added.
-                if (!(lines < maxLines)) return;
-                foreach (BarItem item in barManager1.Items) {
-                    if (item.GetType().FullName.Contains("DevExpress.XtraBars.BarButtonItem") == true) {
-                        DevExpress.XtraBars.BarButtonItem btn = (DevExpress.XtraBars.BarButtonItem)item;
-                        if (item.Name.Equals(lAny.MenuName)) {
-                            lines++;
-                            DevExpress.XtraBars.BarButtonItem btnNew = new DevExpress.XtraBars.BarButtonItem();
-                            // The suffix gives the copy a name distinct from the original item.
-                            btnNew.Name = lAny.MenuName + "_SysAdd";
-                            btnNew.Caption = item.Caption;
-                            // Only the first five shortcuts get a numbered glyph; the sixth and
-                            // seventh have none.
-                            switch (lines) {
-                                case 1: btnNew.Glyph = Services.UI.Properties.Resources._1; break;
-                                case 2: btnNew.Glyph = Services.UI.Properties.Resources._2; break;
-                                case 3: btnNew.Glyph = Services.UI.Properties.Resources._3; break;
-                                case 4: btnNew.Glyph = Services.UI.Properties.Resources._4; break;
-                                case 5: btnNew.Glyph = Services.UI.Properties.Resources._5; break;
-                            }
-                            // Uses the private handler named after the original item if one
-                            // exists, otherwise the shared handler. Either way it is called with
-                            // the original button as sender, so the shortcut acts like a click on
-                            // that button.
-                            MethodInfo oldFrmEvent = GetType().GetMethod(item.Name + "_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                            if (null != oldFrmEvent)
-                                btnNew.ItemClick += (s, e) => {
-                                    oldFrmEvent.Invoke(this, new object[] { btn, null });
-                                    doItemClick(btn);
-                                };
-                            else
-                                btnNew.ItemClick += (s, e) => {
-                                    barButtonItem_ItemClick(btn, null);
-                                    doItemClick(btn);
-                                };
-                            barSubItem_oftenUse.AddItem(btnNew);
-                            // Stops at the first matching item, so each menu name gives one
-                            // shortcut.
-                            break;
-                        }
-                    }
-                }
-            });
-        }
     }
 
 }

@@ -18,7 +18,7 @@ namespace Services.PUBLIC
         }
 
         /// <summary>不是 null、DBNull，也不是空字符串</summary>
-        public static bool IsNotNullAndEmpty(object obj)
+        public static bool IsNotNullAndEmpty(this object obj)
         {
             return !IsNullOrEmpty(obj);
         }

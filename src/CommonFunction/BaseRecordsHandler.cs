@@ -212,12 +212,14 @@ namespace Services.UI.CommonFunction
                         sql = "SELECT TOP 100 [STK_CODE] Code ,[STK_DESC] Name FROM [TB_BaseWareHouseInfo] WHERE 1=1 {1} AND STK_CODE LIKE '%{0}%' OR STK_DESC LIKE '%{0}%'";
                         break;
                     case RecordType.T_custExisting:
+                    case RecordType.Customer:
                         sql = "SELECT TOP 100 [Cust_Code] Code, [Cust_Name] Name,Cust_Name_Eng EngNm  FROM [dbo].[T_custExisting] WHERE  1=1 {1} AND  (Cust_Code LIKE '%{0}%'  OR Cust_Name  LIKE '%{0}%'  OR Cust_Name_Eng LIKE '%{0}%')  AND Cust_BalanceType='结算客户' AND IsDelete <> 'Y' AND System_State <> 'N' AND RepeatIsAuditing = 'Y'  ORDER BY Cust_Code";
                         break;
                     case RecordType.T_custExisting_Quote:
                         sql = "SELECT TOP 100 [RP_Cust_Code] Code, [RP_Cust_Name] Name,Cust_Name_Eng EngNm FROM [dbo].[V_SalesPriceLine] WHERE  1=1 {1} AND  (RP_Cust_Code LIKE '%{0}%'  OR RP_Cust_Name  LIKE '%{0}%' OR Cust_Name_Eng LIKE '%{0}%')   GROUP BY RP_Cust_Code,RP_Cust_Name,Cust_Name_Eng ORDER BY RP_Cust_Code,RP_Cust_Name,Cust_Name_Eng";
                         break;
                     case RecordType.T_custBussines:
+                    case RecordType.CustExisting_All:
                         sql = "SELECT TOP 100 [Cust_Code] Code, [Cust_Name] Name,Cust_Name_Eng EngNm  FROM [dbo].[T_custExisting] WHERE  1=1 {1} AND  (Cust_Code LIKE '%{0}%'  OR Cust_Name  LIKE '%{0}%' OR Cust_Name_Eng LIKE '%{0}%')  AND System_State IN ('Y') ORDER BY Cust_Code";
                         break;
                     case RecordType.T_sysUse_Company:
@@ -231,6 +233,7 @@ namespace Services.UI.CommonFunction
                         break;
                     case RecordType.T_TransCompany_Info:
                     case RecordType.T_TransCompany_Info_quote:
+                    case RecordType.Vend:
                         sql = "SELECT TOP 100  Company_Code Code,Company_Short Name FROM dbo.T_TransCompany_Info WHERE   1=1 and ISNULL(System_State,'')='Y' {1} AND (Company_Code LIKE '%{0}%' OR Company_Short LIKE '%{0}%' )  ORDER BY Company_Code";
                         break;
                     case RecordType.Default:
@@ -384,7 +387,7 @@ namespace Services.UI.CommonFunction
         /// </summary>
         /// <param name="recordType"></param>
         /// <param name="controls"></param>
-        public void BindingControl(RecordType recordType, System.Windows.Forms.Control[] controls)
+        public void BindingControl(RecordType recordType, params System.Windows.Forms.Control[] controls)
         {
             if (controls.Length < 1) throw new Exception("传递参数不能为空。");
             this.controls = controls;
@@ -479,6 +482,12 @@ FROM    dbo.T_transVehicle_Info v LEFT JOIN dbo.T_TransCompany_Info c ON c.Compa
             T_transVehicle_Info,
             T_TransCompany_Info,
             T_TransCompany_Info_quote,
+            /// <summary>供应商</summary>
+            Vend,
+            /// <summary>委托（结算）客户</summary>
+            Customer,
+            /// <summary>全部客户</summary>
+            CustExisting_All,
             Default
 
         }

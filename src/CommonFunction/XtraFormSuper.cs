@@ -37,6 +37,8 @@ namespace Services.UI.CommonFunction
         public PageControls _pageControls;
         private bool _pressCtrlV = false;
         public ServiceFactory WebService = ServiceFactory.getInstance();
+        /// <summary>窗口的打开来源，关闭时记入使用日志</summary>
+        public string _funcSource = "";
         public System.Windows.Forms.Form _form = null;
         public System.Windows.Forms.BindingSource _binds = null;
         List<Mdl_BaseAddressInfo> _FbaAddressList = null;
@@ -1890,7 +1892,7 @@ namespace Services.UI.CommonFunction
         /// 弹出单下拉列表 库房
         /// </summary>
         /// <param name="combobox"></param>
-        public void InitComboxList_Stock(ComboBoxEdit[] coms)
+        public void InitComboxList_Stock(params ComboBoxEdit[] coms)
         {
             foreach(ComboBoxEdit combobox in coms)
             {

@@ -682,6 +682,71 @@ namespace Services.UI.OrderBill
         {
             groupControl_Cancel.Visible = false;
         }
+
+        /// <summary>
+        /// 放空收费：保存放空项目与备注
+        /// </summary>
+        private void btn_Cancel_OK_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(textBox_wbNo.Text)) return;
+            object rt = WebService.WebServiceCommonMethodRtnObject(typeof(DAL_TB_CustBookingInfo), "CancelFree",
+                textBox_wbNo.Text, cmb_Cancel_items.Text, txt_Cancel_Rmk.Text, CommonData.UserIdName);
+            if (!ReturnValuesClass.Deserialize(rt).ShowMessage()) return;
+            groupControl_Cancel.Visible = false;
+            query();
+        }
+        #endregion
+
+        #region 调整收费重量
+        private void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DataRow dr = getSelectedRow();
+            if (null == dr) return;
+            if (dr["BK_STATUS"].ToString().Trim() == "Y")
+            {
+                MessageBox.Show("运单已审核，不能操作。");
+                return;
+            }
+            groupControl4.Visible = true;
+            txt_BK_WB_NO.Text = dr["BK_WB_NO"].ToString();
+            txt_BK_INVNO_List2.Text = dr["BK_InvNo_List"].ToString();
+            txt_BK_ToT_VOL.Text = dr["BK_ToT_VOL"].ToString();
+            txt_BK_ToT_WT.Text = dr["BK_ToT_WT"].ToString();
+            txt_BK_ToT_VOL_WT.Text = dr["BK_ToT_VOL_WT"].ToString();
+            txt_BK_ToT_CHG_WT.Text = dr["BK_ToT_CHG_WT"].ToString();
+            txt_BK_RPT_SPECList.Text = dr["BK_RPT_SPECList"].ToString();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            groupControl4.Visible = false;
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txt_BK_WB_NO.Text)) return;
+            decimal vol, wt, volWt, chgWt;
+            if (!decimal.TryParse(txt_BK_ToT_VOL.Text, out vol) || !decimal.TryParse(txt_BK_ToT_WT.Text, out wt)
+                || !decimal.TryParse(txt_BK_ToT_VOL_WT.Text, out volWt) || !decimal.TryParse(txt_BK_ToT_CHG_WT.Text, out chgWt))
+            {
+                MsgMethod.Alert("体积、重量请填写数字。");
+                return;
+            }
+            object rt = WebService.WebServiceCommonMethodRtnObject(typeof(DAL_TB_CustBookingInfo), "UpdateChargeWeight",
+                txt_BK_WB_NO.Text, txt_BK_INVNO_List2.Text, vol, wt, volWt, chgWt, txt_BK_RPT_SPECList.Text, CommonData.UserIdName);
+            if (!ReturnValuesClass.Deserialize(rt).ShowMessage()) return;
+            groupControl4.Visible = false;
+            query();
+        }
+        #endregion
+
+        #region 海空运操作费用
+        private void barButtonItem8_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DataRow dr = getSelectedRow();
+            if (null == dr) return;
+            new Frm_B08B09OperateFee(dr["BK_CHG_WB_NO"].ToString(), dr["BK_CHG_WB_NO_S"].ToString()).ShowDialog(this);
+        }
         #endregion
     }
 }

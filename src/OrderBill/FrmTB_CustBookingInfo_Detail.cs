@@ -632,7 +632,7 @@ namespace Services.UI.OrderBill
             InitDGViewByForm(this);
             setTypeComboxItems(Com_BusinessType, "业务类型");
             SetCheckBoxValueWithString(this);
-            InitComboxList_Custs(Com_BillCustName, txt_BillCustCode);
+            InitComboxList_CustExisting_Quote(Com_BillCustName, txt_BillCustCode);
             bool isPrefix = !_IsOrderState;
             InitComboxList_CustBussines(isPrefix, Com_ShipperName, txt_ShipperCode);
             InitComboxList_CustBussines(isPrefix, Com_ConsigneeName, txt_ConSigneeCode);

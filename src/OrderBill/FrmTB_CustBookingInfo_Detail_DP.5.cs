@@ -434,6 +434,15 @@ namespace Services.UI.OrderBill
         {
             showQuerySettleLine_DP("D");
         }
+        /// <summary>
+        /// 清空各控件的文本，焦点回到第一个
+        /// </summary>
+        private void ClearTextAndFocus(params Control[] ctls)
+        {
+            foreach (Control c in ctls) c.Text = "";
+            if (ctls.Length > 0) ctls[0].Focus();
+        }
+
         private void showQuerySettleLine_DP(string DpType)
         {
             Frm_QuerySettleLine qf = new Frm_QuerySettleLine();
@@ -449,30 +458,32 @@ namespace Services.UI.OrderBill
             {
                 if (DpType.Equals("P"))
                 {
-                    ClearTextAndFocus(TextBox_TC_BillCustCode_P, Combox_TC_RTCODE_P, Combox_TC_RTNAME_P);
+                    ClearTextAndFocus(TextBox_TC_BillCustCode_P, TextBox_TC_RTCODE_P, Combox_TC_RTNAME_P);
                     Combox_TC_RTNAME_P.Properties.Items.Clear();
                     TextBox_TC_BillCustCode_P.Focus();
                 }
                 else if (DpType.Equals("D"))
                 {
-                    ClearTextAndFocus(TextBox_TC_BillCustCode_D, Combox_TC_RTCODE_D, Combox_TC_RTNAME_D);
+                    ClearTextAndFocus(TextBox_TC_BillCustCode_D, TextBox_TC_RTCODE_D, Combox_TC_RTNAME_D);
                     Combox_TC_RTNAME_D.Properties.Items.Clear();
                     TextBox_TC_BillCustCode_D.Focus();
                 }
             };
             // The chosen route becomes the only item in the name list.
-            qf._DdClk = delegate(String RTCODE, String RTNAME)
+            qf._DdClk = delegate(DataRowView drv)
             {
+                if (null == drv) return;
+                String RTCODE = drv["RT_Code"].ToString(), RTNAME = drv["RT_NAME"].ToString();
                 if (DpType.Equals("P"))
                 {
-                    Combox_TC_RTCODE_P.Text = RTCODE;
+                    TextBox_TC_RTCODE_P.Text = RTCODE;
                     Combox_TC_RTNAME_P.Text = RTNAME;
                     Combox_TC_RTNAME_P.Properties.Items.Clear();
                     Combox_TC_RTNAME_P.Properties.Items.Add(RTNAME);
                 }
                 else if (DpType.Equals("D"))
                 {
-                    Combox_TC_RTCODE_D.Text = RTCODE;
+                    TextBox_TC_RTCODE_D.Text = RTCODE;
                     Combox_TC_RTNAME_D.Text = RTNAME;
                     Combox_TC_RTNAME_D.Properties.Items.Clear();
                     Combox_TC_RTNAME_D.Properties.Items.Add(RTNAME);
@@ -669,12 +680,12 @@ namespace Services.UI.OrderBill
                 {
                     if(cts>s.BK_ITM_PLT)
                     {
-                        createRow(s, s.BK_ITM_PLT, ++lineNo);
+                        addPartCtn(s, (int)s.BK_ITM_PLT, ++lineNo);
                         
                     }
                     else
                     {
-                        createRow(s, cts, ++lineNo);
+                        addPartCtn(s, cts, ++lineNo);
                     }
                     cts-= Convert.ToInt32(s.BK_ITM_PLT);
                 }

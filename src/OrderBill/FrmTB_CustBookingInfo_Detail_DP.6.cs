@@ -99,5 +99,25 @@ namespace Services.UI.OrderBill
             r.BK_ITM_PRICE = r.BK_ITM_AMT = (decimal)0;
             dataSetTB_Main.TB_CustBookingDetail.AddTB_CustBookingDetailRow(r);
         }
+
+        private void toolStripTxt_Invoice_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                string invoice = toolStripTxt_Invoice.Text;
+                if (string.IsNullOrEmpty(invoice)) return;
+                binding_dtl.SuspendBinding();
+                DBMethod.DtForEach(dataSetTB_Main.TB_CustBookingDetail, c => c["BK_INVOICE"] = invoice);
+                dataSetTB_Main.TB_CustBookingDetail.AcceptChanges();
+                ReCalculateTotalGoods();
+                binding_dtl.ResumeBinding();
+                contextMenuStrip.Hide();
+            }
+        }
+
+        private void btn_SaveGv_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            SaveDGViewByForm(this);
+        }
     }
 }

@@ -396,7 +396,7 @@ namespace Services.UI.OrderBill
                     }
                 }
                 if (!JudgeControlHasValue(txt_BK_ToT_WT, ControlJudgeType.digitalGreaterZero, "货物信息总毛重")) return false;
-                var cr = new cr();
+                var cr = new OrderBill.cr();
                 cr.msg = "";
                 DBMethod.DtForEach(dataSetTB_Main.TB_CustBookingDetail,cr.adh);
                 if(!string.IsNullOrEmpty(cr.msg)) return MsgMethod.Alert(cr.msg);

@@ -148,6 +148,20 @@ namespace Services.UI.OrderBill
         }
         #endregion
 
+        /// <summary>
+        /// 默认结算方式的控件名（派送结算方式）
+        /// </summary>
+        private const string DefaultBalanceMode = "Combox_BlanceMode_D";
+
+        /// <summary>
+        /// 按名称查找窗体上的控件，找不到时为 null
+        /// </summary>
+        public Control FindCtrlByName(string name)
+        {
+            Control[] ctls = Controls.Find(name, true);
+            return ctls.Length > 0 ? ctls[0] : null;
+        }
+
         #region 查找WBNO
         private void CmdSubFindWB_Click(object sender, EventArgs e)
         {
@@ -745,8 +759,8 @@ namespace Services.UI.OrderBill
                     this.dataSet_Add.TB_CustBookingDetail.ImportRow(detMdl.Row);
                     // The totals are parsed with Decimal.Parse, so an empty or non-numeric total
                     // box throws here.
-                    this.txt_BK_ToT_VOL.Text = (Decimal.Parse(this.txt_BK_ToT_VOL.Text) + detMdl.BK_ITM_VOL).ToString();
-                    this.txt_BK_ToT_VOL_WT.Text = (Decimal.Parse(this.txt_BK_ToT_VOL_WT.Text) + detMdl.BK_ITM_WT).ToString();
+                    this.txt_BK_ToT_VOL.Text = (Decimal.Parse(this.txt_BK_ToT_VOL.Text) + (decimal)detMdl.BK_ITM_VOL).ToString();
+                    this.txt_BK_ToT_VOL_WT.Text = (Decimal.Parse(this.txt_BK_ToT_VOL_WT.Text) + (decimal)detMdl.BK_ITM_WT).ToString();
                     this.txt_BK_ITM_NO.Text = detMdl.BK_ITM_NO;
                     this.txt_BK_ITM_EG_LOT_NO.Text = detMdl.BK_ITM_EG_LOT_NO;
                     this.txt_BK_ITM_WB_NO.Text = detMdl.BK_OLD_NO.ToString();

@@ -151,6 +151,32 @@ AND BK_WB_NO NOT IN (SELECT PC_WB_NO FROM dbo.TB_TransTruckDet)");
         }
         #endregion
 
+        #region 查询
+        /// <summary>
+        /// 查询当前页：专车订车(TL)或专车未订车运单，分页
+        /// </summary>
+        private void query()
+        {
+            DataSet ds;
+            if (xtraTabControl1.SelectedTabPageIndex == 1)
+            {
+                ((DataSet)dataSet_Truck).Clear();
+                ds = WebService.WebServiceCommonMethod(typeof(DAL_TB_TransTruckInfo), "GetTlTsListByPager_NextState", new object[] {
+                    getTruckSqlWhere(), pageControls_dc.CurrentPage, pageControls_dc.RowsInPage, "*" });
+                DBMethod.LoadDataSetFrmDS(dataSet_Truck, ds);
+                SetPagers(ds, pageControls_dc);
+            }
+            else
+            {
+                ((DataSet)dataSet_bk).Clear();
+                ds = WebService.WebServiceCommonMethod(typeof(Services.DAL.OrderBill.DAL_TB_CustBookingInfo), "GetWayBillListFiltStatusByPager", new object[] {
+                    getUnTruckSqlWhere(), pageControls_bk.CurrentPage, pageControls_bk.RowsInPage, "*" });
+                DBMethod.LoadDataSetFrmDS(dataSet_bk, ds);
+                SetPagers(ds, pageControls_bk);
+            }
+        }
+        #endregion
+
         #region 翻页
         /// <summary>
         /// 专车信息翻页

@@ -77,8 +77,8 @@ namespace Services.UI.OrderBill
             if (string.IsNullOrEmpty(fileName)) return;
 
             DataTable dt = new DataTable();
-            string msg;
-            bool rs = AsposeExcelTools.ExcelFileToDataTable(fileName,out dt ,false,out msg);
+            string msg = "";
+            bool rs = AsposeExcelTools.ExcelFileToDataTable(fileName,ref dt ,false,ref msg);
             if (!rs)
             {
                 MsgMethod.Alert(msg);

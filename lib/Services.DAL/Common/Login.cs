@@ -16,6 +16,14 @@ namespace Services.DAL.Common
             return new ReturnValuesClass(ok, ok ? "" : "用户名或密码错误。").Serialize();
         }
 
+        /// <summary>Changes the user's password when the old one matches (both = PublicMethod.Encrypt(password)); returns a serialized ReturnValuesClass.</summary>
+        public object ChangePassword(string userId, string encryptedOldPwd, string encryptedNewPwd)
+        {
+            int n = SqlDb.Execute("UPDATE T_sysUserManage SET Password=@p2 WHERE User_name=@p0 AND Password=@p1",
+                userId ?? "", encryptedOldPwd ?? "", encryptedNewPwd ?? "");
+            return new ReturnValuesClass(n > 0, n > 0 ? "密码修改成功。" : "原密码错误。").Serialize();
+        }
+
         /// <summary>One row: the user's name, company, account set, warehouses (default and list), department, rights flag, email, server time.</summary>
         public DataSet GetUserInfor(string userId)
         {

@@ -43,6 +43,12 @@ namespace Services.MODEL.Base
         public class TB_ApproveDetailRow : TypedRow
         {
             internal TB_ApproveDetailRow(DataRowBuilder rb) : base(rb) { }
+            public int ID { get { return Get<int>("ID"); } set { Set("ID", value); } }
+            public int AN_Sn { get { return Get<int>("AN_Sn"); } set { Set("AN_Sn", value); } }
+            public string AN_NodeDescript { get { return Get<string>("AN_NodeDescript"); } set { Set("AN_NodeDescript", value); } }
+            public string AN_Operators { get { return Get<string>("AN_Operators"); } set { Set("AN_Operators", value); } }
+            public string ApproveResult { get { return Get<string>("ApproveResult"); } set { Set("ApproveResult", value); } }
+            public string ApproveDescript { get { return Get<string>("ApproveDescript"); } set { Set("ApproveDescript", value); } }
         }
     }
 

@@ -28,7 +28,8 @@ namespace Services.MODEL
             + "BK_RPT_TOTAL_PCS:m BK_RPT_SPECList BK_RPT_TOTAL_VOL:m BK_RPT_TOTAL_WT:m BK_RPT_TOTAL_VOL_WT:m BK_RPT_CHG_WT:m BK_Sales "
             + "BK_INOUT_CARGO_NO BK_CANGDAN_NO BK_BROKER_SEL BK_BROKER_OKFlag BK_BROKER_DateTime:d BK_BROKER_Num BK_BROKER_NO "
             + "BK_BROKER_NAME BK_BROKER_CutDateTime:d BK_Rmk BK_WB_FLAG BK_STATUS BK_OPT_COMPANY BK_SignName BK_SignDesc "
-            + "BK_SignDateTime:d BK_SignRMK BK_SignStatus BK_CancelState Recorder RecordDate:d Modifier ModifyDate:d Selected:b";
+            + "BK_SignDateTime:d BK_SignRMK BK_SignStatus BK_CancelState Recorder RecordDate:d Modifier ModifyDate:d Selected:b "
+            + "BK_OrderCreateDate:d BK_RPT_KRNO BK_RPT_TOTAL_PLT:m BK_RPT_TOTAL_CTN:m";
         internal const string TB_CustBookingPacking = "BK_WB_NO BK_Line:i BK_PK_TYPE BK_PLT_NO BK_PK_LH:m BK_PK_WH:m BK_PK_HH:m BK_PK_QTY:m BK_PK_VOL:m";
         internal const string TB_CustPlan_TruckDetail = "Selected:b TC_NO TC_WB_NO TC_WB_OptSel TC_OneTruckFlag TC_Cust_Rmk TC_WB_BusinessType TC_WB_BeginDate:d TC_WB_EndDate:d "
             + "TC_ShipperName TC_ConsigneeName TC_BeginCity_Name TC_DestCity_Name TC_InvoiceNumber TC_IN_STOCK TC_OUT_STOCK "
@@ -38,12 +39,16 @@ namespace Services.MODEL
             + "TC_Plan_ArriveDateTime:d TC_IN_STOCK TC_OUT_STOCK TC_BeginName TC_TransName TC_EndName TC_ShipperCode TC_ShipperName "
             + "TC_ConsigneeCode TC_ConsigneeName TC_Pick_Person TC_Pick_Tel TC_Deli_Person TC_Deli_Tel TC_PickAddrInfo TC_DeliAddrInfo "
             + "TC_OPT_Info TC_OPT_CODE TC_DeliType:i TC_RP_NO TC_RTCODE TC_RTNAME TC_REC_CODE TC_CHGUNIT TC_BillCustCode "
-            + "TC_BillCustName TC_STATUS TC_NEXT_STATE TC_TOT_PCS:m BlanceMode Recorder RecordDate:d Modifier ModifyDate:d";
+            + "TC_BillCustName TC_STATUS TC_TOT_PCS:m BlanceMode Recorder RecordDate:d Modifier ModifyDate:d "
+            + "TC_PLAN_CARTYPE TC_TOT_PLT:m TC_TOT_CTN:m TC_TOT_QTY:m TC_TOT_QTY_UNIT TC_TOT_VOL:m TC_TOT_WT:m TC_TOT_VOL_WT:m TC_TOT_CHG_WT:m "
+            + "TC_InvNo_List TC_TOTAL_SUMMARY TC_HIGH_TYPE TC_Next_NO TC_PC_NO TC_REGIST_NO TC_TOT_NT:m TC_TOT_VALUE:m TC_CCY_CODE TC_RMK "
+            + "TC_Trans_STOCK";
         internal const string TB_InvitTruckInfo = "ID:i PC_NO PC_STATUS PC_InvType PC_TRUCK_TYPE PC_HIGH_TYPE PC_PLAN_CarType PC_BeginName PC_TransName PC_EndName "
             + "PC_IN_STOCK PC_OUT_STOCK PC_Plan_StartDateTime:d PC_Plan_ArriveDateTime:d PC_Infor_EndDateTime:d PC_RefMinAMT:m "
             + "PC_RefMaxAMT:m PC_AMT_CCY PC_TOT_WT:m PC_TOT_VOL:m PC_TOT_PLT:m Recorder RecordDate:d Modifier ModifyDate:d";
         internal const string TB_InvitTruck_Quote = "Selected:b ID:i PC_NO QcompanyCode Qcompany Qmoney:m Qstatus Recorder RecordDate:d Modifier ModifyDate:d";
-        internal const string TB_LabelList = "Selected:b BK_WB_NO BK_PCS:m BK_PLT:m BK_CTN:m BK_WT:m BK_Vol:m BK_Vol_WT:m";
+        internal const string TB_LabelList = "Selected:b BK_WB_NO BK_PCS:m BK_PLT:m BK_CTN:m BK_WT:m BK_Vol:m BK_Vol_WT:m BK_CARGO_ID BK_PLT_NO BK_PLT_TYPE BK_ITM_NO "
+            + "BK_INNER_CTN:m BK_LH:m BK_WH:m BK_HH:m BK_Label_Status";
         internal const string TB_LabelList_ForSelect = "Guid Introduction BK_LINENO:i";
         internal const string TB_OperateCostByWB = "BillCode PC_NO WB_No Doc_No BK_BillCustCode BK_BillCustName BK_BusinessType BK_ShipperName BK_ConsigneeName BK_Date:d "
             + "BK_InvNo_List BK_SUM_ITM_NAME BK_TOT_CTN:m BK_TOT_PCS:m BK_TOT_PLT:m BK_TOT_QTY:m BK_ToT_VOL:m BK_ToT_VOL_WT:m";
@@ -62,7 +67,7 @@ namespace Services.MODEL
             + "PC_STATUS PC_OPT_CODE PC_PickAddrInfo PC_DeliAddrInfo PC_HighTypeByVP PC_Trans_STOCK PC_NEXT_NO AP_SIGN_STATUS "
             + "AP_SIGN_NAME AP_SIGN_DATE:d AP_PERIOD AP_STATUS AP_NO VisitedState Veh_Owner_Name CarFirst CarSecond Vehicle_Manage_Type "
             + "LoanAmt:m ServiceRate:m ServiceAmt:m TiChengFee:m Total_RMB:m Total_HKD:m Total_USD:m WayB_AccountMan Recorder "
-            + "RecordDate:d Modifier ModifyDate:d Selected:b";
+            + "RecordDate:d Modifier ModifyDate:d Selected:b PC_HoldDays:i PC_ContNo PC_INOUT_CARGO_NO PC_OperatTeam";
         internal const string TB_TransTruck_Cost = "PC_NO COST_Type COST_CODE COST_Name COST_AMT:m COST_CCY COST_Rate:m COST_AMT_RMB:m COST_RMK COST_OPT_CODE COST_WBNO "
             + "COST_SelType BeginName EndName Recorder RecordDate:d Selected:b";
         internal const string TB_TruckManageFee = "Car_Name COST_CODE COST_Name COST_AMT:m COST_CCY COST_Rate:m COST_AMT_RMB:m COST_RMK COST_YYMM Recorder RecordDate:d";
@@ -81,7 +86,11 @@ namespace Services.MODEL
             + "Debitnote PackingList ReceiptDoc TransDoc DocBackDate:d Recorder RecorderDate:d";
         internal const string T_transVehicle_Info = "RowID:i Company_Code Company_Name Landmass_Mark HongKong_Mark Vehicle_Type Vehicle_Kind Vehicle_Manage_Type Driver_Name "
             + "Driver_Phone SystemState";
-        internal const string V_CustPlan_TruckDetail_RPT = "TC_NO TC_WB_NO";
+        internal const string V_CustPlan_TruckDetail_RPT = "TC_NO TC_WB_NO TC_WB_BusinessType TC_WB_OptSel TC_WB_BeginDate:d TC_WB_EndDate:d TC_ShipperName "
+            + "TC_ConsigneeName TC_BeginCity_Name TC_DestCity_Name TC_InvoiceNumber TC_GoodsName TC_WB_KRNO TC_IN_STOCK TC_OUT_STOCK TC_PCS:m "
+            + "TC_PLT:m TC_CTN:m TC_QTY:m TC_QTY_UNIT TC_VOL:m TC_VOL_WT:m TC_WT:m TC_NT:m TC_CHG_WT:m TC_Value:m TC_CCY_Code TC_SPECList TC_CD_NO "
+            + "TC_BK_NO TC_BK_Status TC_Cust_Rmk BK_RPT_STATUS BK_RPT_TOTAL_PLT:m BK_RPT_TOTAL_CTN:m BK_RPT_TOTAL_PCS:m BK_RPT_TOTAL_VOL:m "
+            + "BK_RPT_TOTAL_VOL_WT:m BK_RPT_TOTAL_WT:m";
         internal const string V_RptCustGoodsInStockFee_Dorsalix = "SN:i Suplier BK_WB_NO BK_BillCustName BK_INV_NO BK_INV_NO2 BK_CANGDAN_NO City BK_ConsigneeName PartNo BK_In_Date:d "
             + "InQty:m BK_Chge_Date:d BK_Out_Date:d OutQty:m BK_Out_Date2:d BK_InStockDays:i BK_Chge_Days:i BK_RPT_TOTAL_PLT:m "
             + "BK_RPT_TOTAL_VOL_WT:m BK_RPT_TOTAL_WT:m BK_Chg_Rate:m Stock_Fee:m";
@@ -91,7 +100,10 @@ namespace Services.MODEL
             + "PC_OUT_NO PC_Out_CarNo AR_TRUCK_STATUS AR_OPT_STATUS System_LockStatus";
         internal const string V_TB_AR_Info_Base = "Selected:b BK_WB_NO PC_DATE:d BK_CHG_WB_NO BK_CHG_WB_NO_S PC_Rec_Code BK_CchId BK_SHIP_NO BK_FROMTO PC_IN_CarNo PC_IN_NO "
             + "PC_OUT_NO PC_Out_CarNo AR_TRUCK_STATUS AR_OPT_STATUS System_LockStatus";
-        internal const string V_TransTruckDet_RPT = "PC_NO PC_WB_NO";
+        internal const string V_TransTruckDet_RPT = "PC_NO PC_WB_NO PC_WB_OptSel PC_ShipperName PC_ConsigneeName PC_BeginCity_Name PC_DestCity_Name "
+            + "PC_InvoiceNumber PC_GoodsName PC_PCS:m PC_PLT:m PC_CTN:m PC_QTY:m PC_QTY_UNIT PC_VOL:m PC_VOL_WT:m PC_WT:m PC_NT:m PC_CHG_WT:m "
+            + "PC_Value:m PC_CCY_Code BK_RPT_STATUS BK_RPT_TOTAL_PLT:m BK_RPT_TOTAL_CTN:m BK_RPT_TOTAL_PCS:m BK_RPT_TOTAL_VOL:m "
+            + "BK_RPT_TOTAL_VOL_WT:m BK_RPT_TOTAL_WT:m";
         internal const string V_TransTruckInfo_PayForFee = "Selected:b PC_NO PC_DATE:d PC_StartDateTime:d PC_VENCODE PC_VENNAME PC_CARTYPE PC_Pay_CarType PC_SJ_NAME PC_BeginName "
             + "PC_EndName PC_AMT:m PC_AMT_CCY PC_AMT_RMB:m PC_Addi_Amt:m PC_Addi_Reason PC_Unusual_Amt:m PC_Unusual_Reason PC_Oth_Amt:m "
             + "PC_Oth_Reason PC_DriverLoan_Amt:m PC_TOTAL_AMT_RMB:m LoanAmt:m ServiceAmt:m Total_RMB:m CarFirst CarSecond "

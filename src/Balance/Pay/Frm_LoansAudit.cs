@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Services.PUBLIC;
+using Services.MODEL;
 using Aspose.Cells;
 using Services.UI.CommonFunction;
 using DevExpress.XtraReports.UI;

@@ -551,7 +551,7 @@ namespace Services.UI.Balance.Receivable
         //保存报表布局
         private void btn_SaveGV_ItemClick(object sender, ItemClickEventArgs e)
         {
-            List_GridViewSetup list = new List_GridViewSetup();
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
             // The table of fee codes and currencies is loaded once and kept in _RecItmTable for
             // later opens of the layout dialog.
             if (null == _RecItmTable)

@@ -480,7 +480,7 @@ namespace Services.UI.Balance.Receivable
                 // released.
                 if (excel != null) excel.Quit();
                 GC.Collect();
-                ExportExcel.PublicMethod.Kill(excel);
+                SalesSystem.Sales.P.ExportExcel.PublicMethod.Kill(excel);
                 if (path != "" && path != "No")//打开
                 {
                     System.Diagnostics.Process.Start(path);

@@ -84,9 +84,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A captioned group box; BorderStyle NoBorder hides the frame and caption.</summary>
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
         BorderStyles borderStyle;
+        public void BeginInit() { }
+        public void EndInit() { }
         public GroupControl()
         {
             Appearance.Changed += (s, e) => AppearanceApply.To(Appearance, this);
@@ -108,9 +110,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         BorderStyles borderStyle;
+        public void BeginInit() { }
+        public void EndInit() { }
         public PanelControl()
         {
             base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

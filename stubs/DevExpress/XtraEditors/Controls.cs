@@ -132,6 +132,26 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
 
+    /// <summary>An entry of a CheckedListBoxControl; shows the text of its value.</summary>
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem(object value) { Value = value; }
+        public object Value { get; set; }
+        public override string ToString() { return Convert.ToString(Value); }
+    }
+
+    /// <summary>Items of a CheckedListBoxControl: every value added is wrapped in a CheckedListBoxItem.</summary>
+    public class CheckedListBoxItemCollection
+    {
+        readonly System.Windows.Forms.CheckedListBox.ObjectCollection inner;
+        internal CheckedListBoxItemCollection(System.Windows.Forms.CheckedListBox.ObjectCollection inner) { this.inner = inner; }
+        public int Count => inner.Count;
+        public CheckedListBoxItem this[int index] => (CheckedListBoxItem)inner[index];
+        public int Add(object value) { return Add(value, false); }
+        public int Add(object value, bool isChecked) { return inner.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value), isChecked); }
+        public void Clear() { inner.Clear(); }
+    }
+
     public class ChangingEventArgs : System.ComponentModel.CancelEventArgs
     {
         public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }

@@ -707,9 +707,16 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>CheckedListBox that checks on click and raises ItemCheck after the state has changed.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
-        public CheckedListBoxControl() { CheckOnClick = true; }
+        public CheckedListBoxControl() { CheckOnClick = true; items = new CheckedListBoxItemCollection(base.Items); }
+
+        /// <summary>The entries: each value is held in a CheckedListBoxItem, which CheckedItems hands back.</summary>
+        public new CheckedListBoxItemCollection Items => items;
+        readonly CheckedListBoxItemCollection items;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         /// <summary>The items to list: replaces Items with the elements of the list.</summary>
         public new object DataSource

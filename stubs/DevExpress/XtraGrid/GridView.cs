@@ -134,6 +134,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             RowHandle1 = rowHandle1; RowHandle2 = rowHandle2; Column = column; CellValue1 = cellValue1; CellValue2 = cellValue2;
         }
+        public CellMergeEventArgs(int rowHandle1, int rowHandle2, GridColumn column) : this(rowHandle1, rowHandle2, column, null, null) { }
         public int RowHandle1 { get; }
         public int RowHandle2 { get; }
         public GridColumn Column { get; }

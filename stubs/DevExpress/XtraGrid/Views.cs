@@ -1100,10 +1100,25 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the visible columns and rows, as shown, to an Excel workbook (.xls or .xlsx by extension).</summary>
         public void ExportToXls(string filePath)
         {
+            string[] headers;
+            object[][] rows = ExportRows(out headers);
+            XlsWriter.Write(filePath, headers, rows);
+        }
+
+        /// <summary>The same as an .xls workbook written to the stream.</summary>
+        public void ExportToXls(System.IO.Stream stream, DevExpress.XtraPrinting.XlsExportOptions options)
+        {
+            string[] headers;
+            object[][] rows = ExportRows(out headers);
+            XlsWriter.Write(stream, false, headers, rows);
+        }
+
+        private object[][] ExportRows(out string[] headers)
+        {
             CloseEditor();
             List<GridColumn> cols = GetVisibleColumns();
             int n = DataRowCount;
-            string[] headers = cols.Select(c => c.Caption).ToArray();
+            headers = cols.Select(c => c.Caption).ToArray();
             object[][] rows = new object[n][];
             for (int r = 0; r < n; r++)
             {
@@ -1115,7 +1130,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     rows[r][c] = plain && (v is decimal || v is double || v is int || v is long || v is float || v is short) ? v : DisplayText(cols[c], v, r);
                 }
             }
-            XlsWriter.Write(filePath, headers, rows);
+            return rows;
         }
 
         public void ExportToXlsx(string filePath) { ExportToXls(filePath); }

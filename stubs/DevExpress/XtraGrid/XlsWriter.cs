@@ -12,7 +12,14 @@ namespace DevExpress.XtraGrid
         /// <summary>One header row, then the rows; numbers stay numbers, everything else is text.</summary>
         internal static void Write(string path, string[] headers, object[][] rows)
         {
-            IWorkbook wb = path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
+            using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write))
+                Write(fs, path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase), headers, rows);
+        }
+
+        /// <summary>The same, written to a stream (.xlsx when xlsx, else .xls); the stream stays open.</summary>
+        internal static void Write(Stream stream, bool xlsx, string[] headers, object[][] rows)
+        {
+            IWorkbook wb = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
             ISheet sheet = wb.CreateSheet("Sheet1");
             IRow head = sheet.CreateRow(0);
             for (int c = 0; c < headers.Length; c++) head.CreateCell(c).SetCellValue(headers[c]);
@@ -27,7 +34,7 @@ namespace DevExpress.XtraGrid
                     else cell.SetCellValue(Convert.ToString(v));
                 }
             }
-            using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write)) wb.Write(fs);
+            wb.Write(stream, true);
         }
     }
 }

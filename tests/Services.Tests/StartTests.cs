@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using Services.UI;
+using Xunit;
+
+namespace Services.Tests
+{
+    /// <summary>The start: Program -> FrmLogin -> FrmMain with its menus, against the running web service stand-in.</summary>
+    [Collection("UI")]
+    public class StartTests
+    {
+        private static void Login(string user, string password)
+        {
+            FrmLogin login = new FrmLogin();
+            UiHelper.Field<TextEdit>(login, "text_User").Text = user;
+            UiHelper.Field<TextEdit>(login, "text_PW").Text = password;
+            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
+            Assert.Equal(DialogResult.Yes, login.DialogResult);
+        }
+
+        private static FrmMain ShowMain()
+        {
+            FrmMain main = new FrmMain();
+            main.Show();
+            Assert.True(UiHelper.WaitFor(() => UiHelper.Field<BarStaticItem>(main, "bar_UserName").Caption == CommonData.UserIdName));
+            return main;
+        }
+
+        [Fact]
+        public void Start_ProgramLogsInAndOpensMainWindowWithMenus()
+        {
+            var seen = new List<string>();
+            int children = -1;
+            Exception failure = null;
+            Thread ui = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += delegate
+                {
+                    try
+                    {
+                        foreach (Form f in new List<Form>(ToList(Application.OpenForms)))
+                        {
+                            if (f is Frm_Exception) { seen.Add("error"); f.Close(); }
+                            FrmLogin login = f as FrmLogin;
+                            if (login != null && login.Visible && !seen.Contains("login"))
+                            {
+                                seen.Add("login");
+                                UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
+                                UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";
+                                UiHelper.Call(login, "btn_OK_Click", null, null);
+                            }
+                            FrmMain main = f as FrmMain;
+                            if (main != null && UiHelper.Field<BarStaticItem>(main, "bar_UserName").Caption == CommonData.UserIdName)
+                            {
+                                timer.Stop();
+                                seen.Add(main.Text);
+                                BarButtonItem plan = UiHelper.Field<BarButtonItem>(main, "barButtonItem4");
+                                seen.Add(plan.Caption);
+                                plan.PerformClick();
+                                plan.PerformClick();
+                                children = main.MdiChildren.Length;
+                                seen.Add(main.ActiveMdiChild == null ? "" : main.ActiveMdiChild.Text);
+                                main.Close();
+                            }
+                        }
+                    }
+                    catch (Exception ex) { failure = ex; timer.Stop(); Application.ExitThread(); }
+                };
+                timer.Start();
+                Type program = typeof(FrmMain).Assembly.GetType("Services.UI.Program");
+                program.GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                    .Invoke(null, new object[] { new string[0] });
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(60000));
+
+            Assert.Null(failure);
+            Assert.Equal(new[] { "login", "软通标准化作业系统", "提派安排", "提派安排" }, seen);
+            Assert.Equal(1, children);
+        }
+
+        [Fact]
+        public void MenuRights_NonSuperUserSeesOnlyGrantedItems()
+        {
+            Login("user01", "user123");
+            FrmMain main = ShowMain();
+            try
+            {
+                Assert.Equal(BarItemVisibility.Always, UiHelper.Field<BarButtonItem>(main, "bar_WayBill").Visibility);
+                Assert.Equal(BarItemVisibility.Always, UiHelper.Field<BarButtonItem>(main, "bar_Order").Visibility);
+                Assert.Equal(BarItemVisibility.Never, UiHelper.Field<BarButtonItem>(main, "barButtonItem4").Visibility);
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void OftenUsedMenu_IsFilledFromTheLogOfTheLastRun()
+        {
+            string log = Path.Combine(Environment.CurrentDirectory, "OpenFormLog.dat");
+            if (File.Exists(log)) File.Delete(log);
+            Login("admin", "admin123");
+            FrmMain first = ShowMain();
+            UiHelper.Field<BarButtonItem>(first, "barButtonItem4").PerformClick();
+            UiHelper.WaitFor(() => false, 1000);
+            first.Close();
+            Assert.True(File.Exists(log));
+
+            FrmMain next = ShowMain();
+            try
+            {
+                BarSubItem often = UiHelper.Field<BarSubItem>(next, "barSubItem_oftenUse");
+                Assert.True(UiHelper.WaitFor(() => often.Caption == "我的常用菜单"));
+                Assert.Contains(often.LinksPersistInfo, l => l.Item.Caption.StartsWith("提派安排("));
+            }
+            finally { next.Close(); }
+        }
+
+        private static bool ChangePassword(string oldPassword, string newPassword)
+        {
+            FrmChangePWD dialog = new FrmChangePWD();
+            UiHelper.Field<TextEdit>(dialog, "text_OldPW").Text = oldPassword;
+            UiHelper.Field<TextEdit>(dialog, "text_NewPW").Text = newPassword;
+            UiHelper.Field<TextEdit>(dialog, "text_ConfirmPW").Text = newPassword;
+            Assert.Single(UiHelper.AnswerMessageBoxes(() => UiHelper.Call(dialog, "btn_OK_Click", null, null)));
+            return dialog.DialogResult == DialogResult.OK;
+        }
+
+        [Fact]
+        public void ChangePassword_NeedsTheOldPassword_AndTheNewOneLogsIn()
+        {
+            Login("user01", "user123");
+            Assert.False(ChangePassword("wrong", "user456"));
+            Assert.True(ChangePassword("user123", "user456"));
+            try
+            {
+                Login("user01", "user456");
+            }
+            finally { Assert.True(ChangePassword("user456", "user123")); }
+        }
+
+        private static List<Form> ToList(FormCollection forms)
+        {
+            List<Form> list = new List<Form>();
+            foreach (Form f in forms) list.Add(f);
+            return list;
+        }
+    }
+}
