@@ -167,7 +167,7 @@ namespace Services.UI.OrderBill
             if (CommonQuery.addrIsInHongKong(StringMethod.ParseDelemeter(row.BK_EndCity_Name)))
                 this.Combox_TC_TRUCK_TYPE.EditValue = "HH-港车";
             else Combox_TC_TRUCK_TYPE.EditValue = "CN-国内车";
-            if (check_BK_Deli_Flag.CheckState == check_BK_Deli_Flag.CheckState)
+            if (check_BK_Deli_Flag.CheckState == CheckState.Checked)
             {
                 this.Combox_TC_TYPE.Enabled = true;
                 this.Combox_TC_TYPE.EditValue = "DS-软通派送";

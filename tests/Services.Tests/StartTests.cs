@@ -28,6 +28,8 @@ namespace Services.Tests
             FrmMain main = new FrmMain();
             main.Show();
             Assert.True(UiHelper.WaitFor(() => UiHelper.Field<BarStaticItem>(main, "bar_UserName").Caption == CommonData.UserIdName));
+            // The load's second part (click counting, often-used menu) runs on its own thread.
+            Assert.True(UiHelper.WaitFor(() => UiHelper.Field<Thread>(main, "_shortCutMenuThread") != null && !UiHelper.Field<Thread>(main, "_shortCutMenuThread").IsAlive));
             return main;
         }
 
@@ -101,6 +103,26 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void RefreshRights_ShowsAnItemGrantedAfterLogin()
+        {
+            Login("user01", "user123");
+            FrmMain main = ShowMain();
+            try
+            {
+                BarButtonItem plan = UiHelper.Field<BarButtonItem>(main, "barButtonItem4");
+                Assert.Equal(BarItemVisibility.Never, plan.Visibility);
+                SqlServer.SqlDb.Execute("INSERT INTO T_sysUserFormPower (User_Name, Form_Name, Recorder) VALUES (@p0, @p1, 'test')", "user01", plan.Tag);
+                Assert.Single(UiHelper.AnswerMessageBoxes(() => UiHelper.Field<BarButtonItem>(main, "barButtonItem98").PerformClick()));
+                Assert.Equal(BarItemVisibility.Always, plan.Visibility);
+            }
+            finally
+            {
+                SqlServer.SqlDb.Execute("DELETE FROM T_sysUserFormPower WHERE Recorder = 'test'");
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void OftenUsedMenu_IsFilledFromTheLogOfTheLastRun()
         {
             string log = Path.Combine(Environment.CurrentDirectory, "OpenFormLog.dat");
@@ -108,9 +130,11 @@ namespace Services.Tests
             Login("admin", "admin123");
             FrmMain first = ShowMain();
             UiHelper.Field<BarButtonItem>(first, "barButtonItem4").PerformClick();
-            UiHelper.WaitFor(() => false, 1000);
+            Application.DoEvents();
             first.Close();
-            Assert.True(File.Exists(log));
+            // The closed windows also save the log on pool threads; let those writes finish, as a restart would.
+            Assert.True(UiHelper.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("提派安排")));
+            Thread.Sleep(1000);
 
             FrmMain next = ShowMain();
             try
