@@ -61,7 +61,7 @@ namespace Services.PUBLIC
 
         #region 计算
         /// <summary>列合计（filter 为 DataTable.Select 的条件，可空）；不能转为数字的值按 0 计</summary>
-        public static decimal ColumnSum(DataTable dt, string columnName, string filter = null)
+        public static decimal ColumnSum(this DataTable dt, string columnName, string filter = null)
         {
             decimal sum = 0;
             if (dt == null || !dt.Columns.Contains(columnName)) return sum;

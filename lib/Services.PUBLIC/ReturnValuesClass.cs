@@ -1,3 +1,4 @@
+// Services.PUBLIC (the program's own library): the result of a server method, passed over the web service as an XML string.
 using System;
 using System.IO;
 using System.Xml.Serialization;

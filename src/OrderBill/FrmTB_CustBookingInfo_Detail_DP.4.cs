@@ -291,8 +291,8 @@ namespace Services.UI.OrderBill
                     string filterWb = oldWb.Replace("'", "''");
                     // ISNULL(...,'') puts rows with a null BK_OLD_NO into the "" group, which
                     // matches the sort key above.
-                    decimal vv = DBMethod.ColumnSum(this.dataSetTB_Main.TB_CustBookingDetail, "BK_ITM_VOL", string.Format("ISNULL(BK_OLD_NO,'')='{0}'", filterWb));
-                    decimal ww = DBMethod.ColumnSum(this.dataSetTB_Main.TB_CustBookingDetail, "BK_ITM_WT", string.Format("ISNULL(BK_OLD_NO,'')='{0}'", filterWb));
+                    decimal vv = this.dataSetTB_Main.TB_CustBookingDetail.ColumnSum("BK_ITM_VOL", string.Format("ISNULL(BK_OLD_NO,'')='{0}'", filterWb));
+                    decimal ww = this.dataSetTB_Main.TB_CustBookingDetail.ColumnSum("BK_ITM_WT", string.Format("ISNULL(BK_OLD_NO,'')='{0}'", filterWb));
                     tot_final_wgt += ww > vv * wtXiShu ? ww : vv * wtXiShu;
                 }
             }
