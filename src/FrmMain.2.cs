@@ -319,12 +319,15 @@ namespace Services.UI
         /// </summary>
         private void saveClkLog(string clkID, Action<ClickLogClass> action)
         {
-            _clkLogRstCls.LogList.ForEach(l =>
+            lock (_clkLogFPath)
             {
-                if (l.ClickID == clkID)
-                    action(l);
-            });
-            saveClkLog();
+                _clkLogRstCls.LogList.ForEach(l =>
+                {
+                    if (l.ClickID == clkID)
+                        action(l);
+                });
+                saveClkLog();
+            }
         }
 
         private void saveClkLog()
@@ -332,14 +335,15 @@ namespace Services.UI
             StreamWriter clkW = null;
             try
             {
-                _clkLogRstCls.Computer();
                 // Locking on the path string serializes only writers that lock the same string
-                // instance. Computer runs outside the lock.
+                // instance. Computer runs and the file is closed inside the lock, so no other save
+                // changes the lists while they are written or opens the file while it is open.
                 lock (_clkLogFPath)
                 {
+                    _clkLogRstCls.Computer();
                     clkW = File.CreateText(_clkLogFPath);
                     clkW.Write(Services.PUBLIC.JSonMethod.Serialize<ClickLogResultClass>(_clkLogRstCls));
-                    clkW.Flush();
+                    clkW.Close();
                 }
             }
             catch { }

@@ -62,9 +62,8 @@ namespace Services.Tests
             next.Show();
             try
             {
-                Assert.True(UiHelper.WaitFor(() => UiHelper.Field<TextEdit>(next, "text_PW").Text == "admin123"));
+                Assert.True(UiHelper.WaitFor(() => UiHelper.Field<TextEdit>(next, "text_PW").Text == "admin123" && UiHelper.Field<CheckBox>(next, "checkBox_Saved").Checked));
                 Assert.Equal("admin", UiHelper.Field<TextEdit>(next, "text_User").Text);
-                Assert.True(UiHelper.Field<CheckBox>(next, "checkBox_Saved").Checked);
             }
             finally { next.Close(); }
         }

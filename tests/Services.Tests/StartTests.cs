@@ -38,6 +38,7 @@ namespace Services.Tests
         {
             var seen = new List<string>();
             int children = -1;
+            bool mainSeen = false;
             Exception failure = null;
             Thread ui = new Thread(() =>
             {
@@ -48,7 +49,7 @@ namespace Services.Tests
                     {
                         foreach (Form f in new List<Form>(ToList(Application.OpenForms)))
                         {
-                            if (f is Frm_Exception) { seen.Add("error"); f.Close(); }
+                            if (f is Frm_Exception) { seen.Add("error: " + f.Controls[0].Text); f.Close(); }
                             FrmLogin login = f as FrmLogin;
                             if (login != null && login.Visible && !seen.Contains("login"))
                             {
@@ -58,9 +59,9 @@ namespace Services.Tests
                                 UiHelper.Call(login, "btn_OK_Click", null, null);
                             }
                             FrmMain main = f as FrmMain;
-                            if (main != null && UiHelper.Field<BarStaticItem>(main, "bar_UserName").Caption == CommonData.UserIdName)
+                            if (main != null && !mainSeen && UiHelper.Field<BarStaticItem>(main, "bar_UserName").Caption == CommonData.UserIdName)
                             {
-                                timer.Stop();
+                                mainSeen = true;
                                 seen.Add(main.Text);
                                 BarButtonItem plan = UiHelper.Field<BarButtonItem>(main, "barButtonItem4");
                                 seen.Add(plan.Caption);
@@ -125,25 +126,32 @@ namespace Services.Tests
         [Fact]
         public void OftenUsedMenu_IsFilledFromTheLogOfTheLastRun()
         {
-            string log = Path.Combine(Environment.CurrentDirectory, "OpenFormLog.dat");
-            if (File.Exists(log)) File.Delete(log);
-            Login("admin", "admin123");
-            FrmMain first = ShowMain();
-            UiHelper.Field<BarButtonItem>(first, "barButtonItem4").PerformClick();
-            Application.DoEvents();
-            first.Close();
-            // The closed windows also save the log on pool threads; let those writes finish, as a restart would.
-            Assert.True(UiHelper.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("提派安排")));
-            Thread.Sleep(1000);
-
-            FrmMain next = ShowMain();
+            // A folder of its own: main windows of other tests keep saving their log in theirs.
+            string cwd = Environment.CurrentDirectory, dir = Path.Combine(Path.GetTempPath(), "often-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
             try
             {
-                BarSubItem often = UiHelper.Field<BarSubItem>(next, "barSubItem_oftenUse");
-                Assert.True(UiHelper.WaitFor(() => often.Caption == "我的常用菜单"));
-                Assert.Contains(often.LinksPersistInfo, l => l.Item.Caption.StartsWith("提派安排("));
+                string log = Path.Combine(dir, "OpenFormLog.dat");
+                Login("admin", "admin123");
+                FrmMain first = ShowMain();
+                UiHelper.Field<BarButtonItem>(first, "barButtonItem4").PerformClick();
+                UiHelper.WaitFor(() => false, 500);
+                first.Close();
+                // The closed windows also save the log on pool threads; let those writes finish, as a restart would.
+                Assert.True(UiHelper.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("提派安排")));
+                Thread.Sleep(1000);
+
+                FrmMain next = ShowMain();
+                try
+                {
+                    BarSubItem often = UiHelper.Field<BarSubItem>(next, "barSubItem_oftenUse");
+                    Assert.True(UiHelper.WaitFor(() => often.Caption == "我的常用菜单"));
+                    Assert.Contains(often.LinksPersistInfo, l => l.Item.Caption.StartsWith("提派安排("));
+                }
+                finally { next.Close(); }
             }
-            finally { next.Close(); }
+            finally { Environment.CurrentDirectory = cwd; }
         }
 
         private static bool ChangePassword(string oldPassword, string newPassword)

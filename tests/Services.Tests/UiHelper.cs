@@ -9,6 +9,20 @@ namespace Services.Tests
     /// <summary>Drives forms the way a user would: sets private controls, calls handlers, answers message boxes.</summary>
     internal static class UiHelper
     {
+        /// <summary>Texts of the error windows (Frm_Exception) that the watchdog closed.</summary>
+        public static readonly List<string> Errors = new List<string>();
+
+        // Once Program.Main has run, an exception in any message loop opens the modal Frm_Exception;
+        // the watchdog closes it (and keeps its text) so that a test fails instead of waiting forever.
+        private static readonly System.Threading.Timer Watchdog = new System.Threading.Timer(delegate
+        {
+            foreach (Form f in ToList(Application.OpenForms))
+            {
+                if (!(f is Services.UI.Frm_Exception) || !f.IsHandleCreated) continue;
+                f.BeginInvoke((Action)(() => { lock (Errors) Errors.Add(f.Controls[0].Text); f.Close(); }));
+            }
+        }, null, 1000, 1000);
+
         public static T Field<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
@@ -36,7 +50,7 @@ namespace Services.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Count > 0 ? ToList(Application.OpenForms) : new List<Form>()))
+                foreach (Form f in ToList(Application.OpenForms))
                 {
                     if (f.GetType().FullName.Contains("MessageBox"))
                     {
@@ -67,7 +81,8 @@ namespace Services.Tests
         private static List<Form> ToList(FormCollection forms)
         {
             List<Form> list = new List<Form>();
-            foreach (Form f in forms) list.Add(f);
+            try { foreach (Form f in forms) list.Add(f); }
+            catch (InvalidOperationException) { }
             return list;
         }
     }

@@ -35,14 +35,13 @@ namespace DevExpress.Utils
     /// <summary>Colours, font and alignment of one visual element; raises Changed when a setting changes.</summary>
     public class AppearanceObject
     {
-        Color backColor, backColor2, foreColor, borderColor;
+        Color backColor, foreColor, borderColor;
         Font font;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         public event EventHandler Changed;
 
         public Color BackColor { get { return backColor; } set { backColor = value; Options.UseBackColor = true; OnChanged(); } }
-        public Color BackColor2 { get { return backColor2; } set { backColor2 = value; OnChanged(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = true; OnChanged(); } }
         public Color BorderColor { get { return borderColor; } set { borderColor = value; Options.UseBorderColor = true; OnChanged(); } }
         public Font Font { get { return font; } set { font = value; Options.UseFont = true; OnChanged(); } }
@@ -53,7 +52,7 @@ namespace DevExpress.Utils
 
         public void Assign(AppearanceObject source)
         {
-            backColor = source.backColor; backColor2 = source.backColor2; foreColor = source.foreColor; font = source.font;
+            backColor = source.backColor; foreColor = source.foreColor; font = source.font;
             Options.UseBackColor = source.Options.UseBackColor; Options.UseForeColor = source.Options.UseForeColor;
             Options.UseFont = source.Options.UseFont;
             TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;

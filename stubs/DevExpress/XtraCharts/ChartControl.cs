@@ -14,7 +14,6 @@ namespace DevExpress.XtraCharts
     public class NumericOptions
     {
         public NumericFormat Format { get; set; }
-        public int Precision { get; set; } = 2;
     }
 
     public class PointOptions

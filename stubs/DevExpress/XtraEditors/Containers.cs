@@ -15,8 +15,6 @@ namespace DevExpress.LookAndFeel
     {
         public string SkinName { get; set; } = "";
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 }
 
@@ -68,10 +66,7 @@ namespace DevExpress.XtraEditors
             };
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
     }
-
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class SimpleButton : Button
     {

@@ -170,7 +170,5 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
     }
 }

@@ -377,8 +377,6 @@ namespace DevExpress.XtraEditors
         {
             if (dropDown != null && dropDown.Visible) dropDown.Close();
         }
-
-        public void CancelPopup() { ClosePopup(); }
     }
 
     /// <summary>Text box with a drop-down list of Properties.Items.</summary>

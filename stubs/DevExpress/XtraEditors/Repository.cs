@@ -25,9 +25,6 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; OnPropertiesChanged(); } }
         public string NullText { get { return nullText; } set { nullText = value; OnPropertiesChanged(); } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
 
@@ -38,16 +35,12 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Click;
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
-        public event EventHandler Enter;
-        public event EventHandler Leave;
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         public event System.Windows.Forms.KeyPressEventHandler KeyPress;
 
         internal void RaiseClick(object sender, EventArgs e) { Click?.Invoke(sender, e); }
         internal void RaiseEditValueChanged(object sender, EventArgs e) { EditValueChanged?.Invoke(sender, e); }
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
-        internal void RaiseEnter(object sender, EventArgs e) { Enter?.Invoke(sender, e); }
-        internal void RaiseLeave(object sender, EventArgs e) { Leave?.Invoke(sender, e); }
         internal void RaiseKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
         internal void RaiseKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
 
@@ -110,7 +103,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
-        public Size PopupFormSize { get; set; }
         public event EventHandler Popup;
         public event CancelEventHandler QueryPopUp;
         public event EventHandler CloseUp;
@@ -132,8 +124,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
-        public bool ImmediatePopup { get; set; }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit { }
@@ -167,7 +157,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool ShowPopupCloseButton { get; set; } = true;
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -175,7 +164,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
-        public bool IsFloatValue { get; set; } = true;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -185,7 +173,6 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem

@@ -28,7 +28,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowCaption { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool FixedWidth { get; set; }
     }
@@ -36,7 +35,6 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
     }
 
     /// <summary>A filter on one column, as a filter expression text.</summary>
@@ -48,61 +46,13 @@ namespace DevExpress.XtraGrid.Columns
         public static ColumnFilterInfo Empty => new ColumnFilterInfo();
     }
 
-    /// <summary>Footer summary of a column, computed over the view's rows when read.</summary>
+    /// <summary>Footer summary settings of a column.</summary>
     public class GridColumnSummaryItem
     {
-        internal GridColumn Column;
         public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
         public string FieldName { get; set; } = "";
         public string DisplayFormat { get; set; } = "";
         public object Tag { get; set; }
-
-        public object SummaryValue
-        {
-            get
-            {
-                ColumnView view = Column?.View;
-                if (view == null || SummaryType == SummaryItemType.None) return null;
-                string fieldName = string.IsNullOrEmpty(FieldName) ? Column.FieldName : FieldName;
-                int n = view.DataRowCount, count = 0;
-                decimal sum = 0; object min = null, max = null;
-                for (int i = 0; i < n; i++)
-                {
-                    object v = view.GetRowCellValue(i, fieldName);
-                    if (SummaryType == SummaryItemType.Count) { count++; continue; }
-                    if (v == null || v is DBNull) continue;
-                    count++;
-                    if (SummaryType == SummaryItemType.Min || SummaryType == SummaryItemType.Max)
-                    {
-                        IComparable c = v as IComparable;
-                        if (min == null || (c != null && c.CompareTo(min) < 0)) min = v;
-                        if (max == null || (c != null && c.CompareTo(max) > 0)) max = v;
-                        continue;
-                    }
-                    decimal d;
-                    if (decimal.TryParse(v.ToString(), out d)) sum += d;
-                }
-                switch (SummaryType)
-                {
-                    case SummaryItemType.Count: return count;
-                    case SummaryItemType.Min: return min;
-                    case SummaryItemType.Max: return max;
-                    case SummaryItemType.Average: return count == 0 ? 0m : sum / count;
-                    default: return sum;
-                }
-            }
-        }
-
-        public string SummaryText
-        {
-            get
-            {
-                object v = SummaryValue;
-                if (v == null) return "";
-                if (string.IsNullOrEmpty(DisplayFormat)) return v.ToString();
-                try { return string.Format(DisplayFormat, v); } catch (FormatException) { return v.ToString(); }
-            }
-        }
     }
 
     /// <summary>One grid column: FieldName names the data member (case-insensitive), Caption the header.</summary>
@@ -115,11 +65,6 @@ namespace DevExpress.XtraGrid.Columns
         FixedStyle fixedStyle;
         ColumnSortOrder sortOrder;
 
-        public GridColumn()
-        {
-            SummaryItem.Column = this;
-        }
-
         internal ColumnView view;
         internal System.Windows.Forms.DataGridViewColumn GridCol;
 
@@ -127,13 +72,11 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
         public string Name { get { return name; } set { name = value ?? ""; } }
-        public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public int MinWidth { get; set; } = 20;
         public int Width { get { return width; } set { width = value; Changed(); } }
         public int VisibleWidth => Visible ? width : 0;
-        public int AbsoluteIndex => view == null ? -1 : view.Columns.IndexOf(this);
 
         public bool Visible
         {
@@ -161,13 +104,10 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit => columnEdit;
         public FixedStyle Fixed { get { return fixedStyle; } set { fixedStyle = value; Changed(); } }
         public int GroupIndex { get { return groupIndex; } set { groupIndex = value; view?.OnSortChanged(); } }
         public ColumnSortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; view?.OnSortChanged(); } }
-        public int SortIndex => view == null ? -1 : view.SortInfo.IndexOf(this);
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public ColumnFilterInfo FilterInfo { get; set; } = new ColumnFilterInfo();
 

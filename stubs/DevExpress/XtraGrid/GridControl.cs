@@ -10,8 +10,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : DataGridView, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         BaseView mainView;
         object dataSource;
@@ -40,7 +38,6 @@ namespace DevExpress.XtraGrid
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
 
         /// <summary>The view that shows the data; it takes over the DataGridView.</summary>
         public BaseView MainView
@@ -59,7 +56,6 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView DefaultView => mainView;
-        public BaseView FocusedView => mainView;
 
         /// <summary>The data shown: a DataTable, DataView, DataSet (+DataMember), BindingSource or list.</summary>
         public new object DataSource
@@ -95,8 +91,6 @@ namespace DevExpress.XtraGrid
             Rebind();
         }
 
-        public void RefreshDataSource() { Rebind(); }
-        public void ForceInitialize() { Rebind(); }
         public void BeginInit() { updateCount++; }
         public void EndInit() { EndUpdate(); }
 

@@ -51,7 +51,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public bool IsForGroupRow => false;
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -222,14 +221,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public GridView View { get; internal set; }
-        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row;
         public bool InRowCell => HitTest == GridHitTest.RowCell;
         public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
-        public bool InGroupPanel => false;
-        public bool InFilterPanel => false;
-        public bool InFooter => false;
-        public bool IsValid => HitTest != GridHitTest.None;
     }
 }
 
@@ -270,7 +263,6 @@ namespace DevExpress.XtraEditors.ViewInfo
                 if (b.Visible) RightButtons.Add(new DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs(b) { State = b.Enabled ? DevExpress.Utils.Drawing.ObjectState.Normal : DevExpress.Utils.Drawing.ObjectState.Disabled });
         }
         public List<DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs> RightButtons { get; } = new List<DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs>();
-        public List<DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs> LeftButtons { get; } = new List<DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs>();
     }
 }
 
@@ -279,10 +271,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridColumn : GridColumn
     {
         internal GridBand band;
-        public GridBand OwnerBand { get { return band; } set { value?.Columns.Add(this); } }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
-        public bool AutoFillDown { get; set; }
     }
 
     public class BandedGridColumnCollection : GridColumnCollection
@@ -337,7 +326,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int VisibleIndex => View == null ? -1 : View.Bands.IndexOf(this);
         public GridBandColumnCollection Columns { get; }
         public GridBandCollection Children { get; }
-        public GridBand ParentBand => parent;
         public BandedGridView View => view ?? parent?.View;
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
@@ -396,8 +384,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal override GridColumn CreateColumn() { return new BandedGridColumn(); }
         public new BandedGridColumnCollection Columns => (BandedGridColumnCollection)base.Columns;
         public GridBandCollection Bands { get; }
-        public int MinBandPanelRowCount { get; set; }
-        public int BandPanelRowHeight { get; set; }
         public event BandEventHandler BandWidthChanged;
 
         protected internal override List<GridColumn> GetVisibleColumns()

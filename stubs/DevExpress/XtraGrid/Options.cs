@@ -18,17 +18,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AutoExpandAllGroups { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
     }
 
     public class ColumnViewOptionsSelection
     {
         public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
     }
 
     public class ColumnViewOptionsView
@@ -42,12 +37,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowCellMerge { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
-        public bool RowAutoHeight { get; set; }
-        public bool ShowBands { get; set; } = true;
-        public bool ShowGroupedColumns { get; set; }
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
     }
 
     public class ColumnViewOptionsCustomization
@@ -57,7 +46,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowGroup { get; set; } = true;
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowBandMoving { get; set; } = true;
     }
 
     public class ColumnViewOptionsDetail
@@ -65,21 +53,17 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowDetailTabs { get; set; } = true;
         public bool SmartDetailExpand { get; set; } = true;
         public bool EnableMasterViewMode { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
     }
 
     public class ColumnViewOptionsPrint
     {
         public bool AutoWidth { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
     }
 
     public class ColumnViewOptionsMenu
     {
         public bool EnableFooterMenu { get; set; } = true;
         public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
     }
 
     /// <summary>Appearances of the parts of a view.</summary>
@@ -88,15 +72,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject BandPanel { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 }

@@ -39,8 +39,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
         public event MouseEventHandler MouseMove;
-        public event EventHandler GotFocus;
-        public event EventHandler LostFocus;
 
         internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
@@ -50,8 +48,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
         internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
         internal void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
-        internal void RaiseGotFocus(EventArgs e) { GotFocus?.Invoke(this, e); }
-        internal void RaiseLostFocus(EventArgs e) { LostFocus?.Invoke(this, e); }
 
         public virtual void BeginInit() { initializing = true; }
         public virtual void EndInit() { initializing = false; }
@@ -97,7 +93,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsMenu OptionsMenu { get; } = new ColumnViewOptionsMenu();
         public Rectangle CustomizationFormBounds { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public string ChildGridLevelName { get; set; }
 
         int indicatorWidth = -1;
@@ -128,8 +123,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowClickEventHandler RowClick;
         public event MasterRowCanExpandEventHandler MasterRowExpanding;
         public event CustomMasterRowEventHandler MasterRowExpanded;
-        public event CustomMasterRowEventHandler MasterRowCollapsed;
-        public event MasterRowCanExpandEventHandler MasterRowCollapsing;
         #endregion
 
         #region binding and layout
@@ -409,13 +402,6 @@ namespace DevExpress.XtraGrid.Views.Base
             set { activeFilter = value ?? ""; OnSortChanged(); }
         }
 
-        public void ClearColumnsFilter()
-        {
-            foreach (GridColumn gc in Columns) gc.FilterInfo = new ColumnFilterInfo();
-            activeFilter = "";
-            OnSortChanged();
-        }
-
         public void ClearSorting()
         {
             SortInfo.Clear();
@@ -450,21 +436,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.Invalidate();
         }
 
-        public void RefreshRow(int rowHandle)
-        {
-            if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle);
-        }
-
-        public void BestFitColumns()
-        {
-            if (grid != null && !OptionsView.ColumnAutoWidth) grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
-        }
-
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
         public void CollapseAllDetails() { }
-        public void ExpandMasterRow(int rowHandle) { }
-        public void CollapseMasterRow(int rowHandle) { }
         #endregion
 
         #region data access
@@ -517,11 +489,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount => GetList()?.Count ?? 0;
         public int RowCount => DataRowCount;
 
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsGroupRow(int rowHandle) { return false; }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
-
         public object GetRow(int rowHandle)
         {
             IList list = GetList();
@@ -530,10 +497,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
-        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-        public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
-        public int GetRowHandle(int dataSourceIndex) { return IsValidRowHandle(dataSourceIndex) ? dataSourceIndex : GridControl.InvalidRowHandle; }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
@@ -547,11 +510,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return DisplayText(column, GetRowCellValue(rowHandle, column), rowHandle); }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
-        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
 
         /// <summary>Writes a value into the bound row (DBNull for null) and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
@@ -589,27 +549,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
-
-        public void DeleteRow(int rowHandle)
-        {
-            object item = GetRow(rowHandle);
-            if (item is DataRowView drv) drv.Row.Delete();
-            else if (item != null) GetList()?.Remove(item);
-        }
-
-        public void DeleteSelectedRows()
-        {
-            foreach (int h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h);
-        }
-
-        public void AddNewRow()
-        {
-            CurrencyManager cm = Manager;
-            if (cm == null) return;
-            cm.AddNew();
-            cm.EndCurrentEdit();
-            FocusedRowHandle = cm.Count - 1;
-        }
         #endregion
 
         #region focus and selection
@@ -664,34 +603,10 @@ namespace DevExpress.XtraGrid.Views.Base
             return null;
         }
 
-        public int[] GetSelectedRows()
-        {
-            if (grid == null) return new int[0];
-            List<int> rows = grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList();
-            foreach (DataGridViewCell c in grid.SelectedCells) if (!rows.Contains(c.RowIndex)) rows.Add(c.RowIndex);
-            if (rows.Count == 0 && IsValidRowHandle(FocusedRowHandle)) rows.Add(FocusedRowHandle);
-            rows.Sort();
-            return rows.ToArray();
-        }
-
-        public int SelectedRowsCount => GetSelectedRows().Length;
-
-        public void SelectRow(int rowHandle) { if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.Rows[rowHandle].Selected = false; }
-        public bool IsRowSelected(int rowHandle) { return grid != null && rowHandle >= 0 && rowHandle < grid.RowCount && grid.Rows[rowHandle].Selected; }
         public void SelectAll() { grid?.SelectAll(); }
         public void ClearSelection() { grid?.ClearSelection(); }
-        public void SelectRange(int startRowHandle, int endRowHandle)
-        {
-            for (int i = Math.Min(startRowHandle, endRowHandle); i <= Math.Max(startRowHandle, endRowHandle); i++) SelectRow(i);
-        }
 
-        public void MoveFirst() { FocusedRowHandle = 0; }
         public void MoveLast() { FocusedRowHandle = DataRowCount - 1; }
-        public void MoveNext() { FocusedRowHandle = FocusedRowHandle + 1; }
-        public void MovePrev() { FocusedRowHandle = FocusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = FocusedRowHandle + delta; }
-        public void TopRowIndexReset() { }
 
         void CheckFocusedRow()
         {
@@ -714,20 +629,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region editing
         public BaseEdit ActiveEditor => activeEditor;
-        public bool IsEditing => activeEditor != null || (grid != null && grid.IsCurrentCellInEditMode);
-        public bool EditingValueModified => grid != null && grid.IsCurrentCellDirty;
-        public object EditingValue => activeEditor != null ? activeEditor.EditValue : grid?.EditingControl?.Text;
-
-        public void ShowEditor()
-        {
-            if (grid?.CurrentCell != null) StartEdit(grid.CurrentCell.RowIndex, ColumnOf(grid.CurrentCell.OwningColumn));
-        }
-
-        public void HideEditor()
-        {
-            RemoveEditor(false);
-            grid?.CancelEdit();
-        }
 
         /// <summary>Posts the value being edited and closes the editor.</summary>
         public void CloseEditor()
@@ -749,12 +650,6 @@ namespace DevExpress.XtraGrid.Views.Base
             CloseEditor();
             try { Manager?.EndCurrentEdit(); } catch (Exception) { return false; }
             return true;
-        }
-
-        public void CancelUpdateCurrentRow()
-        {
-            HideEditor();
-            Manager?.CancelCurrentEdit();
         }
 
         bool CanEdit(GridColumn gc)

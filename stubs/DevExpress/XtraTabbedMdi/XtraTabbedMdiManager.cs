@@ -24,9 +24,6 @@ namespace DevExpress.XtraTabbedMdi
         }
         public XtraTabbedMdiManager(IContainer container) : this() { if (container != null) container.Add(this); }
 
-        /// <summary>The tab strip (for tests and callers that look at the pages).</summary>
-        public TabControl TabStrip { get { return tabs; } }
-
         public Form MdiParent
         {
             get { return mdiParent; }
