@@ -740,6 +740,36 @@ namespace Services.UI.OrderBill
         }
         #endregion
 
+        #region 生成村田上传数据
+        /// <summary>
+        /// 把勾选的（未勾选时为当前的）运单生成为结算客户的上传数据（村田数据交换）：运单清单，及其中已签收的回单清单
+        /// </summary>
+        private void barButtonItem7_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            bindingSource_TB_CustBookingInfo.EndEdit();
+            DataRow[] rows = dataSet_Main.TB_CustBookingInfo.Select("Selected=true");
+            if (rows.Length < 1)
+            {
+                DataRow dr = getSelectedRow();
+                if (null == dr) return;
+                rows = new DataRow[] { dr };
+            }
+            string payer = rows[0]["BK_BillCustCode"].ToString();
+            if (rows.Any(r => r["BK_BillCustCode"].ToString() != payer))
+            {
+                MsgMethod.Alert("请选择同一结算客户的运单。");
+                return;
+            }
+            var lstWB = rows.Select(r => r["BK_WB_NO"].ToString()).ToList();
+            var lstRt = rows.Where(r => r["BK_SignDateTime"] != DBNull.Value).Select(r => r["BK_WB_NO"].ToString()).ToList();
+            // 同“村田数据交换”(Frm_TrackInfoStatus)：两份清单以 JSON 传送，双引号换成 '^'
+            object rt = WebService.WebServiceCommonMethodRtnObject(typeof(Services.DAL.Common.Others), "CunTianUploadFiles",
+                new object[] { payer, JSonMethod.Serialize<System.Collections.Generic.List<string>>(lstWB).Replace('"', '^'),
+                    JSonMethod.Serialize<System.Collections.Generic.List<string>>(lstRt).Replace('"', '^'), "WB" });
+            MsgMethod.Show(Convert.ToString(rt));
+        }
+        #endregion
+
         #region 海空运操作费用
         private void barButtonItem8_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -3163,6 +3163,7 @@ namespace Services.UI.OrderBill
             this.barButtonItem7.Id = 48;
             this.barButtonItem7.ImageIndex = 12;
             this.barButtonItem7.Name = "barButtonItem7";
+            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick);
             // 
             // barButtonItem8
             // 

@@ -1,27 +1,9 @@
-using Services.UI.CommonFunction;
-
 namespace Services.UI.OrderBill
 {
     /// <summary>
-    /// 入仓订单资料
+    /// 入仓订单资料：即临时运单信息（FrmTB_OrderInfo）
     /// </summary>
-    public class Frm_CustOrderInfo2 : XtraFormSuper
+    public class Frm_CustOrderInfo2 : FrmTB_OrderInfo
     {
-        public Frm_CustOrderInfo2()
-        {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            // 
-            // Frm_CustOrderInfo2
-            // 
-            this.ClientSize = new System.Drawing.Size(900, 600);
-            this.Name = "Frm_CustOrderInfo2";
-            this.Text = "入仓订单资料";
-            this.ResumeLayout(false);
-        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -43,8 +44,8 @@ namespace Services.Tests
             throw new MissingMethodException(owner.GetType().Name, method);
         }
 
-        /// <summary>Runs the action while closing every message box it shows; returns the captions of the boxes.</summary>
-        public static List<string> AnswerMessageBoxes(Action action)
+        /// <summary>Runs the action while closing every message box it shows (with the answer, if given); returns their texts.</summary>
+        public static List<string> AnswerMessageBoxes(Action action, DialogResult answer = DialogResult.None)
         {
             List<string> seen = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -54,8 +55,10 @@ namespace Services.Tests
                 {
                     if (f.GetType().FullName.Contains("MessageBox"))
                     {
-                        seen.Add(f.Text);
-                        f.Close();
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        seen.Add(text == null ? f.Text : Convert.ToString(text.GetValue(f)));
+                        if (answer != DialogResult.None) f.DialogResult = answer;
+                        else f.Close();
                     }
                 }
             };
@@ -76,6 +79,34 @@ namespace Services.Tests
                 Thread.Sleep(20);
             }
             return true;
+        }
+
+        /// <summary>Runs open (which shows a modal dialog of type T) and, once the dialog is shown, runs pick on it.</summary>
+        public static void PickInDialog<T>(Action open, Action<T> pick) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T dlg = ToList(Application.OpenForms).OfType<T>().FirstOrDefault(d => d.Visible);
+                if (dlg == null) return;
+                timer.Stop();
+                pick(dlg);
+                if (dlg.Visible) dlg.Close();
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>Types into the named controls of a form: a date goes into a DateEdit's DateTime, text into Text.</summary>
+        public static void Type(object form, params object[] nameValue)
+        {
+            for (int i = 0; i < nameValue.Length; i += 2)
+            {
+                object c = Field<object>(form, (string)nameValue[i]);
+                if (nameValue[i + 1] is DateTime) ((DevExpress.XtraEditors.DateEdit)c).DateTime = (DateTime)nameValue[i + 1];
+                else ((Control)c).Text = Convert.ToString(nameValue[i + 1]);
+            }
         }
 
         private static List<Form> ToList(FormCollection forms)

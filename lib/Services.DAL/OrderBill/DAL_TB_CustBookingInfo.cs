@@ -1,6 +1,7 @@
 // Services.DAL (the program's own server-side data classes): Services.DAL.OrderBill.DAL_TB_CustBookingInfo, called by name through the web service.
 using System;
 using System.Data;
+using Services.MODEL.OrderBill;
 using Services.MODEL.Truck;
 using Services.PUBLIC;
 using SqlServer;
@@ -9,6 +10,37 @@ namespace Services.DAL.OrderBill
 {
     public class DAL_TB_CustBookingInfo
     {
+        #region 查询
+        /// <summary>运单列表（已删除 BK_STATUS='D' 与临时运单以外），按页</summary>
+        public DataSet GetWayBillListFiltStatusByPager(string where, int pageNum, int rowCounts, string cols)
+        {
+            return new CommonClass().GetListByPage("TB_CustBookingInfo", " AND isnull(BK_STATUS,'')<>'D' AND isnull(BK_WB_FLAG,'W')='W' " + where,
+                pageNum, rowCounts, "BK_Date DESC, BK_WB_NO DESC", cols);
+        }
+
+        /// <summary>临时运单列表（含已转运单的，已删除的除外），按页</summary>
+        public DataSet GetOrderListFiltStatusByPager(string where, int pageNum, int rowCounts, string cols)
+        {
+            return new CommonClass().GetListByPage("TB_CustBookingInfo", " AND isnull(BK_STATUS,'')<>'D' " + where,
+                pageNum, rowCounts, "BK_Date DESC, BK_WB_NO DESC", cols);
+        }
+
+        /// <summary>运单轨迹：运单所在的各派车单</summary>
+        public DataSet GetGoodsTrackList(string where)
+        {
+            return SqlDb.Query("SELECT * FROM V_WbGoodsTrack WHERE 1=1 " + where + " ORDER BY RowNo", "V_WbGoodsTrack");
+        }
+
+        /// <summary>
+        /// 运单费用是否已锁定：运单所在的派车单运费已经财务审核（AP_SIGN_STATUS='Y'）时返回说明，否则返回空串
+        /// </summary>
+        public object QryAuditStateByWbNoS(object BK_WB_NO, string type)
+        {
+            object pcNo = SqlDb.Scalar("SELECT t.PC_NO FROM TB_TransTruckDet d JOIN TB_TransTruckInfo t ON t.PC_NO=d.PC_NO "
+                + "WHERE d.PC_WB_NO=@p0 AND isnull(t.AP_SIGN_STATUS,'N')='Y' ORDER BY t.PC_NO LIMIT 1", Convert.ToString(BK_WB_NO));
+            return pcNo == null ? "" : string.Format("运单{0}所在派车单{1}运费已财务审核，", BK_WB_NO, pcNo);
+        }
+
         /// <summary>运单（查看）：运单、货物明细、装箱明细</summary>
         public DataSet getEntity(string BK_WB_NO)
         {
@@ -17,6 +49,222 @@ namespace Services.DAL.OrderBill
             ds.Merge(SqlDb.Query("SELECT * FROM TB_CustBookingPacking WHERE BK_WB_NO=@p0", "TB_CustBookingPacking", BK_WB_NO));
             return ds;
         }
+
+        /// <summary>临时运单（查看）</summary>
+        public DataSet getOrderEntity(string BK_WB_NO)
+        {
+            return getEntity(BK_WB_NO);
+        }
+
+        /// <summary>
+        /// 运单（修改）：运单、明细、装箱，及其两段线路的有效报价（V_SalesPriceLine，第一段在前；报价失效时没有该行）
+        /// </summary>
+        public DataSet getEntityAndPriceLine(string BK_WB_NO)
+        {
+            DataSet ds = getEntity(BK_WB_NO);
+            DataTable line = SqlDb.Query("SELECT * FROM V_SalesPriceLine WHERE 1=0", "V_SalesPriceLine").Tables[0];
+            if (ds.Tables["TB_CustBookingInfo"].Rows.Count > 0)
+            {
+                DataRow bk = ds.Tables["TB_CustBookingInfo"].Rows[0];
+                foreach (string leg in new[] { "F", "S" })
+                {
+                    string rpNo = Convert.ToString(bk[leg == "F" ? "BK_RP_NO" : "BK_RP_NO_S"]);
+                    if (string.IsNullOrEmpty(rpNo)) continue;
+                    line.Merge(SqlDb.Query("SELECT * FROM V_SalesPriceLine WHERE RP_NO=@p0 AND RT_Code=@p1 ORDER BY (RP_Rec_Unit=@p2) DESC, RP_Rec_Code LIMIT 1",
+                        "V_SalesPriceLine", rpNo, Convert.ToString(bk["BK_RTCODE_" + leg]), Convert.ToString(bk["BK_CHGUNIT_" + leg])).Tables[0]);
+                }
+            }
+            ds.Tables.Add(line.Copy());
+            DataTable labels = new DataTable("TB_LabelList_ForSelect");
+            labels.Columns.Add("Introduction");
+            labels.Columns.Add("BK_LINENO", typeof(int));
+            ds.Tables.Add(labels);
+            return ds;
+        }
+
+        /// <summary>复制运单：同 getEntityAndPriceLine，去掉单号、状态、入库与签收信息</summary>
+        public DataSet copyEntityAndPriceLine(string BK_WB_NO)
+        {
+            DataSet ds = getEntityAndPriceLine(BK_WB_NO);
+            foreach (DataRow r in ds.Tables["TB_CustBookingInfo"].Rows)
+            {
+                foreach (string c in new[] { "BK_WB_NO", "BK_Old_WB_NO", "BK_CHG_WB_NO", "BK_CHG_WB_NO_S", "BK_OrdNo", "BK_STATUS", "BK_RPT_STATUS",
+                    "BK_SignName", "BK_SignDesc", "BK_SignDateTime", "BK_SignRMK", "BK_SignStatus", "BK_CancelState", "Recorder", "RecordDate", "Modifier", "ModifyDate" })
+                    r[c] = DBNull.Value;
+            }
+            foreach (DataRow r in ds.Tables["TB_CustBookingDetail"].Rows) r["BK_WB_NO"] = DBNull.Value;
+            foreach (DataRow r in ds.Tables["TB_CustBookingPacking"].Rows) r["BK_WB_NO"] = DBNull.Value;
+            return ds;
+        }
+
+        /// <summary>复制临时运单</summary>
+        public DataSet copyOrderEntityAndPriceLine(string BK_WB_NO)
+        {
+            return copyEntityAndPriceLine(BK_WB_NO);
+        }
+
+        /// <summary>网上订单：TB_CustOrderInfo、TB_CustOrderDetail</summary>
+        public DataSet getNetOrderEntity(string orderNo)
+        {
+            DataSet ds = SqlDb.Query("SELECT * FROM TB_CustOrderInfo WHERE BK_OrdNo=@p0", "TB_CustOrderInfo", orderNo);
+            ds.Merge(SqlDb.Query("SELECT * FROM TB_CustOrderDetail WHERE BK_OrdNo=@p0 ORDER BY BK_LINENO", "TB_CustOrderDetail", orderNo));
+            return ds;
+        }
+
+        /// <summary>
+        /// 出库导入：客户在某仓库的库存（BK_WB_NO 不为空时只取该运单的）；stockCodeName 为“编码-名称”
+        /// </summary>
+        public DataSet GetGoodsInfoFromStock_2(string custCode, string stockCodeName, string BK_WB_NO)
+        {
+            return SqlDb.Query("SELECT * FROM TB_StockMBA WHERE BK_CUST_CODE=@p0 AND BK_STOCK_CODE=@p1 AND (@p2='' OR BK_WB_NO=@p2) ORDER BY BK_IN_DateTime, BK_WB_NO, BK_LINENO",
+                "TB_StockMBA", custCode, (stockCodeName ?? "").Split('-')[0], BK_WB_NO ?? "");
+        }
+        #endregion
+
+        #region 保存
+        /// <summary>新增运单（由临时运单、复制而来的亦同）</summary>
+        public object AddBookingByDataSet(DataSetTB_CustBookingInfo ds)
+        {
+            return Add(ds, null);
+        }
+
+        /// <summary>拆单：新运单记下原单号（BK_Old_WB_NO），号码为 原单号-序号</summary>
+        public object AddBookingByDataSet_Split(DataSetTB_CustBookingInfo ds)
+        {
+            string old = Convert.ToString(ds.TB_CustBookingInfo.Rows[0]["BK_WB_NO"]);
+            int n = Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_CustBookingInfo WHERE BK_Old_WB_NO=@p0", old));
+            return Add(ds, old + "-" + (n + 1));
+        }
+
+        /// <summary>新增运单（陆运）；网上订单转运单时 ExtendedProperties["BK_OrdNo"] 为订单号</summary>
+        public object AddBookingByDataSet_DP(DataSetTB_CustBookingInfo ds)
+        {
+            return Add(ds, null);
+        }
+
+        /// <summary>拆单（陆运）</summary>
+        public object AddBookingByDataSet_Split_DP(DataSetTB_CustBookingInfo ds)
+        {
+            return AddBookingByDataSet_Split(ds);
+        }
+
+        /// <summary>修改运单：已审核或已删除的不能改；明细与装箱整份换掉</summary>
+        public object UpdateBookingByDataSet(DataSetTB_CustBookingInfo ds)
+        {
+            DataRow bk = ds.TB_CustBookingInfo.Rows[0];
+            string wbNo = Convert.ToString(bk["BK_WB_NO"]);
+            object status = SqlDb.Scalar("SELECT isnull(BK_STATUS,'N') FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo);
+            if (status == null || "D".Equals(status)) return new ReturnValuesClass(false, "运单不存在：" + wbNo).Serialize();
+            if ("Y".Equals(status)) return new ReturnValuesClass(false, "运单已审核，不能修改。").Serialize();
+            CheckSplitCharge(bk, wbNo);
+            CommonClass.UpdateRow("TB_CustBookingInfo", bk, "BK_WB_NO");
+            SaveLines(ds, wbNo);
+            return new ReturnValuesClass(true, "").Serialize();
+        }
+
+        /// <summary>临时运单转运单：保存并改为运单（BK_WB_FLAG='W'），号码不变</summary>
+        public object TransToBookingByDataSet(DataSetTB_CustBookingInfo ds)
+        {
+            DataRow bk = ds.TB_CustBookingInfo.Rows[0];
+            bk["BK_WB_FLAG"] = "W";
+            ReturnValuesClass rt = ReturnValuesClass.Deserialize(UpdateBookingByDataSet(ds));
+            if (rt.IsOK) rt.Message = "，运单号：" + bk["BK_WB_NO"];
+            return rt.Serialize();
+        }
+
+        /// <summary>写入新运单、明细、装箱与同时生成的提派订车；返回的 Message 为新运单号</summary>
+        object Add(DataSetTB_CustBookingInfo ds, string wbNo)
+        {
+            DataRow bk = ds.TB_CustBookingInfo.Rows[0];
+            if (string.IsNullOrEmpty(wbNo))
+                wbNo = CommonClass.TakeCommonSeqWithDate("O".Equals(bk["BK_WB_FLAG"]) ? "TW" : "WB");
+            if (wbNo.Contains("-")) bk["BK_Old_WB_NO"] = wbNo.Substring(0, wbNo.LastIndexOf('-'));
+            bk["BK_WB_NO"] = wbNo;
+            CheckSplitCharge(bk, wbNo);
+            if (string.IsNullOrEmpty(Convert.ToString(bk["BK_STATUS"]))) bk["BK_STATUS"] = "N";
+            object ordNo = ds.ExtendedProperties["BK_OrdNo"];
+            if (ordNo != null) bk["BK_OrdNo"] = ordNo;
+            CommonClass.UseCommonSeqWithDate("HK", Convert.ToString(bk["BK_OrdNo"]));
+            CommonClass.InsertRow("TB_CustBookingInfo", bk);
+            SaveLines(ds, wbNo);
+            if (ordNo != null)
+                SqlDb.Execute("UPDATE TB_CustOrderInfo SET BK_WB_NO=@p1 WHERE BK_OrdNo=@p0", ordNo.ToString(), wbNo);
+            foreach (DataRow tc in ds.TB_CustPlan_TruckInfo.Rows)
+            {
+                string tcNo = CommonClass.TakeCommonSeqWithDate("TC");
+                tc["TC_NO"] = tcNo;
+                tc["TC_STATUS"] = "N";
+                CommonClass.InsertRow("TB_CustPlan_TruckInfo", tc);
+                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_WB_OptSel, TC_WB_BusinessType, TC_ShipperName, TC_ConsigneeName, "
+                    + "TC_BeginCity_Name, TC_DestCity_Name, TC_InvoiceNumber, TC_GoodsName, TC_PCS, TC_PLT, TC_CTN, TC_QTY, TC_VOL, TC_VOL_WT, TC_WT, TC_NT, TC_CHG_WT) "
+                    + "SELECT @p0, BK_WB_NO, BK_OptSel, BK_BusinessType, BK_ShipperName, BK_ConsigneeName, BK_BeginCity_Name, BK_EndCity_Name, BK_InvNo_List, "
+                    + "BK_SUM_ITM_NAME, BK_TOT_PCS, BK_TOT_PLT, BK_TOT_CTN, BK_TOT_QTY, BK_ToT_VOL, BK_ToT_VOL_WT, BK_ToT_WT, BK_ToT_NT, BK_ToT_CHG_WT "
+                    + "FROM TB_CustBookingInfo WHERE BK_WB_NO=@p1", tcNo, wbNo);
+            }
+            return new ReturnValuesClass(true, wbNo).Serialize();
+        }
+
+        /// <summary>计费单号：未合并计费时为运单号本身（第二段线路有报价时才有第二段）</summary>
+        static void CheckSplitCharge(DataRow bk, string wbNo)
+        {
+            if (string.IsNullOrEmpty(Convert.ToString(bk["BK_CHG_WB_NO"]))) bk["BK_CHG_WB_NO"] = wbNo;
+            if (string.IsNullOrEmpty(Convert.ToString(bk["BK_CHG_WB_NO_S"])) && !string.IsNullOrEmpty(Convert.ToString(bk["BK_RP_NO_S"]))) bk["BK_CHG_WB_NO_S"] = wbNo;
+        }
+
+        /// <summary>运单的货物明细与装箱明细：删掉旧的，写入 ds 中的（行号按顺序重排）</summary>
+        static void SaveLines(DataSetTB_CustBookingInfo ds, string wbNo)
+        {
+            SqlDb.Execute("DELETE FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0; DELETE FROM TB_CustBookingPacking WHERE BK_WB_NO=@p0", wbNo);
+            int line = 0;
+            foreach (DataRow r in ds.TB_CustBookingDetail.Rows)
+            {
+                if (r.RowState == DataRowState.Deleted) continue;
+                r["BK_WB_NO"] = wbNo;
+                r["BK_LINENO"] = ++line;
+                CommonClass.InsertRow("TB_CustBookingDetail", r);
+            }
+            line = 0;
+            foreach (DataRow r in ds.TB_CustBookingPacking.Rows)
+            {
+                if (r.RowState == DataRowState.Deleted) continue;
+                r["BK_WB_NO"] = wbNo;
+                r["BK_Line"] = ++line;
+                CommonClass.InsertRow("TB_CustBookingPacking", r);
+            }
+        }
+        #endregion
+
+        #region 状态
+        /// <summary>删除运单：状态改为 D</summary>
+        public object DeleteByStatus(string BK_WB_NO)
+        {
+            int n = SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_STATUS='D', ModifyDate=getdate() WHERE BK_WB_NO=@p0 AND isnull(BK_STATUS,'N')<>'Y'", BK_WB_NO);
+            return new ReturnValuesClass(n > 0, n > 0 ? "删除成功。" : "运单已审核或不存在。").Serialize();
+        }
+
+        /// <summary>审核运单</summary>
+        public DataSet Audit(string BK_WB_NO)
+        {
+            SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_STATUS='Y', ModifyDate=getdate() WHERE BK_WB_NO=@p0 AND isnull(BK_STATUS,'N')='N'", BK_WB_NO);
+            return new DataSet();
+        }
+
+        /// <summary>反审运单</summary>
+        public DataSet ReAudit(string BK_WB_NO)
+        {
+            SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_STATUS='N', ModifyDate=getdate() WHERE BK_WB_NO=@p0 AND BK_STATUS='Y'", BK_WB_NO);
+            return new DataSet();
+        }
+
+        /// <summary>取消合并计费：计费单号回到运单自己的号码</summary>
+        public object ReUnionFree_Modifier(string BK_WB_NO, string userIdName)
+        {
+            int n = SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_CHG_WB_NO=BK_WB_NO, "
+                + "BK_CHG_WB_NO_S=CASE WHEN isnull(BK_RP_NO_S,'')='' THEN '' ELSE BK_WB_NO END, Modifier=@p1, ModifyDate=getdate() "
+                + "WHERE BK_WB_NO=@p0 AND isnull(BK_STATUS,'N')='N'", BK_WB_NO, userIdName);
+            return new ReturnValuesClass(n > 0, n > 0 ? "取消合并计费成功。" : "运单已审核或不存在。").Serialize();
+        }
+        #endregion
 
         /// <summary>放空：记下放空收费项目与备注</summary>
         public object CancelFree(string wbNo, string cancelItem, string remark, string userIdName)
@@ -32,6 +280,60 @@ namespace Services.DAL.OrderBill
             int n = SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_InvNo_List=@p1, BK_ToT_VOL=@p2, BK_ToT_WT=@p3, BK_ToT_VOL_WT=@p4, BK_ToT_CHG_WT=@p5, "
                 + "BK_RPT_SPECList=@p6, Modifier=@p7, ModifyDate=getdate() WHERE BK_WB_NO=@p0", wbNo, invNoList, vol, wt, volWt, chgWt, specList, userIdName);
             return new ReturnValuesClass(n > 0, n > 0 ? "保存成功。" : "运单不存在。").Serialize();
+        }
+
+        #region 海空运操作费
+        /// <summary>
+        /// 海空运操作费：计费单号下的运单、各供应商报价及其费用项目、运单已有的操作费单（挂在 PC-计费单号 下）
+        /// </summary>
+        public DataSet GetB08B09OperateFee(string BK_CHG_WB_NO, string BK_CHG_WB_NO_S)
+        {
+            string no = string.IsNullOrEmpty(BK_CHG_WB_NO) ? BK_CHG_WB_NO_S : BK_CHG_WB_NO;
+            DataSet ds = SqlDb.Query("SELECT * FROM TB_CustBookingInfo WHERE isnull(BK_STATUS,'')<>'D' AND ((@p0<>'' AND BK_CHG_WB_NO=@p0) OR (@p1<>'' AND BK_CHG_WB_NO_S=@p1)) ORDER BY BK_WB_NO",
+                "TB_CustBookingInfo", BK_CHG_WB_NO ?? "", BK_CHG_WB_NO_S ?? "");
+            ds.Merge(SqlDb.Query("SELECT * FROM TB_VenPriceMain ORDER BY RP_VEN_NAME, RP_Start_Date", "TB_VenPriceMain"));
+            ds.Merge(SqlDb.Query("SELECT * FROM TB_VenPriceRecItem ORDER BY RP_NO, RP_Addr_Code, RP_Rec_Code", "TB_VenPriceRecItem"));
+            string bills = "SELECT BillCode FROM TB_OperateCostMain WHERE PC_NO=@p0";
+            ds.Merge(SqlDb.Query("SELECT * FROM TB_OperateCostMain WHERE PC_NO=@p0 ORDER BY BillCode", "TB_OperateCostMain", "PC-" + no));
+            ds.Merge(SqlDb.Query("SELECT * FROM TB_OperateCostByWB WHERE BillCode IN (" + bills + ")", "TB_OperateCostByWB", "PC-" + no));
+            ds.Merge(SqlDb.Query("SELECT * FROM TB_OperateCostCharge WHERE BillCode IN (" + bills + ")", "TB_OperateCostCharge", "PC-" + no));
+            return ds;
+        }
+
+        /// <summary>
+        /// 保存海空运操作费（ExtendedProperties["WB_No"] 为计费单号）：该单号下的操作费单整份换成 ds 中的，
+        /// 以 New 开头的新单取得单号（OC+日期+序号）；已有审核费用时不能保存
+        /// </summary>
+        public object SaveB08B09OperateFee(DataSet_TB_VenPriceMain ds)
+        {
+            string pcNo = "PC-" + ds.ExtendedProperties["WB_No"];
+            string bills = "SELECT BillCode FROM TB_OperateCostMain WHERE PC_NO=@p0";
+            object auditor = SqlDb.Scalar("SELECT Auditor FROM TB_OperateCostCharge WHERE isnull(IsAuditing,'N')='Y' AND BillCode IN (" + bills + ") LIMIT 1", pcNo);
+            if (auditor != null) return new ReturnValuesClass(false, "费用已审核，不能再修改:" + auditor).Serialize();
+            SqlDb.Execute("DELETE FROM TB_OperateCostCharge WHERE BillCode IN (" + bills + "); DELETE FROM TB_OperateCostByWB WHERE BillCode IN (" + bills
+                + "); DELETE FROM TB_OperateCostMain WHERE PC_NO=@p0", pcNo);
+            foreach (DataRow main in ds.TB_OperateCostMain.Rows)
+            {
+                string oldCode = Convert.ToString(main["BillCode"]);
+                string code = oldCode.StartsWith("New") ? CommonClass.TakeCommonSeqWithDate("OC") : oldCode;
+                decimal total = 0;
+                foreach (DataRow r in ds.TB_OperateCostCharge.Select("BillCode='" + oldCode.Replace("'", "''") + "'"))
+                {
+                    r["BillCode"] = code;
+                    total += r["Cost_Amt"] == DBNull.Value ? 0 : Convert.ToDecimal(r["Cost_Amt"]);
+                    CommonClass.InsertRow("TB_OperateCostCharge", r);
+                }
+                foreach (DataRow r in ds.TB_OperateCostByWB.Select("BillCode='" + oldCode.Replace("'", "''") + "'"))
+                {
+                    r["BillCode"] = code;
+                    CommonClass.InsertRow("TB_OperateCostByWB", r);
+                }
+                main["BillCode"] = code;
+                main["PC_NO"] = pcNo;
+                main["Total_Amt"] = total;
+                CommonClass.InsertRow("TB_OperateCostMain", main);
+            }
+            return new ReturnValuesClass(true, "保存成功。").Serialize();
         }
 
         /// <summary>
@@ -78,5 +380,6 @@ namespace Services.DAL.OrderBill
                 ds.TB_OperateCostCharge.Rows.Add(r);
             }
         }
+        #endregion
     }
 }

@@ -49,7 +49,7 @@ namespace Services.MODEL
         internal const string TB_InvitTruck_Quote = "Selected:b ID:i PC_NO QcompanyCode Qcompany Qmoney:m Qstatus Recorder RecordDate:d Modifier ModifyDate:d";
         internal const string TB_LabelList = "Selected:b BK_WB_NO BK_PCS:m BK_PLT:m BK_CTN:m BK_WT:m BK_Vol:m BK_Vol_WT:m BK_CARGO_ID BK_PLT_NO BK_PLT_TYPE BK_ITM_NO "
             + "BK_INNER_CTN:m BK_LH:m BK_WH:m BK_HH:m BK_Label_Status";
-        internal const string TB_LabelList_ForSelect = "Guid Introduction BK_LINENO:i";
+        internal const string TB_LabelList_ForSelect = "Introduction BK_LINENO:i";
         internal const string TB_OperateCostByWB = "BillCode PC_NO WB_No Doc_No BK_BillCustCode BK_BillCustName BK_BusinessType BK_ShipperName BK_ConsigneeName BK_Date:d "
             + "BK_InvNo_List BK_SUM_ITM_NAME BK_TOT_CTN:m BK_TOT_PCS:m BK_TOT_PLT:m BK_TOT_QTY:m BK_ToT_VOL:m BK_ToT_VOL_WT:m";
         internal const string TB_OperateCostCharge = "BillCode Doc_No CostItemCode CostItmName CostTypeName Cost_Amt:m Cost_Count:m Cost_Unit NeedReceive Opt_Addr_Name "
@@ -95,7 +95,7 @@ namespace Services.MODEL
             + "InQty:m BK_Chge_Date:d BK_Out_Date:d OutQty:m BK_Out_Date2:d BK_InStockDays:i BK_Chge_Days:i BK_RPT_TOTAL_PLT:m "
             + "BK_RPT_TOTAL_VOL_WT:m BK_RPT_TOTAL_WT:m BK_Chg_Rate:m Stock_Fee:m";
         internal const string V_SalesPriceLine = "RP_NO RP_Cust_Code RP_Cust_Name RP_Rec_Unit RP_Rec_Code RP_Rec_Name RT_Code RT_NAME RP_Time:d RP_OptSel RP_BusinessType "
-            + "RP_SalesName RP_PickAll RP_DeliAll RP_HasHighFee:m VolumeWeightRate:m Cust_BalanceType";
+            + "RP_SalesName RP_PickAll RP_DeliAll RP_HasHighFee VolumeWeightRate:m Cust_BalanceType";
         internal const string V_TB_AR_Info_B0809 = "Selected:b BK_WB_NO PC_DATE:d BK_CHG_WB_NO BK_CHG_WB_NO_S PC_Rec_Code BK_CchId BK_SHIP_NO BK_FROMTO PC_IN_CarNo PC_IN_NO "
             + "PC_OUT_NO PC_Out_CarNo AR_TRUCK_STATUS AR_OPT_STATUS System_LockStatus";
         internal const string V_TB_AR_Info_Base = "Selected:b BK_WB_NO PC_DATE:d BK_CHG_WB_NO BK_CHG_WB_NO_S PC_Rec_Code BK_CchId BK_SHIP_NO BK_FROMTO PC_IN_CarNo PC_IN_NO "

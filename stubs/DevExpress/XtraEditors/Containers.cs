@@ -24,6 +24,47 @@ namespace DevExpress.XtraEditors
     {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        /// <summary>
+        /// Mono's BindingSource.EndEdit does not take the values of the bound controls as .NET's does; so that the screens'
+        /// EndEdit finds what was typed or set, every binding of the form writes its value as soon as it changes
+        /// (text that does not parse leaves the value as it was); a value set while loading into an empty field is written too.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            WriteOnChange(this);
+        }
+
+        static void WriteOnChange(Control c)
+        {
+            foreach (Binding b in c.DataBindings)
+            {
+                if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation) continue;
+                b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                b.Parse += SafeParse;
+                // a value the screen set while loading, before the binding wrote on change
+                System.Data.DataRowView cur = b.BindingManagerBase == null ? null : b.BindingManagerBase.Current as System.Data.DataRowView;
+                object shown = TypeDescriptor.GetProperties(c)[b.PropertyName]?.GetValue(c);
+                if (cur != null && !string.IsNullOrEmpty(Convert.ToString(shown)) && string.IsNullOrEmpty(Convert.ToString(cur[b.BindingMemberInfo.BindingField])))
+                    b.WriteValue();
+            }
+            foreach (Control child in c.Controls) WriteOnChange(child);
+        }
+
+        static void SafeParse(object sender, ConvertEventArgs e)
+        {
+            if (e.DesiredType == null || e.Value == null || e.Value == DBNull.Value || e.DesiredType.IsInstanceOfType(e.Value)) return;
+            Type t = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
+            string s = Convert.ToString(e.Value);
+            try { e.Value = s.Trim() == "" ? (object)DBNull.Value : TypeDescriptor.GetConverter(t).ConvertFromString(s); }
+            catch (Exception)
+            {
+                Binding b = (Binding)sender;
+                System.Data.DataRowView cur = b.BindingManagerBase == null ? null : b.BindingManagerBase.Current as System.Data.DataRowView;
+                e.Value = cur == null ? DBNull.Value : cur[b.BindingMemberInfo.BindingField];
+            }
+        }
     }
 
     public class XtraUserControl : UserControl

@@ -662,11 +662,18 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        object unmatched;
+
+        /// <summary>The Value of the checked item; a value that no item has (DBNull from a binding) is kept as it was set.</summary>
         [Bindable(true)]
         public object EditValue
         {
-            get { return selectedIndex < 0 ? null : properties.Items[selectedIndex].Value; }
-            set { SelectedIndex = properties.Items.GetItemIndexByValue(value); }
+            get { return selectedIndex < 0 ? unmatched : properties.Items[selectedIndex].Value; }
+            set
+            {
+                unmatched = value;
+                SelectedIndex = properties.Items.GetItemIndexByValue(value);
+            }
         }
 
         void BuildButtons()

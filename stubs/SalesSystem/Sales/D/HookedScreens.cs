@@ -7,12 +7,51 @@ using DevExpress.XtraEditors;
 
 namespace SalesSystem.Sales.D
 {
-    /// <summary>网上运单（客户订单）；_ced 打开订单号对应的运单</summary>
+    /// <summary>网上运单（客户订单 TB_CustOrderInfo）：列出订单，“转运单”或双击时以订单号调用 _ced</summary>
     public class FrmCustOrderInfo : XtraForm
     {
         public delegate void ClickEventDelegate(string orderNo);
         /// <summary>按订单号打开运单明细</summary>
         protected ClickEventDelegate _ced = null;
+
+        private readonly System.Windows.Forms.DataGridView grid_Order = new System.Windows.Forms.DataGridView();
+        private readonly System.Windows.Forms.Button btn_Query = new System.Windows.Forms.Button();
+        private readonly System.Windows.Forms.Button btn_ToWayBill = new System.Windows.Forms.Button();
+
+        public FrmCustOrderInfo()
+        {
+            System.Windows.Forms.FlowLayoutPanel bar = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, Height = 32 };
+            btn_Query.Text = "查询";
+            btn_ToWayBill.Text = "转运单";
+            bar.Controls.AddRange(new System.Windows.Forms.Control[] { btn_Query, btn_ToWayBill });
+            grid_Order.Dock = System.Windows.Forms.DockStyle.Fill;
+            grid_Order.ReadOnly = true;
+            grid_Order.AllowUserToAddRows = false;
+            grid_Order.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            Controls.Add(grid_Order);
+            Controls.Add(bar);
+            Text = "网上订单管理";
+            btn_Query.Click += (s, e) => Query();
+            btn_ToWayBill.Click += (s, e) => ToWayBill();
+            grid_Order.CellDoubleClick += (s, e) => ToWayBill();
+            Load += (s, e) => Query();
+        }
+
+        /// <summary>列出网上订单，未转运单的在前</summary>
+        protected void Query()
+        {
+            DataSet ds = SalesSystem.VarAbstr.GetDataSetbysql("SELECT BK_OrdNo, BK_Date, BK_BillCustName, BK_ShipperName, BK_ConsigneeName, BK_SUM_ITM_NAME, "
+                + "BK_TOT_PLT, BK_TOT_CTN, BK_ToT_WT, BK_ToT_VOL, BK_WB_NO FROM dbo.TB_CustOrderInfo ORDER BY ISNULL(BK_WB_NO,''), BK_Date DESC", "TB_CustOrderInfo");
+            grid_Order.DataSource = ds == null || ds.Tables.Count < 1 ? null : ds.Tables[0];
+        }
+
+        /// <summary>当前订单转运单：交给 _ced，完成后刷新</summary>
+        protected void ToWayBill()
+        {
+            if (grid_Order.CurrentRow == null || _ced == null) return;
+            _ced(Convert.ToString(grid_Order.CurrentRow.Cells["BK_OrdNo"].Value));
+            Query();
+        }
     }
 
     /// <summary>异常费用核查表；GpsAction 显示车辆在一段时间内的轨迹</summary>
