@@ -71,6 +71,24 @@ namespace Services.DAL
                 + "ON CONFLICT (Seq_Prefix, Seq_Date) DO UPDATE SET Seq_No = greatest(T_CommonSeq.Seq_No, @p2)", prefix, day, seq);
         }
 
+        /// <summary>
+        /// 结果表的列名改为强类型表的写法（同名表中大小写不同的列）：客户端把结果 Merge 进强类型 DataSet 时按写法对列
+        /// </summary>
+        public static DataSet NameAs(DataSet ds, DataSet typed)
+        {
+            foreach (DataTable t in ds.Tables)
+            {
+                DataTable tt = typed.Tables[t.TableName];
+                if (tt == null) continue;
+                foreach (DataColumn c in t.Columns)
+                {
+                    DataColumn tc = tt.Columns[c.ColumnName];
+                    if (tc != null && tc.ColumnName != c.ColumnName) c.ColumnName = tc.ColumnName;
+                }
+            }
+            return ds;
+        }
+
         static readonly Dictionary<string, HashSet<string>> _tableColumns = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>数据库表的列名（小写）</summary>

@@ -761,7 +761,7 @@ namespace Services.UI.OrderBill
                 return;
             }
             var lstWB = rows.Select(r => r["BK_WB_NO"].ToString()).ToList();
-            var lstRt = rows.Where(r => r["BK_SignDateTime"] != DBNull.Value).Select(r => r["BK_WB_NO"].ToString()).ToList();
+            var lstRt = rows.Where(r => r["BK_SignDateTime"] is DateTime && ((DateTime)r["BK_SignDateTime"]).Year > 1900).Select(r => r["BK_WB_NO"].ToString()).ToList();
             // 同“村田数据交换”(Frm_TrackInfoStatus)：两份清单以 JSON 传送，双引号换成 '^'
             object rt = WebService.WebServiceCommonMethodRtnObject(typeof(Services.DAL.Common.Others), "CunTianUploadFiles",
                 new object[] { payer, JSonMethod.Serialize<System.Collections.Generic.List<string>>(lstWB).Replace('"', '^'),

@@ -83,14 +83,16 @@ namespace SalesSystem
     {
         public MySoapHeader MySoapHeaderValue;
 
-        /// <summary>URL from appSetting SalesWebService; the header carries the user code (g_UserCodeName before '-').</summary>
+        /// <summary>URL from appSetting SalesWebService; the header carries the user code (g_UserCodeName before '-') and the shared secret.</summary>
         public static SalesWebClient Create()
         {
             string user = VarAbstr.g_UserCodeName ?? "";
             int i = user.IndexOf('-');
             SalesWebClient ws = new SalesWebClient();
             ws.Url = ConfigurationManager.AppSettings["SalesWebService"];
-            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = "", Edition = "" };
+            // the service's shared secret, as the client's own proxy sends it (Services.DAL is loaded in the client's process)
+            object pwd = Type.GetType("Services.DAL.CommonClass, Services.DAL")?.GetField("_websvsConnPasswd")?.GetValue(null);
+            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = Convert.ToString(pwd), Edition = "" };
             return ws;
         }
 

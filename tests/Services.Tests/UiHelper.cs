@@ -57,6 +57,7 @@ namespace Services.Tests
                     {
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         seen.Add(text == null ? f.Text : Convert.ToString(text.GetValue(f)));
+                        System.IO.File.AppendAllText("/tmp/x/boxes.txt", seen[seen.Count - 1] + "\n----\n");
                         if (answer != DialogResult.None) f.DialogResult = answer;
                         else f.Close();
                     }

@@ -97,5 +97,261 @@ namespace Services.Tests
             }
             finally { list.Close(); }
         }
+
+        [Fact]
+        public void EditWaybill_SavesChangesAndRefusesAnAuditedOne()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                Find(list, wbNo);
+                List<string> boxes = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btn_Edit_ItemClick", null, null),
+                    d => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        WaitLoaded(d);
+                        UiHelper.Type(d, "txt_DeliOptInfo", "送货上门，先电话联系");
+                        UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                Assert.Contains("修改运单成功", boxes);
+                Assert.Equal("送货上门，先电话联系", Scalar("SELECT BK_DeliOptInfo FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
+                Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", wbNo));
+
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_audit_ItemClick", null, null));
+                Assert.Equal("Y", Find(list, wbNo)["BK_STATUS"]);
+                Assert.Equal(new[] { "运单已审核，不能修改。" }, UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_Edit_ItemClick", null, null)));
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_ReAudit_ItemClick", null, null));
+                Assert.Equal("N", Find(list, wbNo)["BK_STATUS"]);
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void EditAndDelete_AreRefusedWhenTheDispatchFreightIsSignedOffOrATruckIsBooked()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                // a dispatch order whose freight finance has signed off (dispatch orders come with the dispatch screens)
+                SqlDb.Execute("INSERT INTO TB_TransTruckInfo (PC_NO, PC_STATUS, AP_SIGN_STATUS) VALUES (@p0, '1', 'Y'); INSERT INTO TB_TransTruckDet VALUES (@p0, @p1)", "PCT" + wbNo, wbNo);
+                Find(list, wbNo);
+                var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_Edit_ItemClick", null, null));
+                Assert.Single(boxes);
+                Assert.Contains("运费已财务审核", boxes[0]);
+                Assert.Equal(new[] { "已经订车，不能删除。" }, UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_Delete_ItemClick", null, null)));
+                SqlDb.Execute("DELETE FROM TB_TransTruckDet WHERE PC_NO=@p0; DELETE FROM TB_TransTruckInfo WHERE PC_NO=@p0", "PCT" + wbNo);
+
+                SqlDb.Execute("INSERT INTO TB_StockMBA (BK_STOCK_CODE, BK_WB_NO) VALUES ('SZ01', @p0)", wbNo);
+                Assert.Equal(new[] { "已经入库产生库存:SZ01，不能删除。" }, UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_Delete_ItemClick", null, null)));
+                SqlDb.Execute("DELETE FROM TB_StockMBA WHERE BK_WB_NO=@p0", wbNo);
+
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_Delete_ItemClick", null, null), DialogResult.Yes);
+                Assert.Equal("D", Scalar("SELECT BK_STATUS FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
+                Assert.Null(Find(list, wbNo));
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void CopyCopyWithGoodsAndSplit_MakeNewWaybills()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                var numbers = new List<string>();
+                foreach (string action in new[] { "btn_Copy_ItemClick", "btn_CopyWithGoods_ItemClick" })
+                {
+                    Find(list, wbNo);
+                    List<string> boxes = null;
+                    UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail_DP>(() => UiHelper.Call(list, action, null, null),
+                        dp => boxes = UiHelper.AnswerMessageBoxes(() =>
+                        {
+                            WaitLoaded(dp);
+                            if (action == "btn_Copy_ItemClick")
+                            {
+                                UiHelper.Type(dp, "txt_BK_ITM_QTY", "30", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_PLT", "1", "txt_BK_ITM_CTN", "3", "txt_BK_ITM_WT", "20", "txt_BK_ITM_PCS", "1");
+                                UiHelper.Call(dp, "CmdSubAdd_Click", null, null);
+                            }
+                            UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null);
+                        }));
+                    Assert.Empty(UiHelper.Errors);
+                    numbers.Add(boxes.Single(b => b.StartsWith("复制")).Substring(2));
+                }
+                Assert.Equal(30m, Scalar("SELECT BK_ITM_QTY FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", numbers[0]));
+                Assert.Equal(100m, Scalar("SELECT BK_ITM_QTY FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", numbers[1]));
+                Assert.Equal("RP0001", Scalar("SELECT BK_RP_NO FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", numbers[1]));
+
+                Find(list, wbNo);
+                List<string> split = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btns_split_ItemClick", null, null),
+                    d => split = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        WaitLoaded(d);
+                        UiHelper.Type(d, "txt_BK_ITM_QTY", "40", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_PLT", "1", "txt_BK_ITM_CTN", "4", "txt_BK_ITM_WT", "20", "txt_BK_ITM_PCS", "1");
+                        UiHelper.Call(d, "CmdSubAdd_Click", null, null);
+                        UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                Assert.Contains("拆单成功，运单号：" + wbNo + "-1", split);
+                Assert.Equal(wbNo, Scalar("SELECT BK_Old_WB_NO FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo + "-1"));
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void CancelFreeChargeWeightAndUnionFree_UpdateTheWaybill()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                Find(list, wbNo);
+                UiHelper.Call(list, "barButtonItem3_ItemClick", null, null);
+                UiHelper.Type(list, "cmb_Cancel_items", "放空费", "txt_Cancel_Rmk", "客户取消");
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_Cancel_OK_Click", null, null));
+                Assert.Equal("放空费", Find(list, wbNo)["BK_CancelState"]);
+
+                UiHelper.Call(list, "barButtonItem6_ItemClick", null, null);
+                UiHelper.Type(list, "txt_BK_ToT_CHG_WT", "88");
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "button2_Click", null, null));
+                Assert.Equal(88m, Find(list, wbNo)["BK_ToT_CHG_WT"]);
+
+                SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_CHG_WB_NO='WB-UNION' WHERE BK_WB_NO=@p0", wbNo);
+                Find(list, wbNo);
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_ReUnionFree_ItemClick", null, null), DialogResult.Yes);
+                Assert.Equal(wbNo, Find(list, wbNo)["BK_CHG_WB_NO"]);
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void PrintPreviewAndCunTianUpload_UseTheFocusedWaybill()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                Find(list, wbNo);
+                var item = UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(list, "btn_preview");
+                UiHelper.Call(list, "btns_print_ItemClick", null, new DevExpress.XtraBars.ItemClickEventArgs(item, null));
+                Assert.True(UiHelper.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Text.Contains(wbNo)), 3000));
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Text.Contains(wbNo)).ToList()) f.Close();
+
+                var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItem7").PerformClick());
+                Assert.Empty(UiHelper.Errors);
+                Assert.StartsWith("已生成上传数据：运单1票，回单0票", boxes.Single());
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void TemporaryWaybill_NewThenTransferToWaybillFromTheMenuScreen()
+        {
+            var list = new Frm_CustOrderInfo2();
+            list.Show();
+            try
+            {
+                List<string> boxes = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btn_New_ItemClick", null, null),
+                    d => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        WaitLoaded(d);
+                        UiHelper.Type(d, "Com_BillCustName", "华南电子有限公司", "txt_BillCustCode", "C0001", "Com_ShipperName", "华南电子有限公司", "txt_ShipperCode", "C0001",
+                            "Com_ConsigneeName", "香港贸易有限公司", "txt_ConSigneeCode", "C0002", "Com_SCity", "SZX-深圳", "Com_ECity", "HKG-香港",
+                            "txt_BK_ITM_PCS", "2", "txt_BK_ITM_CTN", "2", "txt_BK_ITM_QTY", "20", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_WT", "15");
+                        UiHelper.Call(d, "CmdSubAdd_Click", null, null);
+                        UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                string saved = boxes.Single(b => b.StartsWith("新增运单成功"));
+                string no = saved.Substring(saved.IndexOf('：') + 1);
+                Assert.Equal("O", Scalar("SELECT BK_WB_FLAG FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", no));
+
+                UiHelper.Type(list, "TextBox_BK_WB_NO", no);
+                UiHelper.Call(list, "btn_Query_ItemClick", null, null);
+                Assert.Equal(1, UiHelper.Field<BindingSource>(list, "bindingSource_TB_CustBookingInfo").Count);
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btn_transfer_ItemClick", null, null),
+                    d => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        WaitLoaded(d);
+                        UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(d, "comboBoxEdit3_QueryPopUp", null, null),
+                            q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
+                        DateTime day = DateTime.Today.AddDays(1);
+                        UiHelper.Type(d, "Com_AcctCompyCode", "DS-德萨物流", "date_BK_PickDateTime", day.AddHours(9), "date_BK_DeliDateTime", day.AddHours(17), "Com_Stock", "SZ01-深圳一号仓");
+                        UiHelper.Field<RadioGroup>(d, "radio_BK_BROKER_SEL").EditValue = "S";
+                        UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                Assert.Contains("转运单成功，运单号：" + no, boxes);
+                Assert.Equal("W", Scalar("SELECT BK_WB_FLAG FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", no));
+                UiHelper.Call(list, "btn_Query_ItemClick", null, null);
+                Assert.Equal(new[] { "已转运单，不能修改。" }, UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_Delete_ItemClick", null, null)));
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void WebOrder_BecomesAWaybillThroughTheLandWaybillScreen()
+        {
+            SqlDb.Execute("UPDATE TB_CustOrderInfo SET BK_WB_NO=NULL WHERE BK_OrdNo='NO0001'");
+            var orders = (Form)Activator.CreateInstance(typeof(FrmTB_CustBookingInfo).Assembly.GetType("Services.UI.OrderBill.Frm_CustOrderInfo"));
+            orders.Show();
+            try
+            {
+                var grid = UiHelper.Field<DataGridView>(orders, "grid_Order");
+                try { UiHelper.Call(orders, "Query"); } catch (Exception e) { System.IO.File.WriteAllText("/tmp/x/probe.txt", System.Configuration.ConfigurationManager.AppSettings["SalesWebService"] + "/" + System.AppDomain.CurrentDomain.SetupInformation.ConfigurationFile + e.ToString()); }
+                Assert.True(UiHelper.WaitFor(() => grid.Rows.Count > 0, 5000));
+                List<string> boxes = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail_DP>(() => UiHelper.Call(orders, "ToWayBill"),
+                    dp => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        WaitLoaded(dp);
+                        Assert.Equal("C0002", UiHelper.Field<TextBox>(dp, "txt_ConSigneeCode").Text);
+                        UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "comboBoxEdit3_QueryPopUp", null, null),
+                            q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
+                        UiHelper.Type(dp, "Com_AcctCompyCode", "DS-德萨物流", "Com_Stock", "SZ01-深圳一号仓");
+                        UiHelper.Field<RadioGroup>(dp, "radio_BK_BROKER_SEL").EditValue = "S";
+                        UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                string wbNo = boxes.Single(b => b.StartsWith("转运单成功")).Split(' ').Last();
+                Assert.Equal(wbNo, Scalar("SELECT BK_WB_NO FROM TB_CustOrderInfo WHERE BK_OrdNo='NO0001'"));
+                Assert.Equal("NO0001", Scalar("SELECT BK_OrdNo FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
+            }
+            finally { orders.Close(); }
+        }
+
+        [Fact]
+        public void SeaAirOperatingFee_AddsABillFromTheVendorPriceAndSavesIt()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                Find(list, wbNo);
+                List<string> boxes = null;
+                UiHelper.PickInDialog<Frm_B08B09OperateFee>(() => UiHelper.Call(list, "barButtonItem8_ItemClick", null, null),
+                    f => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        UiHelper.WaitFor(() => false, 500);
+                        UiHelper.Field<ComboBox>(f, "cmb_Ven").SelectedIndex = 0;
+                        UiHelper.Call(f, "cmb_Ven_SelectedValueChanged", null, null);
+                        UiHelper.Call(f, "btn_VenItm_All_Click", null, null);
+                        UiHelper.Call(f, "btn_Add_Click", null, null);
+                        var ds = UiHelper.Field<Services.MODEL.Truck.DataSet_TB_VenPriceMain>(f, "dataSet_Main");
+                        foreach (DataRow r in ds.TB_OperateCostCharge.Rows) r["Cost_Amt"] = 100m;
+                        UiHelper.Call(f, "btn_Save_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                Assert.Contains("保存成功。", boxes);
+                Assert.Equal(200m, Scalar("SELECT Total_Amt FROM TB_OperateCostMain WHERE PC_NO=@p0", "PC-" + wbNo));
+                Assert.Equal(wbNo, Scalar("SELECT WB_No FROM TB_OperateCostByWB b JOIN TB_OperateCostMain m ON m.BillCode=b.BillCode WHERE m.PC_NO=@p0", "PC-" + wbNo));
+            }
+            finally { list.Close(); }
+        }
     }
 }

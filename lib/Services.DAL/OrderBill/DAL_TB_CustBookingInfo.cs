@@ -41,13 +41,15 @@ namespace Services.DAL.OrderBill
             return pcNo == null ? "" : string.Format("运单{0}所在派车单{1}运费已财务审核，", BK_WB_NO, pcNo);
         }
 
-        /// <summary>运单（查看）：运单、货物明细、装箱明细</summary>
+        /// <summary>
+        /// 运单（查看）：货物明细、装箱明细、运单。运单表在最后：客户端 Merge 时先有明细，由运单表引起的合计重算才算得出
+        /// </summary>
         public DataSet getEntity(string BK_WB_NO)
         {
-            DataSet ds = SqlDb.Query("SELECT * FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", "TB_CustBookingInfo", BK_WB_NO);
-            ds.Merge(SqlDb.Query("SELECT * FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0 ORDER BY BK_LINENO", "TB_CustBookingDetail", BK_WB_NO));
+            DataSet ds = SqlDb.Query("SELECT * FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0 ORDER BY BK_LINENO", "TB_CustBookingDetail", BK_WB_NO);
             ds.Merge(SqlDb.Query("SELECT * FROM TB_CustBookingPacking WHERE BK_WB_NO=@p0", "TB_CustBookingPacking", BK_WB_NO));
-            return ds;
+            ds.Merge(SqlDb.Query("SELECT * FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", "TB_CustBookingInfo", BK_WB_NO));
+            return CommonClass.NameAs(ds, new DataSetTB_CustBookingInfo());
         }
 
         /// <summary>临时运单（查看）</summary>
@@ -62,19 +64,18 @@ namespace Services.DAL.OrderBill
         public DataSet getEntityAndPriceLine(string BK_WB_NO)
         {
             DataSet ds = getEntity(BK_WB_NO);
-            DataTable line = SqlDb.Query("SELECT * FROM V_SalesPriceLine WHERE 1=0", "V_SalesPriceLine").Tables[0];
-            if (ds.Tables["TB_CustBookingInfo"].Rows.Count > 0)
+            DataRow bk = ds.Tables["TB_CustBookingInfo"].Rows.Count > 0 ? ds.Tables["TB_CustBookingInfo"].Rows[0] : null;
+            DataTable line = null;
+            foreach (string leg in new[] { "F", "S" })
             {
-                DataRow bk = ds.Tables["TB_CustBookingInfo"].Rows[0];
-                foreach (string leg in new[] { "F", "S" })
-                {
-                    string rpNo = Convert.ToString(bk[leg == "F" ? "BK_RP_NO" : "BK_RP_NO_S"]);
-                    if (string.IsNullOrEmpty(rpNo)) continue;
-                    line.Merge(SqlDb.Query("SELECT * FROM V_SalesPriceLine WHERE RP_NO=@p0 AND RT_Code=@p1 ORDER BY (RP_Rec_Unit=@p2) DESC, RP_Rec_Code LIMIT 1",
-                        "V_SalesPriceLine", rpNo, Convert.ToString(bk["BK_RTCODE_" + leg]), Convert.ToString(bk["BK_CHGUNIT_" + leg])).Tables[0]);
-                }
+                DataTable t = SqlDb.Query("SELECT * FROM V_SalesPriceLine WHERE RP_NO=@p0 AND RT_Code=@p1 ORDER BY (RP_Rec_Unit=@p2) DESC, RP_Rec_Code LIMIT 1", "V_SalesPriceLine",
+                    bk == null ? "" : Convert.ToString(bk[leg == "F" ? "BK_RP_NO" : "BK_RP_NO_S"]), bk == null ? "" : Convert.ToString(bk["BK_RTCODE_" + leg]),
+                    bk == null ? "" : Convert.ToString(bk["BK_CHGUNIT_" + leg])).Tables[0];
+                if (line == null) line = t;
+                else foreach (DataRow r in t.Rows) line.ImportRow(r);
             }
-            ds.Tables.Add(line.Copy());
+            line.DataSet.Tables.Remove(line);
+            ds.Tables.Add(line);
             DataTable labels = new DataTable("TB_LabelList_ForSelect");
             labels.Columns.Add("Introduction");
             labels.Columns.Add("BK_LINENO", typeof(int));
