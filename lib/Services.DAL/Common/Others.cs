@@ -1,7 +1,45 @@
-// Services.DAL (the program's own server-side data classes): Services.DAL.Common.Others, called by name through the web service.
+// Services.DAL (the program's own server-side data classes): Services.DAL.Common.Others, the network test and the Murata data exchange.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Services.PUBLIC;
+
 namespace Services.DAL.Common
 {
     public class Others
     {
+        /// <summary>网络测试：服务端等待一秒后返回</summary>
+        public object DelayOneSecond()
+        {
+            Thread.Sleep(1000);
+            return "OK";
+        }
+
+        /// <summary>
+        /// 村田数据交换：把 Web 服务为各运单（files/运单号/）与回单（files/回单号/）保存的文件，
+        /// 复制到交换目录 files/CunTian/上传类型/付款方/ 下；列表为 JSON（'"' 换成 '^'）。返回界面显示的提示。
+        /// </summary>
+        public object CunTianUploadFiles(string Payer, string LstWB, string LstRt, string uType)
+        {
+            string files = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files");
+            string outDir = Path.Combine(files, "CunTian", Path.GetFileName(uType ?? ""), Path.GetFileName(Payer ?? ""));
+            int n = 0;
+            List<string> missing = new List<string>();
+            List<string> nos = JSonMethod.Deserialize<List<string>>((LstWB ?? "[]").Replace('^', '"')) ?? new List<string>();
+            nos.AddRange(JSonMethod.Deserialize<List<string>>((LstRt ?? "[]").Replace('^', '"')) ?? new List<string>());
+            foreach (string no in nos)
+            {
+                string dir = Path.Combine(files, Path.GetFileName(no ?? ""));
+                if (string.IsNullOrEmpty(no) || !Directory.Exists(dir) || Directory.GetFiles(dir).Length == 0) { missing.Add(no); continue; }
+                Directory.CreateDirectory(Path.Combine(outDir, Path.GetFileName(no)));
+                foreach (string f in Directory.GetFiles(dir))
+                {
+                    File.Copy(f, Path.Combine(outDir, Path.GetFileName(no), Path.GetFileName(f)), true);
+                    n++;
+                }
+            }
+            return string.Format("已上传{0}个文件。", n) + (missing.Count > 0 ? "没有文件：" + string.Join(",", missing.ToArray()) : "");
+        }
     }
 }

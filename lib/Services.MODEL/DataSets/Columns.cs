@@ -7,7 +7,7 @@ namespace Services.MODEL
     /// </summary>
     internal static class ColumnSpecs
     {
-        internal const string TB_ApproveDetail = "ID:i ApproveCode AN_Code AN_Name AN_NodeDescript AN_Operators AN_Sn:i AN_Type ApproveResult ApproveDescript";
+        internal const string TB_ApproveDetail = "ID:i ApproveCode AN_Code AN_Name AN_NodeDescript AN_Operators AN_Sn:i AN_Type ApproveResult ApproveDescript Modifier";
         internal const string TB_ApproveMain = "ApproveCode ApproveType ApproveTitle ApproveDescript ApproveStatus ApproveDate:d ApproveInitiator AN_Code KeyWords "
             + "ApproveTarget ApproveFinal ApproveAttach ApproveRemark ApproveCompDate:d";
         internal const string TB_BillReceiptForDetailAll = "Selected:b BK_WB_NO BK_NO BK_Rec_Code BK_Rec_Name BK_CcyCode BK_TaxRate:m BK_Chg_Qty:m BK_AMT:m BK_SHIP_NO BK_FROMTO "

@@ -1,0 +1,248 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Services.MODEL.Base;
+using Services.PUBLIC;
+using Services.UI;
+using Services.UI.Approve;
+using Services.UI.CommonFunction;
+using Services.UI.Truck;
+using Services.UI.WebClient;
+using SqlServer;
+using Xunit;
+
+namespace Services.Tests
+{
+    /// <summary>
+    /// 流程管理 (approvals with attachments), 异常投诉管理, 网络测试, 我的消息, 村田数据交换, against the running web service stand-in.
+    /// Dispatch notes belong to the dispatch issue: the tests insert the rows they need with SQL.
+    /// </summary>
+    [Collection("UI")]
+    public class ApproveTests
+    {
+        private static void Login(string user, string password)
+        {
+            FrmLogin login = new FrmLogin();
+            UiHelper.Field<TextEdit>(login, "text_User").Text = user;
+            UiHelper.Field<TextEdit>(login, "text_PW").Text = password;
+            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
+            Assert.Equal(DialogResult.Yes, login.DialogResult);
+        }
+
+        /// <summary>A dispatch note 已派车 (PC_STATUS '1'), inserted with SQL (its screens come with the dispatch issue).</summary>
+        private static string SeedDispatchNote()
+        {
+            string pcNo = "PC" + DateTime.Now.ToString("HHmmssfff");
+            SqlDb.Execute("INSERT INTO TB_TransTruckInfo (PC_NO, PC_DATE, PC_STATUS, PC_VENNAME, PC_CAR_NO, PC_Pay_CarType, PC_BeginName, PC_EndName, PC_AMT, PC_AMT_CCY) "
+                + "VALUES (@p0, getdate(), '1', '顺达运输', '粤B12345', '5T', '深圳', '东莞', 500, 'CNY')", pcNo);
+            return pcNo;
+        }
+
+        /// <summary>Runs the action while a timer hands each new form of type T to answer (once).</summary>
+        private static void WithDialog<T>(Action<T> answer, Action action) where T : Form
+        {
+            var done = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f is T && f.Visible && done.Add(f)) answer((T)f);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>Answers the open/save file dialog (Mono's dialog form) with path.</summary>
+        private static void WithFileDialog(string path, Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                    FileDialog dlg = owner == null ? null : owner.GetValue(f) as FileDialog;
+                    if (dlg == null || !f.Visible) continue;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        private static string TempFile(string name, int size)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "approvetests");
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, name);
+            File.WriteAllBytes(path, Enumerable.Range(0, size).Select(i => (byte)('a' + i % 26)).ToArray());
+            return path;
+        }
+
+        private static Frm_ApproveDetail Open(Frm_ApproveDetail frm)
+        {
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        /// <summary>A new 临时运费审批 on a picked dispatch note, with one attachment, saved through the screen; returns its code.</summary>
+        private static string NewRequest(string pcNo, string attachment)
+        {
+            Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
+            UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType").Text = "临时运费审批";
+            WithDialog<Frm_TransTruckInfo_ForFind>(find =>
+            {
+                GridView view = UiHelper.Field<GridView>(find, "gridView1");
+                UiHelper.WaitFor(() => view.DataRowCount > 0);
+                for (int i = 0; i < view.DataRowCount; i++)
+                    if (view.GetDataRow(i)["PC_NO"].ToString() == pcNo) view.FocusedRowHandle = i;
+                if (view.FocusedRowHandle >= 0 && view.GetDataRow(view.FocusedRowHandle)["PC_NO"].ToString() == pcNo) UiHelper.Call(find, "btn_OK_Click", null, null);
+                else find.Close();
+            }, () => UiHelper.Call(frm, "btn_FindKeyWds_Click", null, null));
+            if (attachment != null)
+                WithFileDialog(attachment, () => UiHelper.Call(frm, "btn_AddAttach_Click", null, null));
+            int before = Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain"));
+            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Save_ItemClick", null, null));
+            Assert.True(frm.IsDisposed);
+            Assert.Equal(before + 1, Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain")));
+            return SqlDb.Scalar("SELECT ApproveCode FROM TB_ApproveMain WHERE KeyWords=@p0", pcNo).ToString();
+        }
+
+        /// <summary>ApproveMain: query by code, focus the row, press 审批, set the step's result in the opened screen and save.</summary>
+        private static List<string> ApproveThroughList(string code, string result)
+        {
+            ApproveMain list = new ApproveMain();
+            list.Show();
+            UiHelper.Field<TextBox>(list, "text_ApproveCode").Text = code;
+            UiHelper.Call(list, "btn_Query_Click", null, null);
+            GridView view = UiHelper.Field<GridView>(list, "gridView1");
+            Assert.Equal(1, view.DataRowCount);
+            view.FocusedRowHandle = 0;
+            List<string> boxes = new List<string>();
+            WithDialog<Frm_ApproveDetail>(frm =>
+            {
+                foreach (ComboBoxEdit c in AllControls(frm).OfType<ComboBoxEdit>().Where(c => c.Name.StartsWith("ApproveResult_V") && c.Enabled))
+                    c.EditValue = result;
+                boxes.AddRange(UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Save_ItemClick", null, null)));
+                if (!frm.IsDisposed) frm.Close();
+            }, () => UiHelper.Call(list, "btn_Approve_Click", null, null));
+            list.Close();
+            return boxes;
+        }
+
+        private static IEnumerable<Control> AllControls(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control g in AllControls(child)) yield return g;
+            }
+        }
+
+        [Fact]
+        public void NewApproval_PicksDispatchNoteAndUploadsAttachmentUnderNewCode()
+        {
+            Login("admin", "admin123");
+            string pcNo = SeedDispatchNote();
+            string code = NewRequest(pcNo, TempFile("运费说明.txt", 100));
+
+            DataRow m = SqlDb.Query("SELECT * FROM TB_ApproveMain WHERE ApproveCode=@p0", "m", code).Tables[0].Rows[0];
+            Assert.Equal("派车单号" + pcNo + "临时运费审批(CNY500.0000)", m["ApproveTitle"]);
+            Assert.Equal("运费说明.txt", m["ApproveAttach"]);
+            Assert.Equal(2L, Convert.ToInt64(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveDetail WHERE ApproveCode=@p0", code)));
+            Assert.Equal("运费说明.txt", ServiceFactory.getInstance().MainWebService.getFileNames(code));
+        }
+    
+        [Fact]
+        public void ApproveList_OperatorsApproveStepByStepUntilArchived()
+        {
+            Login("admin", "admin123");
+            string code = NewRequest(SeedDispatchNote(), null);
+            Login("user01", "user123");
+            ApproveThroughList(code, "批准");
+            Assert.Equal("审批中", SqlDb.Scalar("SELECT ApproveStatus FROM TB_ApproveMain WHERE ApproveCode=@p0", code));
+            Assert.Equal("user01-张三", SqlDb.Scalar("SELECT Modifier FROM TB_ApproveDetail WHERE ApproveCode=@p0 AND AN_Sn=1", code));
+            Login("admin", "admin123");
+            ApproveThroughList(code, "批准");
+            Assert.Equal("归档", SqlDb.Scalar("SELECT ApproveStatus FROM TB_ApproveMain WHERE ApproveCode=@p0", code));
+            Assert.NotNull(SqlDb.Scalar("SELECT ApproveCompDate FROM TB_ApproveMain WHERE ApproveCode=@p0", code));
+        }
+
+        [Fact]
+        public void ViewApproval_SavesAttachmentAsLocalFile()
+        {
+            Login("admin", "admin123");
+            string src = TempFile("view.txt", 300);
+            string code = NewRequest(SeedDispatchNote(), src);
+            Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.View, code));
+            Assert.Equal("流程管理-查看", frm.Text);
+            Button save = AllControls(frm).OfType<Button>().Single(b => b.Name.EndsWith("_Btn"));
+            string target = Path.Combine(Path.GetTempPath(), "approvetests", "saved-" + Guid.NewGuid().ToString("N") + ".txt");
+            WithFileDialog(target, () => UiHelper.Call(frm, "delSaveBtn_Click", save, EventArgs.Empty));
+            frm.Close();
+            Assert.Equal(File.ReadAllBytes(src), File.ReadAllBytes(target));
+        }
+
+        [Fact]
+        public void ApproveRule_OnlyTheCurrentStepsOperatorMayApprove()
+        {
+            Login("admin", "admin123");
+            string code = NewRequest(SeedDispatchNote(), null);
+            // user01 is the operator of step 1 only: on the screen step 2 stays locked, and the server refuses it.
+            Login("user01", "user123");
+            Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.Edit, code, 2));
+            Assert.DoesNotContain(AllControls(frm).OfType<ComboBoxEdit>(), c => c.Name.StartsWith("ApproveResult_V") && c.Enabled);
+            frm.Close();
+            DataSetApproveProcess ds = new DataSetApproveProcess();
+            ds.Merge(ServiceFactory.getInstance().WebServiceCommonMethod(typeof(Services.DAL.Common.ApproveProcess), "GetEntityByKey", code));
+            DataTable forged = ds.TB_ApproveDetail.Copy();
+            forged.TableName = "TB_Dtl_ForSave1";
+            forged.Rows.RemoveAt(0);
+            forged.Rows[0]["ApproveResult"] = "批准";
+            forged.Rows[0]["Modifier"] = "user01-张三";
+            ds.Tables.Add(forged);
+            ReturnValuesClass rv = ReturnValuesClass.Deserialize(ServiceFactory.getInstance().WebServiceCommonMethod(typeof(Services.DAL.Common.ApproveProcess), "Approve", (DataSet)ds));
+            Assert.False(rv.IsOK);
+            Assert.Equal(0L, Convert.ToInt64(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveDetail WHERE ApproveCode=@p0 AND ApproveResult IS NOT NULL", code)));
+        }
+
+        [Fact]
+        public void AttachmentRule_FilesOver5MBAreRefused()
+        {
+            Login("admin", "admin123");
+            Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
+            string big = TempFile("big.bin", 5 * 1024 * 1024 + 1);
+            var boxes = UiHelper.AnswerMessageBoxes(() => WithFileDialog(big, () => UiHelper.Call(frm, "btn_AddAttach_Click", null, null)));
+            Assert.Single(boxes);
+            Assert.Empty(UiHelper.Field<Dictionary<string, object>>(frm, "_attachs")["files"] as Dictionary<object, string>);
+            frm.Close();
+        }
+
+        [Fact]
+        public void UploadRule_AttachmentsGoUpOnlyAfterTheRequestIsSaved()
+        {
+            Login("admin", "admin123");
+            // 薪资单审批 has no nodes seeded: the save is refused, so nothing is uploaded and the screen stays open.
+            Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
+            UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType").Text = "薪资单审批";
+            WithFileDialog(TempFile("salary.txt", 10), () => UiHelper.Call(frm, "btn_AddAttach_Click", null, null));
+            int before = Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain"));
+            var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Save_ItemClick", null, null));
+            Assert.Single(boxes);
+            Assert.False(frm.IsDisposed);
+            Assert.Equal(before, Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain")));
+            Assert.Equal("", ServiceFactory.getInstance().MainWebService.getFileNames(SqlDb.Scalar("SELECT 'AP' || to_char(now(), 'YYYYMMDD') || lpad((isnull(max(Seq_No), 0) + 1)::text, 4, '0') FROM T_CommonSeq WHERE Seq_Prefix='AP'").ToString()));
+            frm.Close();
+        }
+    }
+}
