@@ -49,29 +49,25 @@ namespace MessageHelper
         {
             if (_busy || string.IsNullOrEmpty(_url)) return;
             _busy = true;
-            WebClient wc = new WebClient { Encoding = Encoding.UTF8 };
-            wc.DownloadStringCompleted += (s, e) =>
+            string url = _url + (_url.Contains("?") ? "&" : "?") + "user=" + Uri.EscapeDataString(UserIdName ?? "");
+            // Fetched on a pool thread and shown through the panel's own thread.
+            System.Threading.ThreadPool.QueueUserWorkItem(_ =>
             {
-                _busy = false;
-                wc.Dispose();
-                if (e.Error != null)
+                string text = null;
+                try
                 {
-                    if (Log != null) Log("MsgControlHelper: " + e.Error.Message);
-                    return;
+                    using (WebClient wc = new WebClient { Encoding = Encoding.UTF8 })
+                        text = wc.DownloadString(url);
                 }
-                if (string.IsNullOrEmpty(e.Result) || e.Result == _last || _txt.IsDisposed) return;
-                _last = e.Result;
-                _txt.AppendText("[" + DateTime.Now.ToString("HH:mm:ss") + "]" + Environment.NewLine + e.Result + Environment.NewLine);
-            };
-            try
-            {
-                wc.DownloadStringAsync(new Uri(_url + (_url.Contains("?") ? "&" : "?") + "user=" + Uri.EscapeDataString(UserIdName ?? "")));
-            }
-            catch (Exception ex)
-            {
+                catch (Exception ex)
+                {
+                    if (Log != null) Log("MsgControlHelper: " + ex.Message);
+                }
                 _busy = false;
-                if (Log != null) Log("MsgControlHelper: " + ex.Message);
-            }
+                if (string.IsNullOrEmpty(text) || text == _last || _txt.IsDisposed || !_txt.IsHandleCreated) return;
+                _last = text;
+                _txt.BeginInvoke((Action)(() => _txt.AppendText("[" + DateTime.Now.ToString("HH:mm:ss") + "]" + Environment.NewLine + text + Environment.NewLine)));
+            });
         }
     }
 }

@@ -13,6 +13,7 @@ ROOT=$(cd "$ROOT" && pwd)
 [ -f "$ROOT/servicesweb.pid" ] && kill "$(cat "$ROOT/servicesweb.pid")" 2>/dev/null && sleep 1 || true
 find "$OUT" -maxdepth 1 -type f \( -name '*.dll' -o -name '*.exe' -o -name '*.config' \) -exec cp {} "$ROOT/bin/" \;
 echo '<%@ WebService Language="C#" Class="ServicesWeb.ServicesWeb, ServicesWeb" %>' > "$ROOT/ServicesWeb.asmx"
+echo '<%@ WebHandler Language="C#" Class="ServicesWeb.MessageCentre, ServicesWeb" %>' > "$ROOT/Messages.ashx"
 cat > "$ROOT/web.config" <<XML
 <?xml version="1.0"?>
 <configuration>

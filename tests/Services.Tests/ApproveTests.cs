@@ -244,5 +244,53 @@ namespace Services.Tests
             Assert.Equal("", ServiceFactory.getInstance().MainWebService.getFileNames(SqlDb.Scalar("SELECT 'AP' || to_char(now(), 'YYYYMMDD') || lpad((isnull(max(Seq_No), 0) + 1)::text, 4, '0') FROM T_CommonSeq WHERE Seq_Prefix='AP'").ToString()));
             frm.Close();
         }
+    
+        [Fact]
+        public void NetworkTest_ThreadsCallDelayOneSecondOnceAndRepeatedlyUntilStopped()
+        {
+            Login("admin", "admin123");
+            Frm_TestWebService frm = new Frm_TestWebService();
+            frm.Show();
+            // The list methods the other checks call come with the waybill, dispatch and receivable work: only DelayOneSecond here.
+            foreach (string check in new[] { "check_Wbs", "check_Tcs", "check_PC", "check_V_TB_AR_Info_Base", "check_V_TB_AR_Info_SQL" })
+                UiHelper.Field<CheckEdit>(frm, check).Checked = false;
+            UiHelper.Field<CheckEdit>(frm, "check_DelayOneSecond").Checked = true;
+            UiHelper.Field<SpinEdit>(frm, "spinEdit1").Value = 2;
+            TextBox log = UiHelper.Field<TextBox>(frm, "textBox1");
+            Func<int> ended = () => log.Text.Split('\n').Count(l => l.Contains("结束，用时1."));
+            UiHelper.Call(frm, "btn_Begin_Click", null, null);
+            Assert.True(UiHelper.WaitFor(() => ended() == 2, 15000), log.Text);
+
+            UiHelper.Field<SpinEdit>(frm, "spinEdit2").Value = 1;
+            UiHelper.Call(frm, "btn_PingOnline_Click", null, null);
+            Assert.True(UiHelper.WaitFor(() => ended() >= 4, 15000), log.Text);
+            UiHelper.Call(frm, "btn_Cancel_Click", null, null);
+            Assert.True(UiHelper.Field<Button>(frm, "btn_PingOnline").Enabled);
+            UiHelper.WaitFor(() => false, 2500);
+            int stopped = log.Text.Split('\n').Count(l => l.Contains("开始"));
+            UiHelper.WaitFor(() => false, 2500);
+            Assert.Equal(stopped, log.Text.Split('\n').Count(l => l.Contains("开始")));
+            Assert.True(!log.Text.Contains("错误"), log.Text.Substring(0, Math.Min(1500, log.Text.Length)));
+            frm.Close();
+        }
+
+        [Fact]
+        public void MyMessages_PanelShowsPendingApprovalsAndClosingStopsPolling()
+        {
+            Login("admin", "admin123");
+            string code = NewRequest(SeedDispatchNote(), null);
+            Login("user01", "user123");
+            // The helper is static: one left by an earlier main window (its panel gone) would keep the new one from starting.
+            if (FrmMain._msgControlHelper != null) FrmMain._msgControlHelper.StopMsg();
+            FrmMain._msgControlHelper = null;
+            FrmMain main = new FrmMain();
+            main.Show();
+            UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem196").PerformClick();
+            var panel = UiHelper.Field<DevExpress.XtraBars.Docking.DockPanel>(main, "dockPanel_Main");
+            Assert.True(UiHelper.WaitFor(() => AllControls(panel).OfType<TextBox>().Any(t => t.Text.Contains(code)), 15000));
+            UiHelper.Call(main, "dockPanel_Main_ClosedPanel", panel, null);
+            Assert.Null(FrmMain._msgControlHelper);
+            main.Close();
+        }
     }
 }
