@@ -292,5 +292,58 @@ namespace Services.Tests
             Assert.Null(FrmMain._msgControlHelper);
             main.Close();
         }
+    
+        /// <summary>异常投诉管理 as the menu opens it: 新增 with one attachment; returns the complaint's number.</summary>
+        private static int NewComplaint(CustExceptionManagement list, string wbNo, string attachment)
+        {
+            WithDialog<SalesSystem.Sales.K.FrmExComplaintAorE>(frm =>
+            {
+                UiHelper.Field<TextBox>(frm, "txtWbNo").Text = wbNo;
+                UiHelper.Field<ComboBox>(frm, "cmbType").Text = "货损";
+                UiHelper.Field<TextBox>(frm, "txtContent").Text = "外箱破损";
+                WithFileDialog(attachment, () => UiHelper.Field<Button>(frm, "btnAddFile").PerformClick());
+                UiHelper.Field<Button>(frm, "btnSave").PerformClick();
+            }, () => UiHelper.Field<Button>(list, "btnNew").PerformClick());
+            return Convert.ToInt32(SqlDb.Scalar("SELECT EC_NO FROM TB_ExComplaint WHERE EC_WB_NO=@p0", wbNo));
+        }
+
+        [Fact]
+        public void Complaint_RecordedWithAttachmentUploadedToTheFileStore()
+        {
+            Login("admin", "admin123");
+            CustExceptionManagement list = new CustExceptionManagement();
+            list.Show();
+            string wbNo = "WB" + DateTime.Now.ToString("HHmmssfff");
+            int no = NewComplaint(list, wbNo, TempFile("破损照片.txt", 50));
+            Assert.Contains(UiHelper.Field<DataGridView>(list, "grid").Rows.Cast<DataGridViewRow>(), r => r.Cells["EC_WB_NO"].Value.ToString() == wbNo);
+            Assert.Equal("1.破损照片.txt", SqlDb.Scalar("SELECT EC_Files FROM TB_ExComplaint WHERE EC_NO=@p0", no));
+            Assert.True(UiHelper.WaitFor(() => ServiceFactory.getInstance().MainWebService.getFileNames("EC" + no) == "1.破损照片.txt"));
+            list.Close();
+        }
+
+        [Fact]
+        public void Complaint_AttachmentDownloadedAndDeletedThroughTheEditWindow()
+        {
+            Login("admin", "admin123");
+            CustExceptionManagement list = new CustExceptionManagement();
+            list.Show();
+            string src = TempFile("签收单.txt", 80);
+            int no = NewComplaint(list, "WB" + DateTime.Now.ToString("HHmmssfff"), src);
+            Assert.True(UiHelper.WaitFor(() => ServiceFactory.getInstance().MainWebService.getFileNames("EC" + no) != ""));
+            DataGridView grid = UiHelper.Field<DataGridView>(list, "grid");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["EC_NO"].Value) == no).Cells["EC_NO"];
+            string target = Path.Combine(Path.GetTempPath(), "approvetests", "dl-" + Guid.NewGuid().ToString("N") + ".txt");
+            WithDialog<SalesSystem.Sales.K.FrmExComplaintAorE>(frm =>
+            {
+                UiHelper.Field<ListBox>(frm, "lstFiles").SelectedIndex = 0;
+                WithFileDialog(target, () => UiHelper.Field<Button>(frm, "btnDownload").PerformClick());
+                UiHelper.Field<Button>(frm, "btnDelFile").PerformClick();
+                frm.Close();
+            }, () => UiHelper.Field<Button>(list, "btnEdit").PerformClick());
+            Assert.Equal(File.ReadAllBytes(src), File.ReadAllBytes(target));
+            Assert.Equal("", ServiceFactory.getInstance().MainWebService.getFileNames("EC" + no));
+            Assert.Equal("", SqlDb.Scalar("SELECT EC_Files FROM TB_ExComplaint WHERE EC_NO=@p0", no));
+            list.Close();
+        }
     }
 }

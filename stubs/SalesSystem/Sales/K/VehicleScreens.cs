@@ -1,5 +1,5 @@
-// Stand-in for the maker's SalesSystem.Sales.K vehicle archive, its attachment window and the exception
-// complaint screens: plain windows that keep the file-service hooks the client hands in.
+// Stand-in for the maker's SalesSystem.Sales.K vehicle archive and its attachment window: plain windows that keep the
+// file-service hooks the client hands in.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -38,16 +38,5 @@ namespace SalesSystem.Sales.K
         public static download _dwn = null;
         public static upload _upd = null;
         public static getFileNames _gln = null;
-    }
-
-    /// <summary>异常投诉管理</summary>
-    public class FrmExComplaint : XtraForm { }
-
-    /// <summary>异常投诉新增/编辑；附件的删除、下载、上传方法由客户端给出</summary>
-    public class FrmExComplaintAorE : XtraForm
-    {
-        public static Func<string, string, string> _Del = null;
-        public static Func<string, string, byte[]> _dwn = null;
-        public static Func<string[], int[], string, string> _upd = null;
     }
 }
