@@ -345,5 +345,25 @@ namespace Services.Tests
             Assert.Equal("", SqlDb.Scalar("SELECT EC_Files FROM TB_ExComplaint WHERE EC_NO=@p0", no));
             list.Close();
         }
+    
+        [Fact]
+        public void CunTianExchange_UploadsTheKeptFilesOfTheListedWaybillsAndReceipts()
+        {
+            Login("admin", "admin123");
+            string wb = "WB" + DateTime.Now.ToString("HHmmssfff"), rt = "RT" + DateTime.Now.ToString("HHmmssfff");
+            ServiceFactory.getInstance().MainWebService.UploadFile(new byte[] { 1, 2 }, "pod.pdf", wb);
+            ServiceFactory.getInstance().MainWebService.UploadFile(new byte[] { 3 }, "receipt.pdf", rt);
+            Services.UI.OrderBill.Frm_TrackInfoStatus frm = new Services.UI.OrderBill.Frm_TrackInfoStatus();
+            frm.Show();
+            UiHelper.Field<TextBox>(frm, "txtPayer").Text = "MURATA";
+            UiHelper.Field<TextBox>(frm, "txtWbs").Text = wb + Environment.NewLine + "WB-NONE";
+            UiHelper.Field<TextBox>(frm, "txtRts").Text = rt;
+            UiHelper.Field<Button>(frm, "btnUpload").PerformClick();
+            Assert.Equal("已上传2个文件。没有文件：WB-NONE", UiHelper.Field<Label>(frm, "lblResult").Text);
+            string sent = ServiceFactory.getInstance().MainWebService.getFileNames("CunTian");
+            Assert.Contains("运单_MURATA_" + wb + "_pod.pdf", sent);
+            Assert.Contains("运单_MURATA_" + rt + "_receipt.pdf", sent);
+            frm.Close();
+        }
     }
 }

@@ -17,13 +17,14 @@ namespace Services.DAL.Common
         }
 
         /// <summary>
-        /// 村田数据交换：把 Web 服务为各运单（files/运单号/）与回单（files/回单号/）保存的文件，
-        /// 复制到交换目录 files/CunTian/上传类型/付款方/ 下；列表为 JSON（'"' 换成 '^'）。返回界面显示的提示。
+        /// 村田数据交换：把 Web 服务为各运单（files/运单号/）与回单（files/回单号/）保存的文件，复制到交换目录
+        /// files/CunTian/，文件名为 上传类型_付款方_单号_原名；列表为 JSON（'"' 换成 '^'）。返回界面显示的提示。
         /// </summary>
         public object CunTianUploadFiles(string Payer, string LstWB, string LstRt, string uType)
         {
             string files = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files");
-            string outDir = Path.Combine(files, "CunTian", Path.GetFileName(uType ?? ""), Path.GetFileName(Payer ?? ""));
+            string outDir = Path.Combine(files, "CunTian");
+            Directory.CreateDirectory(outDir);
             int n = 0;
             List<string> missing = new List<string>();
             List<string> nos = JSonMethod.Deserialize<List<string>>((LstWB ?? "[]").Replace('^', '"')) ?? new List<string>();
@@ -32,10 +33,9 @@ namespace Services.DAL.Common
             {
                 string dir = Path.Combine(files, Path.GetFileName(no ?? ""));
                 if (string.IsNullOrEmpty(no) || !Directory.Exists(dir) || Directory.GetFiles(dir).Length == 0) { missing.Add(no); continue; }
-                Directory.CreateDirectory(Path.Combine(outDir, Path.GetFileName(no)));
                 foreach (string f in Directory.GetFiles(dir))
                 {
-                    File.Copy(f, Path.Combine(outDir, Path.GetFileName(no), Path.GetFileName(f)), true);
+                    File.Copy(f, Path.Combine(outDir, Path.GetFileName(uType + "_" + Payer + "_" + no + "_" + Path.GetFileName(f))), true);
                     n++;
                 }
             }
