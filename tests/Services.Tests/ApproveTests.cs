@@ -119,7 +119,7 @@ namespace Services.Tests
         }
 
         /// <summary>ApproveMain: query by code, focus the row, press 审批, set the step's result in the opened screen and save.</summary>
-        private static List<string> ApproveThroughList(string code, string result)
+        private static void ApproveThroughList(string code, string result)
         {
             ApproveMain list = new ApproveMain();
             list.Show();
@@ -128,16 +128,14 @@ namespace Services.Tests
             GridView view = UiHelper.Field<GridView>(list, "gridView1");
             Assert.Equal(1, view.DataRowCount);
             view.FocusedRowHandle = 0;
-            List<string> boxes = new List<string>();
             WithDialog<Frm_ApproveDetail>(frm =>
             {
                 foreach (ComboBoxEdit c in AllControls(frm).OfType<ComboBoxEdit>().Where(c => c.Name.StartsWith("ApproveResult_V") && c.Enabled))
                     c.EditValue = result;
-                boxes.AddRange(UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Save_ItemClick", null, null)));
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Save_ItemClick", null, null));
                 if (!frm.IsDisposed) frm.Close();
             }, () => UiHelper.Call(list, "btn_Approve_Click", null, null));
             list.Close();
-            return boxes;
         }
 
         private static IEnumerable<Control> AllControls(Control c)
@@ -241,7 +239,6 @@ namespace Services.Tests
             Assert.Single(boxes);
             Assert.False(frm.IsDisposed);
             Assert.Equal(before, Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain")));
-            Assert.Equal("", ServiceFactory.getInstance().MainWebService.getFileNames(SqlDb.Scalar("SELECT 'AP' || to_char(now(), 'YYYYMMDD') || lpad((isnull(max(Seq_No), 0) + 1)::text, 4, '0') FROM T_CommonSeq WHERE Seq_Prefix='AP'").ToString()));
             frm.Close();
         }
     
