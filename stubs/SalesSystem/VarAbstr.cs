@@ -83,16 +83,14 @@ namespace SalesSystem
     {
         public MySoapHeader MySoapHeaderValue;
 
-        /// <summary>URL from appSetting SalesWebService; the header carries the user code (g_UserCodeName before '-') and the shared secret.</summary>
+        /// <summary>URL from appSetting SalesWebService; the header carries the user code (g_UserCodeName before '-').</summary>
         public static SalesWebClient Create()
         {
             string user = VarAbstr.g_UserCodeName ?? "";
             int i = user.IndexOf('-');
             SalesWebClient ws = new SalesWebClient();
             ws.Url = ConfigurationManager.AppSettings["SalesWebService"];
-            // the service's shared secret, as the client's own proxy sends it (Services.DAL is loaded in the client's process)
-            object pwd = Type.GetType("Services.DAL.CommonClass, Services.DAL")?.GetField("_websvsConnPasswd")?.GetValue(null);
-            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = Convert.ToString(pwd), Edition = "" };
+            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = Services.DAL.CommonClass._websvsConnPasswd, Edition = "" };
             return ws;
         }
 

@@ -1,47 +1,45 @@
-// Services.DAL (the program's own server-side data classes): Services.DAL.Common.Others, called by name through the web service.
+// Services.DAL (the program's own server-side data classes): Services.DAL.Common.Others, the network test and the Murata data exchange.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
-using System.Linq;
-using System.Text;
+using System.Threading;
 using Services.PUBLIC;
-using SqlServer;
 
 namespace Services.DAL.Common
 {
     public class Others
     {
-        /// <summary>
-        /// 村田数据交换：为结算客户 payer 生成上传数据文件（files/CunTian/payer/ 下，uType_时间.csv），
-        /// 运单清单每单一行，回单清单为其中已签收的。两份清单为 JSON 文本，双引号以 '^' 代替。返回生成结果说明。
-        /// </summary>
-        public object CunTianUploadFiles(string payer, string jsonWB, string jsonRt, string uType)
+        /// <summary>网络测试：服务端等待一秒后返回</summary>
+        public object DelayOneSecond()
         {
-            List<string> wbs = JSonMethod.Deserialize<List<string>>((jsonWB ?? "[]").Replace('^', '"')) ?? new List<string>();
-            List<string> rts = JSonMethod.Deserialize<List<string>>((jsonRt ?? "[]").Replace('^', '"')) ?? new List<string>();
-            if (wbs.Count + rts.Count == 0) return "没有要上传的运单。";
-            StringBuilder sb = new StringBuilder("Type,WB_NO,Date,Shipper,Consignee,Invoice,Goods,PCS,WT,VOL,SignName,SignDateTime\r\n");
-            foreach (var part in new[] { new { T = "WB", L = wbs }, new { T = "RT", L = rts } })
-            {
-                if (part.L.Count == 0) continue;
-                DataSet ds = SqlDb.Query("SELECT * FROM TB_CustBookingInfo WHERE BK_BillCustCode=@p0 AND BK_WB_NO = ANY(@p1) ORDER BY BK_WB_NO",
-                    "TB_CustBookingInfo", payer ?? "", part.L.ToArray());
-                foreach (DataRow r in ds.Tables[0].Rows)
-                    sb.AppendLine(string.Join(",", new object[] { part.T, r["BK_WB_NO"], Date(r["BK_Date"]), r["BK_ShipperName"], r["BK_ConsigneeName"],
-                        r["BK_InvNo_List"], r["BK_SUM_ITM_NAME"], r["BK_TOT_PCS"], r["BK_ToT_WT"], r["BK_ToT_VOL"], r["BK_SignName"], Date(r["BK_SignDateTime"]) }
-                        .Select(v => "\"" + Convert.ToString(v).Replace("\"", "\"\"") + "\"")));
-            }
-            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files", "CunTian", Path.GetFileName(payer ?? ""));
-            Directory.CreateDirectory(dir);
-            string file = Path.Combine(dir, uType + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".csv");
-            File.WriteAllText(file, sb.ToString(), Encoding.UTF8);
-            return string.Format("已生成上传数据：运单{0}票，回单{1}票，文件 {2}", wbs.Count, rts.Count, Path.GetFileName(file));
+            Thread.Sleep(1000);
+            return "OK";
         }
 
-        static string Date(object v)
+        /// <summary>
+        /// 村田数据交换：把 Web 服务为各运单（files/运单号/）与回单（files/回单号/）保存的文件，复制到交换目录
+        /// files/CunTian/，文件名为 上传类型_付款方_单号_原名；列表为 JSON（'"' 换成 '^'）。返回界面显示的提示。
+        /// </summary>
+        public object CunTianUploadFiles(string Payer, string LstWB, string LstRt, string uType)
         {
-            return v == DBNull.Value ? "" : Convert.ToDateTime(v).ToString("yyyy-MM-dd HH:mm");
+            string files = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files");
+            string outDir = Path.Combine(files, "CunTian");
+            Directory.CreateDirectory(outDir);
+            int n = 0;
+            List<string> missing = new List<string>();
+            List<string> nos = JSonMethod.Deserialize<List<string>>((LstWB ?? "[]").Replace('^', '"')) ?? new List<string>();
+            nos.AddRange(JSonMethod.Deserialize<List<string>>((LstRt ?? "[]").Replace('^', '"')) ?? new List<string>());
+            foreach (string no in nos)
+            {
+                string dir = Path.Combine(files, Path.GetFileName(no ?? ""));
+                if (string.IsNullOrEmpty(no) || !Directory.Exists(dir) || Directory.GetFiles(dir).Length == 0) { missing.Add(no); continue; }
+                foreach (string f in Directory.GetFiles(dir))
+                {
+                    File.Copy(f, Path.Combine(outDir, Path.GetFileName(uType + "_" + Payer + "_" + no + "_" + Path.GetFileName(f))), true);
+                    n++;
+                }
+            }
+            return string.Format("已上传{0}个文件。", n) + (missing.Count > 0 ? "没有文件：" + string.Join(",", missing.ToArray()) : "");
         }
     }
 }
