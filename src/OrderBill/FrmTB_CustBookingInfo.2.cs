@@ -742,7 +742,7 @@ namespace Services.UI.OrderBill
 
         #region 生成村田上传数据
         /// <summary>
-        /// 把勾选的（未勾选时为当前的）运单生成为结算客户的上传数据（村田数据交换）：运单清单，及其中已签收的回单清单
+        /// 把勾选的（未勾选时为当前的）运单生成结算客户的上传数据（同村田数据交换）：运单清单，及其中已签收的回单清单
         /// </summary>
         private void barButtonItem7_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -765,7 +765,7 @@ namespace Services.UI.OrderBill
             // 同“村田数据交换”(Frm_TrackInfoStatus)：两份清单以 JSON 传送，双引号换成 '^'
             object rt = WebService.WebServiceCommonMethodRtnObject(typeof(Services.DAL.Common.Others), "CunTianUploadFiles",
                 new object[] { payer, JSonMethod.Serialize<System.Collections.Generic.List<string>>(lstWB).Replace('"', '^'),
-                    JSonMethod.Serialize<System.Collections.Generic.List<string>>(lstRt).Replace('"', '^'), "WB" });
+                    JSonMethod.Serialize<System.Collections.Generic.List<string>>(lstRt).Replace('"', '^'), "运单" });
             MsgMethod.Show(Convert.ToString(rt));
         }
         #endregion

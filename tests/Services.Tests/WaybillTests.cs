@@ -243,7 +243,7 @@ namespace Services.Tests
 
                 var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItem7").PerformClick());
                 Assert.Empty(UiHelper.Errors);
-                Assert.StartsWith("已生成上传数据：运单1票，回单0票", boxes.Single());
+                Assert.Equal("已上传0个文件。没有文件：" + wbNo, boxes.Single());
             }
             finally { list.Close(); }
         }
@@ -261,7 +261,7 @@ namespace Services.Tests
                     {
                         WaitLoaded(d);
                         UiHelper.Type(d, "Com_BillCustName", "华南电子有限公司", "txt_BillCustCode", "C0001", "Com_ShipperName", "华南电子有限公司", "txt_ShipperCode", "C0001",
-                            "Com_ConsigneeName", "香港贸易有限公司", "txt_ConSigneeCode", "C0002", "Com_SCity", "SZX-深圳", "Com_ECity", "HKG-香港",
+                            "Com_ConsigneeName", "香港贸易有限公司", "txt_ConSigneeCode", "C0002", "Com_SCity", "SZX-深圳", "Com_ECity", "HKG-香港", "Com_Stock", "SZ01-深圳一号仓",
                             "txt_BK_ITM_PCS", "2", "txt_BK_ITM_CTN", "2", "txt_BK_ITM_QTY", "20", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_WT", "15");
                         UiHelper.Call(d, "CmdSubAdd_Click", null, null);
                         UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);

@@ -81,6 +81,7 @@ namespace DevExpress.XtraEditors
         {
             if (SameValue(editValue, value))
             {
+                editValue = value;      // null and DBNull are the same empty value, but the editor gives back the one it was given
                 if (updateText) RefreshText();
                 return;
             }
