@@ -10,7 +10,8 @@ INSERT INTO T_sysUserRelation_New VALUES ('user01', 'admin');
 INSERT INTO T_sysUserCompanyPower VALUES ('admin', 'SZX'), ('admin', 'HKG'), ('user01', 'SZX');
 INSERT INTO T_sysUserFormPower (User_Name, Form_Name, Recorder) VALUES ('user01', '运单管理', 'sys'), ('user01', '网上订单管理', 'sys');
 -- What a new user needs for a first waybill: customers with contacts, cities with their warehouses, units, vehicle types,
--- rates, a sales quote valid for two years from loading (routes SZX-HKG by kg and by truck, HKG-SZX), a vendor price for
+-- rates, sales quotes valid for two years from loading (routes SZX-HKG by kg and by truck, HKG-SZX, local pickup T02 and
+-- delivery T03; one for international forwarding B10), a vendor price for
 -- sea/air operating fees, and one web order from a customer.
 INSERT INTO TB_BaseWareHouseInfo VALUES ('HKWH', '香港软通仓', 'HKG');
 INSERT INTO T_custExisting (Cust_Code, Cust_Name, Cust_Name_Eng, Cust_Address) VALUES
@@ -27,11 +28,15 @@ INSERT INTO TB_BaseUOM VALUES ('Kg', 'R', 1), ('CBM', 'R', 2), ('车', 'R', 3), 
 INSERT INTO T_baseTrans_Type VALUES ('3T', 1), ('5T', 2), ('10T', 3);
 INSERT INTO T_baseBalanceExchange_Rate VALUES ('港币', '人民币', '2020-01', 0.92), ('美元', '人民币', '2020-01', 7.10);
 INSERT INTO TB_SalesPriceMain (RP_NO, RP_Cust_Code, RP_BusinessType, RP_OptSel, RP_SalesName, VolumeWeightRate, RP_Start_Date, RP_End_Date) VALUES
-    ('RP0001', 'C0001', 'B05-中港', '散拼', 'admin', 167, date_trunc('day', getdate()), date_trunc('day', getdate()) + interval '2 year');
+    ('RP0001', 'C0001', 'B05-中港', '散拼', 'admin', 167, date_trunc('day', getdate()), date_trunc('day', getdate()) + interval '2 year'),
+    ('RP0002', 'C0001', 'B10-国际货代', '散拼', 'admin', 167, date_trunc('day', getdate()), date_trunc('day', getdate()) + interval '2 year');
 INSERT INTO TB_SalesPriceLine VALUES
     ('RP0001', 'SZX-HKG', '深圳-香港', 'TIN', '运费', 'Kg', 'N'),
     ('RP0001', 'SZX-HKG-T', '深圳-香港(整车)', 'TIN', '运费', '车', 'N'),
-    ('RP0001', 'HKG-SZX', '香港-深圳', 'TIN', '运费', 'Kg', 'N');
+    ('RP0001', 'HKG-SZX', '香港-深圳', 'TIN', '运费', 'Kg', 'N'),
+    ('RP0001', 'SZX-SZX', '深圳市内提货', 'T02', '提货费', '车', 'N'),
+    ('RP0001', 'HKG-HKG', '香港市内派送', 'T03', '派送费', '车', 'N'),
+    ('RP0002', 'SZX-HKG', '深圳-香港(国际货代)', 'TIN', '运费', 'Kg', 'N');
 INSERT INTO TB_VenPriceMain VALUES ('VP0001', date_trunc('day', getdate()) - interval '1 year', date_trunc('day', getdate()) + interval '2 year', '海运代理一号');
 INSERT INTO TB_VenPriceRecItem (RP_NO, RP_Addr_Code, RP_Rec_Type, RP_Rec_Code, RP_Rec_Name, RP_Rec_Unit, RP_Rec_CcyCode, RP_Rmk) VALUES
     ('VP0001', 'SZX', '操作费', 'OP01', '报关费', '票', '人民币', ''),

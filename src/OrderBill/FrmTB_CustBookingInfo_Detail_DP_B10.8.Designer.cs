@@ -715,7 +715,10 @@ namespace Services.UI.OrderBill
             this.Label11.Size = new System.Drawing.Size(66, 13);
             this.Label11.TabIndex = 91;
             this.Label11.Text = "运单日期:";
+            this.navBarGroupControlContainer4.Controls.Add(this.groupControl_GoodsDtl);
             this.navBarGroupControlContainer4.Controls.Add(this.groupControl_TotalGoods);
+            this.groupControl_GoodsDtl.Controls.Add(this.gridControl2);
+            this.groupControl_GoodsDtl.Controls.Add(this.panelControl7);
             this.navBarGroupControlContainer4.Name = "navBarGroupControlContainer4";
             this.navBarGroupControlContainer4.Size = new System.Drawing.Size(1158, 477);
             this.navBarGroupControlContainer4.TabIndex = 3;

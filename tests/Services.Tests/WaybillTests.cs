@@ -31,7 +31,7 @@ namespace Services.Tests
         }
 
         /// <summary>Fills a new land waybill as a user would: customer, quote of route 1 from the picker, parties, dates, one goods line.</summary>
-        internal static void FillNewWaybill(Form f)
+        internal static void FillNewWaybill(Form f, params object[] moreGoods)
         {
             WaitLoaded(f);
             UiHelper.Type(f, "Com_BillCustName", "华南电子有限公司", "txt_BillCustCode", "C0001");
@@ -41,6 +41,7 @@ namespace Services.Tests
             UiHelper.Type(f, "Com_ShipperName", "华南电子有限公司", "txt_ShipperCode", "C0001", "Com_ConsigneeName", "香港贸易有限公司", "txt_ConSigneeCode", "C0002",
                 "Com_AcctCompyCode", "DS-德萨物流", "date_BK_PickDateTime", day.AddHours(9), "date_BK_DeliDateTime", day.AddHours(17), "Com_Stock", "SZ01-深圳一号仓",
                 "txt_BK_ITM_QTY", "100", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_PLT", "1", "txt_BK_ITM_CTN", "10", "txt_BK_ITM_WT", "50", "txt_BK_ITM_PCS", "1", "txt_BK_ITM_VOL", "0.5");
+            UiHelper.Type(f, moreGoods);
             UiHelper.Call(f, "CmdSubAdd_Click", null, null);
         }
 
@@ -352,6 +353,105 @@ namespace Services.Tests
                 Assert.Equal(wbNo, Scalar("SELECT WB_No FROM TB_OperateCostByWB b JOIN TB_OperateCostMain m ON m.BillCode=b.BillCode WHERE m.PC_NO=@p0", "PC-" + wbNo));
             }
             finally { list.Close(); }
+        }
+
+        [Fact]
+        public void NewB10Waybill_SavesFromTheListWithItsOwnQuote()
+        {
+            var list = OpenList();
+            try
+            {
+                List<string> boxes = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail_DP_B10>(() => UiHelper.Call(list, "btn_Add_B10_ItemClick", null, null),
+                    dp => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        FillNewWaybill(dp, "cmb_DeliType", "卡车", "txt_BK_PO_NO", "MK-01");
+                        UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                string wbNo = boxes.Single(b => b.StartsWith("新增")).Substring(2);
+                Assert.Equal("RP0002", Scalar("SELECT BK_RP_NO FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void NewWaybillWithPickupBooking_AddsThePickupPlanOfTheWaybill()
+        {
+            var dp = new FrmTB_CustBookingInfo_Detail_DP();
+            dp.Show();
+            try
+            {
+                var boxes = UiHelper.AnswerMessageBoxes(() =>
+                {
+                    FillNewWaybill(dp);
+                    UiHelper.Field<CheckBox>(dp, "check_BK_Pick_Flag").Checked = true;
+                    UiHelper.Field<DevExpress.XtraNavBar.NavBarGroup>(dp, "navBarGroup_DP").Expanded = true;
+                    UiHelper.WaitFor(() => false, 300);
+                    UiHelper.Field<CheckBox>(dp, "checkBox_P").Checked = true;
+                    UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_P_QueryPopUp", null, null),
+                        q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
+                    UiHelper.Type(dp, "Combox_BlanceMode_P", "月结");
+                    UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null);
+                });
+                Assert.Empty(UiHelper.Errors);
+                string wbNo = boxes.Single(b => b.StartsWith("新增")).Substring(2);
+                DataRow plan = SqlDb.Query("SELECT t.* FROM TB_CustPlan_TruckInfo t JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=t.TC_NO WHERE d.TC_WB_NO=@p0", null, wbNo).Tables[0].Rows[0];
+                Assert.Equal("PS-软通提货", plan["TC_TYPE"]);
+                Assert.Equal("SZ01-深圳一号仓", plan["TC_IN_STOCK"]);
+            }
+            finally { dp.Close(); }
+        }
+
+        [Fact]
+        public void SaveRules_MissingCustomerIsRefusedAndAnExpiredQuoteIsNotCopied()
+        {
+            var dp = new FrmTB_CustBookingInfo_Detail_DP();
+            dp.Show();
+            var boxes = UiHelper.AnswerMessageBoxes(() => { WaitLoaded(dp); UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null); });
+            Assert.Equal(new[] { "结算客户必须填写。" }, boxes);
+            Assert.True(dp.Visible);
+            dp.Close();
+
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                SqlDb.Execute("UPDATE TB_SalesPriceMain SET RP_End_Date = getdate() - interval '1 day' WHERE RP_NO='RP0001'");
+                var copy = new FrmTB_CustBookingInfo_Detail_DP(Services.UI.CommonFunction.WinOperateType.Copy, wbNo, 1);
+                boxes = UiHelper.AnswerMessageBoxes(() => { copy.Show(); WaitLoaded(copy); });
+                Assert.Contains("报价已失效，请重新选择报价。", boxes);
+                copy.Close();
+            }
+            finally
+            {
+                SqlDb.Execute("UPDATE TB_SalesPriceMain SET RP_End_Date = date_trunc('day', getdate()) + interval '2 year' WHERE RP_NO='RP0001'");
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void BookingNumber_IsTakenOnSaveSoTheNextWaybillGetsTheNextOne()
+        {
+            string today = "HK" + DateTime.Today.ToString("yyyyMMdd");
+            var dp = new FrmTB_CustBookingInfo_Detail_DP();
+            dp.Show();
+            try
+            {
+                var boxes = UiHelper.AnswerMessageBoxes(() =>
+                {
+                    FillNewWaybill(dp);
+                    UiHelper.Type(dp, "Com_Stock", "HKWH-香港软通仓");
+                    UiHelper.Field<CheckBox>(dp, "check_BK_Pick_Cust_Flag").Checked = true;
+                    UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null);
+                });
+                string wbNo = boxes.Single(b => b.StartsWith("新增")).Substring(2);
+                string ordNo = (string)Scalar("SELECT BK_OrdNo FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo);
+                Assert.StartsWith(today, ordNo);
+                object next = Services.UI.WebClient.ServiceFactory.getInstance().WebServiceCommonMethodRtnObject(typeof(Services.DAL.CommonClass), "GetCommonSeqWithDate_ReadOnly", new object[] { "HK" });
+                Assert.Equal(today + (int.Parse(ordNo.Substring(10)) + 1).ToString("0000"), next);
+            }
+            finally { dp.Close(); }
         }
     }
 }
