@@ -149,3 +149,6 @@ CREATE TABLE TB_MessageReplyInfo (
     MR_ConsigneeCode citext,
     MR_MailInfo citext NOT NULL DEFAULT ''
 );
+
+-- 装箱规格为整数（长宽高 cm、件数），客户端按整数计算体积
+ALTER TABLE TB_CustBookingPacking ALTER COLUMN BK_PK_LH TYPE int, ALTER COLUMN BK_PK_WH TYPE int, ALTER COLUMN BK_PK_HH TYPE int, ALTER COLUMN BK_PK_QTY TYPE int;

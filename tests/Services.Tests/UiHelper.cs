@@ -57,7 +57,6 @@ namespace Services.Tests
                     {
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         seen.Add(text == null ? f.Text : Convert.ToString(text.GetValue(f)));
-                        System.IO.File.AppendAllText("/tmp/x/boxes.txt", seen[seen.Count - 1] + "\n----\n");
                         if (answer != DialogResult.None) f.DialogResult = answer;
                         else f.Close();
                     }
@@ -88,7 +87,9 @@ namespace Services.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                T dlg = ToList(Application.OpenForms).OfType<T>().FirstOrDefault(d => d.Visible);
+                // once shown (Mono's Form.shown_raised): a tick can come while the dialog is still loading
+                T dlg = ToList(Application.OpenForms).OfType<T>().FirstOrDefault(d => d.Visible
+                    && (bool)typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d));
                 if (dlg == null) return;
                 timer.Stop();
                 pick(dlg);

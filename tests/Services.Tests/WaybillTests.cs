@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Services.PUBLIC;
 using Services.UI;
 using Services.UI.OrderBill;
 using SqlServer;
@@ -304,7 +305,6 @@ namespace Services.Tests
             try
             {
                 var grid = UiHelper.Field<DataGridView>(orders, "grid_Order");
-                try { UiHelper.Call(orders, "Query"); } catch (Exception e) { System.IO.File.WriteAllText("/tmp/x/probe.txt", System.Configuration.ConfigurationManager.AppSettings["SalesWebService"] + "/" + System.AppDomain.CurrentDomain.SetupInformation.ConfigurationFile + e.ToString()); }
                 Assert.True(UiHelper.WaitFor(() => grid.Rows.Count > 0, 5000));
                 List<string> boxes = null;
                 UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail_DP>(() => UiHelper.Call(orders, "ToWayBill"),
@@ -452,6 +452,71 @@ namespace Services.Tests
                 Assert.Equal(today + (int.Parse(ordNo.Substring(10)) + 1).ToString("0000"), next);
             }
             finally { dp.Close(); }
+        }
+
+        [Fact]
+        public void GoodsAndPackingLines_AreAddedEditedDeletedAndSavedThenViewed()
+        {
+            var list = OpenList();
+            try
+            {
+                List<string> boxes = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail_DP>(() => UiHelper.Call(list, "btn_New_ItemClick", null, null),
+                    dp => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        FillNewWaybill(dp);
+                        UiHelper.Type(dp, "txt_BK_ITM_QTY", "7", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_PLT", "1", "txt_BK_ITM_CTN", "1", "txt_BK_ITM_WT", "5", "txt_BK_ITM_PCS", "1");
+                        UiHelper.Call(dp, "CmdSubAdd_Click", null, null);
+                        var dtl = UiHelper.Field<BindingSource>(dp, "binding_dtl");
+                        dtl.Position = 1;
+                        UiHelper.Call(dp, "CmdSubDelete_Click", null, null);
+                        dtl.Position = 0;
+                        UiHelper.Call(dp, "CmdSubEdit_Click", null, null);
+                        UiHelper.Type(dp, "txt_BK_ITM_QTY", "120");
+                        UiHelper.Call(dp, "CmdSubEdit_Click", null, null);
+                        UiHelper.Type(dp, "Com_PackType", "PLT", "TextBox_BK_PK_LH", "100", "TextBox_BK_PK_WH", "100", "TextBox_BK_PK_HH", "50", "TextBox_BK_PK_QTY", "1");
+                        UiHelper.Call(dp, "btn_Add_Click", null, null);
+                        UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                string wbNo = boxes.Single(b => b.StartsWith("新增")).Substring(2);
+                Assert.Equal(120m, Scalar("SELECT BK_ITM_QTY FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", wbNo));
+                Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", wbNo));
+                Assert.Equal(0.5m, Scalar("SELECT BK_PK_VOL FROM TB_CustBookingPacking WHERE BK_WB_NO=@p0", wbNo));
+
+                Find(list, wbNo);
+                object shownNo = null, packing = null, canSave = null;
+                UiHelper.AnswerMessageBoxes(() => UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "gridControl_Data_DoubleClick", null, null),
+                    v =>
+                    {
+                        var ds = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(v, "dataSetTB_Main");
+                        shownNo = ds.TB_CustBookingInfo[0]["BK_WB_NO"];
+                        packing = ds.TB_CustBookingPacking.Rows.Count;
+                        canSave = UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(v, "btn_Save").Enabled;
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                Assert.Equal(new object[] { wbNo, 1, false }, new[] { shownNo, packing, canSave });
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void BatchImageExport_WritesOneImagePerListedWaybill()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                Find(list, wbNo);
+                string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wbimg-" + Guid.NewGuid().ToString("N"));
+                System.IO.Directory.CreateDirectory(dir);
+                // what 批量导出 does once the folder is chosen in its folder dialog
+                var d = new db { path = dir + "/", noBalance = true };
+                UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(list, "dataSet_Main").TB_CustBookingInfo.DtForEach(d.adu);
+                Assert.Equal(1, d.tms);
+                Assert.True(new System.IO.FileInfo(System.IO.Path.Combine(dir, wbNo + ".jpeg")).Length > 0);
+            }
+            finally { list.Close(); }
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Services.MODEL
             + "BK_BROKER_NAME BK_BROKER_CutDateTime:d BK_Rmk BK_WB_FLAG BK_STATUS BK_OPT_COMPANY BK_SignName BK_SignDesc "
             + "BK_SignDateTime:d BK_SignRMK BK_SignStatus BK_CancelState Recorder RecordDate:d Modifier ModifyDate:d Selected:b "
             + "BK_OrderCreateDate:d BK_RPT_KRNO BK_RPT_TOTAL_PLT:m BK_RPT_TOTAL_CTN:m";
-        internal const string TB_CustBookingPacking = "BK_WB_NO BK_Line:i BK_PK_TYPE BK_PLT_NO BK_PK_LH:m BK_PK_WH:m BK_PK_HH:m BK_PK_QTY:m BK_PK_VOL:m";
+        internal const string TB_CustBookingPacking = "BK_WB_NO BK_Line:i BK_PK_TYPE BK_PLT_NO BK_PK_LH:i BK_PK_WH:i BK_PK_HH:i BK_PK_QTY:i BK_PK_VOL:m";
         internal const string TB_CustPlan_TruckDetail = "Selected:b TC_NO TC_WB_NO TC_WB_OptSel TC_OneTruckFlag TC_Cust_Rmk TC_WB_BusinessType TC_WB_BeginDate:d TC_WB_EndDate:d "
             + "TC_ShipperName TC_ConsigneeName TC_BeginCity_Name TC_DestCity_Name TC_InvoiceNumber TC_IN_STOCK TC_OUT_STOCK "
             + "TC_GoodsName TC_WB_KRNO TC_PCS:m TC_PLT:m TC_CTN:m TC_QTY:m TC_QTY_UNIT TC_VOL:m TC_VOL_WT:m TC_WT:m TC_NT:m TC_CHG_WT:m "

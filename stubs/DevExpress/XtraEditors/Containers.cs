@@ -43,8 +43,17 @@ namespace DevExpress.XtraEditors
                 if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation) continue;
                 b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
                 b.Parse += SafeParse;
+                // a property without its own Changed event (a ComboBox's SelectedItem) writes when the text or selection changes
+                if (TypeDescriptor.GetEvents(c)[b.PropertyName + "Changed"] == null)
+                {
+                    Binding bound = b;
+                    EventHandler write = (s, e) => { if (bound.IsBinding) bound.WriteValue(); };
+                    c.TextChanged += write;
+                    if (c is ComboBox) ((ComboBox)c).SelectedIndexChanged += write;
+                }
                 // a value the screen set while loading, before the binding wrote on change
-                System.Data.DataRowView cur = b.BindingManagerBase == null ? null : b.BindingManagerBase.Current as System.Data.DataRowView;
+                BindingManagerBase bm = b.BindingManagerBase;
+                System.Data.DataRowView cur = bm == null || bm.Count == 0 || bm.Position < 0 ? null : bm.Current as System.Data.DataRowView;
                 object shown = TypeDescriptor.GetProperties(c)[b.PropertyName]?.GetValue(c);
                 if (cur != null && !string.IsNullOrEmpty(Convert.ToString(shown)) && string.IsNullOrEmpty(Convert.ToString(cur[b.BindingMemberInfo.BindingField])))
                     b.WriteValue();
@@ -60,9 +69,9 @@ namespace DevExpress.XtraEditors
             try { e.Value = s.Trim() == "" ? (object)DBNull.Value : TypeDescriptor.GetConverter(t).ConvertFromString(s); }
             catch (Exception)
             {
-                Binding b = (Binding)sender;
-                System.Data.DataRowView cur = b.BindingManagerBase == null ? null : b.BindingManagerBase.Current as System.Data.DataRowView;
-                e.Value = cur == null ? DBNull.Value : cur[b.BindingMemberInfo.BindingField];
+                BindingManagerBase bm = ((Binding)sender).BindingManagerBase;
+                System.Data.DataRowView cur = bm == null || bm.Count == 0 || bm.Position < 0 ? null : bm.Current as System.Data.DataRowView;
+                e.Value = cur == null ? DBNull.Value : cur[((Binding)sender).BindingMemberInfo.BindingField];
             }
         }
     }
