@@ -516,6 +516,11 @@ namespace Services.UI
             ShowForm(typeof(Services.UI.Reports.OrderBill.FrmRptCustGoodsInStockFee_Dorsalix), "远星D条款货物存仓明细表");
         }
 
+        private void barButtonItem202_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ShowForm(typeof(Services.UI.Balance.Receivable.FrmARMenu_B0809), "应收运费信息(海/空运)");
+        }
+
         private void barButtonItem205_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ShowForm(typeof(Services.UI.Balance.Receivable.FrmARMenu_Base), "应收运费信息(新)");

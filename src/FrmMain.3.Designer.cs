@@ -1320,6 +1320,7 @@ namespace Services.UI
             this.barSubItem9.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem40),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem205),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem202),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem101),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem178),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem188),
@@ -2978,7 +2979,7 @@ namespace Services.UI
             this.barButtonItem202.Id = 824;
             this.barButtonItem202.Name = "barButtonItem202";
             this.barButtonItem202.Tag = "应收运费信息(海/空运)";
-            this.barButtonItem202.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.barButtonItem202.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem202_ItemClick);
             // 
             // repositoryItemTextEdit1
             // 

@@ -90,7 +90,7 @@ namespace SalesSystem
             int i = user.IndexOf('-');
             SalesWebClient ws = new SalesWebClient();
             ws.Url = ConfigurationManager.AppSettings["SalesWebService"];
-            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = "", Edition = "" };
+            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = Services.DAL.CommonClass._websvsConnPasswd, Edition = "" };
             return ws;
         }
 

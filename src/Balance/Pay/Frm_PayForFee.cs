@@ -441,7 +441,7 @@ namespace Services.UI.Balance.Pay
                 return;
             }
 
-            object obj = WebService.WebServiceCommonMethodRtnObject(typeof(Services.DAL.Pay.DAL_PayForFee), "", textBox_Fee.Text, money);
+            object obj = WebService.WebServiceCommonMethodRtnObject(typeof(Services.DAL.Pay.DAL_PayForFee), "UpdateTrafficFee", textBox_Fee.Text, money);
             Services.PUBLIC.ReturnValuesClass info = Services.PUBLIC.ReturnValuesClass.Deserialize(obj);
             if (info.ShowMessage())
             {
