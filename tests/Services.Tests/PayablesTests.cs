@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Services.UI;
+using Services.UI.CommonFunction;
 using Services.UI.Balance.Pay;
 using Services.UI.Balance.Receivable;
 using SqlServer;
@@ -147,6 +148,125 @@ namespace Services.Tests
                 Assert.Equal("Y", Value("SELECT AP_SIGN_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
             }
             finally { frm.Close(); }
+        }
+
+        /// <summary>Drives the modal statement window opened by 生成对账单 (or saves nothing when drive returns false).</summary>
+        private static List<string> WithStatementWindow(Action open, Func<Frm_MakeBill_ForTraffic_ST, bool> drive)
+        {
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                var f = Application.OpenForms.OfType<Frm_MakeBill_ForTraffic_ST>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                if (!drive(f)) f.Close();
+            };
+            timer.Start();
+            try { return UiHelper.AnswerMessageBoxes(open); }
+            finally { timer.Dispose(); }
+        }
+
+        [Fact]
+        public void MakeBill_ST_SavesTheMonthStatementOfAffiliatedTrucks()
+        {
+            string car = "粤Z" + _id;
+            string month = DateTime.Now.ToString("MM"), feeMonth = DateTime.Now.AddMonths(-1).ToString("yyyy-MM");
+            string pc1 = Dispatch("S1", "000613", "国内挂靠车", car, 30000, 0), pc2 = Dispatch("S2", "000613", "国内挂靠车", car, 10000, 0);
+            // The truck's management fees of last month (entered by the fixed-cost screens, not part of this issue).
+            SqlDb.Execute("INSERT INTO TB_TruckManageFee (Car_Name, COST_CODE, COST_AMT, COST_YYMM) VALUES (@p0,'M01',800,@p1), (@p0,'M31',3000,@p1)", car, feeMonth);
+            Frm_PayForFee pay = OpenPayForFee(_id + "S");
+            try
+            {
+                foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_audit_ItemClick", null, null));
+                foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
+                decimal money = 0;
+                WithStatementWindow(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
+                {
+                    UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = month;
+                    CheckedListBoxControl months = UiHelper.Field<CheckedListBoxControl>(f, "checkedListBoxControl_mf");
+                    months.SetItemChecked(Enumerable.Range(0, months.ItemCount).First(i => months.GetItemText(i) == feeMonth), true);
+                    var bills = UiHelper.Field<Services.MODEL.Balance.Pay.DataSetTransTruckInfo_PayForFee>(f, "dataSet_Data").T_AttemBlanceBill_ST;
+                    if (!UiHelper.WaitFor(() => bills.Rows.Count == 1 && (decimal)bills.Rows[0]["OilCardMony"] == 3000m, 5000)) return false;
+                    money = (decimal)bills.Rows[0]["Bill_Money"];
+                    UiHelper.Call(f, "btn_Save_ItemClick", null, null);
+                    return true;
+                });
+                Assert.True(money > 0);
+                Assert.Equal(decimal.Round(money, 4), Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0", car)));
+                Assert.Equal(40000m, Convert.ToDecimal(Value("SELECT ValueSum FROM T_AttemBlanceBill_ST WHERE FirstCarNumber=@p0", car)));
+                Assert.Equal(2L, Value("SELECT COUNT(*) FROM TB_TransTruckInfo WHERE PC_NO IN (@p0,@p1) AND AP_STATUS='Y' AND AP_PERIOD=@p2",
+                    pc1, pc2, DateTime.Now.ToString("yyyy-") + month));
+                Assert.Equal("Y", PayRows(pay).Rows[0]["AP_STATUS"]);
+            }
+            finally { pay.Close(); }
+        }
+
+        [Fact]
+        public void MakeBill_ST_RefusesAPeriodAlreadyBilled()
+        {
+            string car = "粤Y" + _id;
+            Dispatch("P", "000613", "国内挂靠车", car, 30000, 0);
+            // A statement saved earlier for this truck and this month.
+            SqlDb.Execute("INSERT INTO T_AttemBlanceBill (FirstCarNumber, Bill_Year, Bill_Month) VALUES (@p0, @p1, '03')", car, DateTime.Now.Year.ToString());
+            Frm_PayForFee pay = OpenPayForFee(_id + "P");
+            try
+            {
+                foreach (DataRow r in PayRows(pay).Rows) { r["Selected"] = true; r["AP_SIGN_STATUS"] = "Y"; }
+                string monthLeft = null;
+                int bills = -1;
+                var boxes = WithStatementWindow(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
+                {
+                    UiHelper.AnswerMessageBoxes(() => UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = "03");
+                    monthLeft = UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text;
+                    bills = UiHelper.Field<Services.MODEL.Balance.Pay.DataSetTransTruckInfo_PayForFee>(f, "dataSet_Data").T_AttemBlanceBill_ST.Rows.Count;
+                    return false;
+                });
+                Assert.Equal("", monthLeft);
+                Assert.Equal(0, bills);
+            }
+            finally { pay.Close(); }
+        }
+
+        [Fact]
+        public void MonthBill_ComputesOutputDeductionsFuelAwardAndCommission()
+        {
+            var t = new Services.MODEL.Balance.Pay.DataSetTransTruckInfo_PayForFee().V_TransTruckInfo_PayForFee;
+            Action<string, string, string, decimal, decimal, decimal> add = (car, lineOrShort, carType, amt, loan, service) =>
+            {
+                DataRow r = t.NewRow();
+                r["CarFirst"] = car; r["vehicle_LineOrShort"] = lineOrShort; r["PC_CARTYPE"] = carType; r["PC_AMT"] = amt;
+                r["LoanAmt"] = loan; r["ServiceAmt"] = service; r["PC_Oth_Amt"] = 0m; r["PC_Unusual_Amt"] = 0m; r["PC_Addi_Amt"] = 0m;
+                t.Rows.Add(r);
+            };
+            add("A1", "短驳车", "40尺柜", 30000, 500, 7.5m);
+            add("A1", "短驳车", "40尺柜", 10000, 0, 0);
+            add("B2", "长途车", "10T", 10000, 0, 0);
+            var f = new Frm_MakeBill_ForTraffic_ST(WinOperateType.New, t.Select());
+            var ds = UiHelper.Field<Services.MODEL.Balance.Pay.DataSetTransTruckInfo_PayForFee>(f, "dataSet_Data");
+            foreach (var fee in new[] { Tuple.Create("A1", "M01", 800m), Tuple.Create("A1", "M19", 200m), Tuple.Create("A1", "M31", 3000m),
+                Tuple.Create("A1", "M32", 1500m), Tuple.Create("B2", "M32", 4000m), Tuple.Create("B2", "M15", 99m) })
+            {
+                DataRow m = ds.TB_TruckManageFee.NewRow();
+                m["Car_Name"] = fee.Item1; m["COST_CODE"] = fee.Item2; m["COST_AMT"] = fee.Item3;
+                ds.TB_TruckManageFee.Rows.Add(m);
+            }
+            UiHelper.Call(f, "computeMonthBill_ST", ds, "2024", "05", "me");
+
+            DataRow a = ds.T_AttemBlanceBill_ST.Select("FirstCarNumber='A1'")[0], b = ds.T_AttemBlanceBill_ST.Select("FirstCarNumber='B2'")[0];
+            Assert.Equal(2, ds.T_AttemBlanceBill_ST.Rows.Count);
+            // 短驳车: 产值 40000, 油卡消费 1500 → (0.04 - 0.2) 罚; 借款 500 + 手续费 7.5, 罚款 200, 管理费 800, 充值 3000, 提成 10%.
+            Assert.Equal(40000m, a["ValueSum"]);
+            Assert.Equal(507.5m, a["Bill_DriverLoanCharge"]);
+            Assert.Equal(800m, a["Bill_ManagerCharge"]);
+            Assert.Equal(-736.28m, decimal.Round((decimal)a["OilCardAward"], 2));
+            Assert.Equal(34756.22m, decimal.Round((decimal)a["Bill_Money"], 2));
+            Assert.Equal(4000m, a["AppWriteoffMoney"]);
+            // 长途吨车: 油卡 40% 超出 30% 的奖励封顶 5 个点; M15 不算管理费; 提成 15% = 1500 低于 2200 取最低.
+            Assert.Equal(57.52m, decimal.Round((decimal)b["OilCardAward"], 2));
+            Assert.Equal(0m, b["Bill_ManagerCharge"]);
+            Assert.Equal(2200m, b["AppWriteoffMoney"]);
+            Assert.Equal(10057.52m - 2200m, decimal.Round((decimal)b["AppCheckMoney"], 2));
         }
     }
 }
