@@ -268,5 +268,71 @@ namespace Services.Tests
             Assert.Equal(2200m, b["AppWriteoffMoney"]);
             Assert.Equal(10057.52m - 2200m, decimal.Round((decimal)b["AppCheckMoney"], 2));
         }
+
+        private static Frm_LoansAudit OpenLoans(string pcNo)
+        {
+            Frm_LoansAudit frm = new Frm_LoansAudit();
+            frm.Show();
+            UiHelper.Field<TextBox>(frm, "TextBox_PC_NO").Text = pcNo;
+            UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
+            UiHelper.WaitFor(() => false, 500);     // the window finishes showing before the first message box
+            foreach (var v in UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts")) v.Selected = true;
+            return frm;
+        }
+
+        private static List<string> AuditLoans(Frm_LoansAudit frm, string ratePercent)
+        {
+            var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Audit_ItemClick", null, null));
+            if (!UiHelper.Field<Control>(frm, "groupControl2").Visible) return boxes;
+            UiHelper.Field<TextEdit>(frm, "textEdit1").Text = ratePercent;
+            UiHelper.Field<DateEdit>(frm, "dateEdit1").DateTime = DateTime.Today;
+            boxes.AddRange(UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "button1_Click", null, null)));
+            return boxes;
+        }
+
+        [Fact]
+        public void LoansAudit_AuditAndUnAudit_RecordTheLoanAndItsFee()
+        {
+            string pc = Dispatch("L", "000100", "外请车", "粤L" + _id, 3000, 2000);
+            Frm_LoansAudit frm = OpenLoans(pc);
+            try
+            {
+                Assert.Single(UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts"));
+                AuditLoans(frm, "1.5");
+                Assert.Equal("Y", Value("SELECT Loan_AuditState FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+                Assert.Equal(2000m, Convert.ToDecimal(Value("SELECT LoanAmt FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc)));
+                Assert.Equal(30m, Convert.ToDecimal(Value("SELECT ServiceAmt FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc)));
+                var shown = UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts")[0];
+                Assert.Equal("Y", shown.AuditState);
+
+                shown.Selected = true;
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_UnAudit_ItemClick", null, null));
+                Assert.Equal("N", Value("SELECT Loan_AuditState FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+                Assert.Equal(0m, Convert.ToDecimal(Value("SELECT ServiceAmt FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc)));
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void LoansAudit_AuditedLoanOrAuditedFreight_AreRefused()
+        {
+            string pc = Dispatch("M", "000100", "外请车", "粤M" + _id, 3000, 2000);
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET AP_SIGN_STATUS='Y' WHERE PC_NO=@p0", pc);
+            Frm_LoansAudit frm = OpenLoans(pc);
+            try
+            {
+                // 运费已财务审核：不能审借款
+                Assert.Single(AuditLoans(frm, "1"));
+                Assert.Equal("N", Value("SELECT Loan_AuditState FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+                // 已审核的借款不能再审
+                SqlDb.Execute("UPDATE TB_TransTruckInfo SET AP_SIGN_STATUS='N', Loan_AuditState='Y' WHERE PC_NO=@p0", pc);
+                UiHelper.Field<Control>(frm, "groupControl2").Visible = false;
+                UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
+                foreach (var v in UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts")) v.Selected = true;
+                Assert.Single(AuditLoans(frm, "1"));
+                Assert.False(UiHelper.Field<Control>(frm, "groupControl2").Visible);
+            }
+            finally { frm.Close(); }
+        }
     }
 }
