@@ -4,6 +4,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Web.Services;
 using System.Web.Services.Description;
 using System.Web.Services.Protocols;
@@ -89,7 +90,9 @@ namespace SalesSystem
             string user = VarAbstr.g_UserCodeName ?? "";
             int i = user.IndexOf('-');
             SalesWebClient ws = new SalesWebClient();
-            ws.Url = ConfigurationManager.AppSettings["SalesWebService"];
+            // Under Mono the first SOAP client of the process swaps in the web configuration, whose appSettings are empty: read the file then.
+            ws.Url = ConfigurationManager.AppSettings["SalesWebService"] ?? System.Xml.Linq.XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .Descendants("add").Where(a => (string)a.Attribute("key") == "SalesWebService").Select(a => (string)a.Attribute("value")).FirstOrDefault();
             ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = Services.DAL.CommonClass._websvsConnPasswd, Edition = "" };
             return ws;
         }

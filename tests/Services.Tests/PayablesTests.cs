@@ -334,5 +334,139 @@ namespace Services.Tests
             }
             finally { frm.Close(); }
         }
+
+        /// <summary>A waybill as the waybill screens save it (issue 7), with the charge lines the maker's freight calculator writes.</summary>
+        private string Waybill(string suffix, string businessType)
+        {
+            string wb = _id + suffix;
+            SqlDb.Execute("INSERT INTO TB_CustBookingInfo (BK_WB_NO, BK_CHG_WB_NO, BK_Date, BK_BillCustCode, BK_BillCustName, BK_BusinessType, Recorder) "
+                + "VALUES (@p0, @p0, getdate(), 'C001', '客户甲', @p1, 'admin')", wb, businessType);
+            SqlDb.Execute("INSERT INTO TB_BillReceiptForDetailAll (BK_WB_NO, BK_NO, BK_Rec_Code, BK_Rec_Name, BK_CcyCode, BK_TaxRate, BK_Chg_Qty, BK_AMT, BK_CHG_WB_NO, BK_CchId, BK_BusinessType) "
+                + "VALUES (@p0, @p0, 'F01', '运费', 'RMB', 6, 1, 800, @p0, '1', @p1), (@p0, @p0, 'F02', '提货费', 'RMB', 6, 2, 150, @p0, '1', @p1)", wb, businessType);
+            return wb;
+        }
+
+        /// <summary>Runs the action, pressing OK on every message box and on the period window it shows; returns their captions.</summary>
+        private static List<string> PressOk(Action action)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Visible && (f.GetType().FullName.Contains("MessageBox") || f is SalesSystem.Sales.S.FrmARPeriod_Set))
+                    {
+                        seen.Add(f.Text);
+                        (f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK) ?? f.Controls.OfType<Button>().First()).PerformClick();
+                    }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return seen;
+        }
+
+        private static FrmARMenu_Base OpenAR(string wbNo)
+        {
+            FrmARMenu_Base frm = new FrmARMenu_Base();
+            frm.Show();
+            UiHelper.Field<TextEdit>(frm, "txtWbNO").Text = wbNo;
+            UiHelper.Call(frm, "btnSearch_ItemClick", null, null);
+            UiHelper.WaitFor(() => false, 500);     // the window finishes showing before the first message box
+            foreach (DataRow r in ARRows(frm).Rows) r["Selected"] = true;
+            return frm;
+        }
+
+        private static DataTable ARRows(FrmARMenu_Base frm)
+        {
+            return UiHelper.Field<DataSet>(frm, "_dsMain").Tables["V_TB_AR_Info_Base"];
+        }
+
+        private static object Status(string column, string wb)
+        {
+            return Value("SELECT " + column + " FROM TB_CustBookingSignStatus WHERE BK_WB_NO=@p0", wb);
+        }
+
+        [Fact]
+        public void ARBase_Query_ShowsWaybillsWithChargeColumns()
+        {
+            string wb = Waybill("R", "B01-公路");
+            FrmARMenu_Base frm = OpenAR(wb);
+            try
+            {
+                Assert.Single(ARRows(frm).Rows);
+                Assert.Equal(800m, ARRows(frm).Rows[0]["Add_F01_RMB_6.0000"]);
+                Assert.Equal(2m, ARRows(frm).Rows[0]["Add_F02_RMB_6.0000_Qty"]);
+                Assert.Equal("提货费_R6.0000", UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "_gv").Columns.ColumnByFieldName("Add_F02_RMB_6.0000").Caption);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void ARBase_FreightAndOperationSignInOut_SetStatusAndPeriod()
+        {
+            string wb = Waybill("T", "B01-公路");
+            FrmARMenu_Base frm = OpenAR(wb);
+            try
+            {
+                PressOk(() => UiHelper.Call(frm, "btnSignIn_ItemClick", null, null));
+                Assert.Equal("Y", Status("AR_TRUCK_STATUS", wb));
+                Assert.Equal(DateTime.Now.ToString("yyyy-MM"), Value("SELECT AR_PERIOD FROM TB_BillReceiptForTruck WHERE BK_WB_NO=@p0", wb));
+                Assert.Equal("Y", ARRows(frm).Rows[0]["AR_TRUCK_STATUS"]);
+                PressOk(() => UiHelper.Call(frm, "btnSignOut_ItemClick", null, null));
+                Assert.Equal("N", Status("AR_TRUCK_STATUS", wb));
+                Assert.Equal(DBNull.Value, Value("SELECT AR_PERIOD FROM TB_BillReceiptForTruck WHERE BK_WB_NO=@p0", wb));
+
+                PressOk(() => UiHelper.Call(frm, "btnSignInOPT_ItemClick", null, null));
+                Assert.Equal("Y", Status("AR_OPT_STATUS", wb));
+                PressOk(() => UiHelper.Call(frm, "btnSignOutOPT_ItemClick", null, null));
+                Assert.Equal("N", Status("AR_OPT_STATUS", wb));
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void ARBase_SystemUnlock_UnlocksOnceOnly()
+        {
+            string wb = Waybill("U", "B01-公路");
+            FrmARMenu_Base frm = OpenAR(wb);
+            try
+            {
+                Assert.Equal(2, PressOk(() => UiHelper.Call(frm, "btnSys_Lock_ItemClick", null, null)).Count);
+                Assert.Equal("N", Status("System_LockStatus", wb));
+                foreach (DataRow r in ARRows(frm).Rows) r["Selected"] = true;
+                // 已反锁的行：提示后不再执行
+                Assert.Single(PressOk(() => UiHelper.Call(frm, "btnSys_Lock_ItemClick", null, null)));
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void ARBase_SignIn_RefusesSignedRows()
+        {
+            string wb = Waybill("V", "B01-公路");
+            SqlDb.Execute("UPDATE TB_CustBookingSignStatus SET AR_TRUCK_STATUS='Y' WHERE BK_WB_NO=@p0", wb);
+            FrmARMenu_Base frm = OpenAR(wb);
+            try
+            {
+                var seen = PressOk(() => UiHelper.Call(frm, "btnSignIn_ItemClick", null, null));
+                Assert.Single(seen);
+                Assert.DoesNotContain("应收期间设置", seen);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void ARBase_Refreight_RunsToTheStartOfTheCalculator()
+        {
+            string wb = Waybill("W", "B01-公路");
+            FrmARMenu_Base frm = OpenAR(wb);
+            try
+            {
+                // SOPCalByWBNO.exe is another program of the maker, not on this machine: starting it fails and the screen says so.
+                Assert.Single(PressOk(() => UiHelper.Call(frm, "btnRefreight_ItemClick", null, null)));
+            }
+            finally { frm.Close(); }
+        }
     }
 }

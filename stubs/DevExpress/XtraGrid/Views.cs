@@ -61,6 +61,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         GridControl grid;
         PropertyDescriptorCollection props;
+        BindingSource hookedSource;
         int prevFocused = GridControl.InvalidRowHandle;
         GridColumn prevFocusedColumn;
         bool syncing, syncPending;
@@ -195,6 +196,13 @@ namespace DevExpress.XtraGrid.Views.Base
             CloseEditor();
             object ds = grid.DataSource;
             string dm = grid.DataMember;
+            // A BindingSource given a new DataSource or DataMember hands the grid a new list: bind again.
+            if (ds is BindingSource bs && hookedSource != bs)
+            {
+                hookedSource = bs;
+                bs.DataSourceChanged += (s, e) => Bind();
+                bs.DataMemberChanged += (s, e) => Bind();
+            }
             props = ItemProperties(ResolveList(ds, dm));
             if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             SyncColumns();
