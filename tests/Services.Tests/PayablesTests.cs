@@ -468,5 +468,146 @@ namespace Services.Tests
             }
             finally { frm.Close(); }
         }
+
+        /// <summary>Opens 应收运费信息(海/空运) from the main window's menu item 202 and queries the waybill.</summary>
+        private static FrmARMenu_B0809 OpenB0809(FrmMain main, string wbNo)
+        {
+            main.Show();
+            Assert.True(UiHelper.WaitFor(() => UiHelper.Field<DevExpress.XtraBars.BarStaticItem>(main, "bar_UserName").Caption == CommonData.UserIdName));
+            Assert.True(UiHelper.WaitFor(() => UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread") != null
+                && !UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread").IsAlive));
+            var item = UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem202");
+            Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, item.Visibility);
+            item.PerformClick();
+            FrmARMenu_B0809 frm = main.MdiChildren.OfType<FrmARMenu_B0809>().Single();
+            Assert.Equal("应收运费信息(海/空运)", frm.Text);
+            UiHelper.Field<TextEdit>(frm, "txtWbNO").Text = wbNo;
+            UiHelper.Call(frm, "btnSearch_ItemClick", null, null);
+            UiHelper.WaitFor(() => false, 500);     // the window finishes showing before the first message box
+            return frm;
+        }
+
+        private static DataTable B0809Rows(FrmARMenu_B0809 frm)
+        {
+            return UiHelper.Field<DataSet>(frm, "_dsMain").Tables["V_TB_AR_Info_B0809"];
+        }
+
+        /// <summary>Answers the save-file dialog with path while the action runs.</summary>
+        private static void SaveAs(string path, Action action)
+        {
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName.Contains("CommonDialog"));
+                if (f == null) return;
+                timer.Stop();
+                all(f).OfType<ComboBox>().First(c => c.Text.EndsWith(".xls")).Text = path;
+                all(f).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            try { UiHelper.AnswerMessageBoxes(action); }
+            finally { timer.Dispose(); }
+        }
+
+        [Fact]
+        public void ARB0809_OpenedFromMenu_QueryPivotsChargesPerLine()
+        {
+            string wb = Waybill("X", "B08-海运");
+            FrmMain main = new FrmMain();
+            try
+            {
+                FrmARMenu_B0809 frm = OpenB0809(main, wb);
+                DataTable rows = B0809Rows(frm);
+                Assert.Equal(2, rows.Rows.Count);
+                DataRow freight = rows.Select("PC_Rec_Code='F01'")[0], pick = rows.Select("PC_Rec_Code='F02'")[0];
+                Assert.Equal(800m, freight["Add_F01_RMB"]);
+                Assert.Equal(DBNull.Value, freight["Add_F02_RMB"]);
+                Assert.Equal(150m, pick["Add_F02_RMB"]);
+                Assert.Equal(2m, pick["Add_F02_RMB_Qty"]);
+
+                // 运费审核 on this screen too: the period window, then the status.
+                foreach (DataRow r in rows.Rows) r["Selected"] = true;
+                PressOk(() => UiHelper.Call(frm, "btnSignIn_ItemClick", null, null));
+                Assert.Equal("Y", Status("AR_TRUCK_STATUS", wb));
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void ARB0809_GridSetup_HidesAChargeColumnAndKeepsIt()
+        {
+            string wb = Waybill("Y", "B08-海运");
+            FrmMain main = new FrmMain();
+            try
+            {
+                string path = typeof(FrmARMenu_B0809).FullName + "._gv";
+                Tools_GridViewSetup.DeleteSetup(path);
+                FrmARMenu_B0809 frm = OpenB0809(main, wb);
+                var gv = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "_gv");
+                Assert.Equal(path, Tools_GridViewSetup.GetSavePath(frm, gv));
+                Assert.True(gv.Columns.ColumnByFieldName("Add_F01_RMB").Visible);
+
+                var timer = new Timer { Interval = 300 };
+                timer.Tick += delegate
+                {
+                    var f = Application.OpenForms.OfType<Frm_DGV_ViewSetup>().FirstOrDefault(x => x.Visible);
+                    if (f == null) return;
+                    timer.Stop();
+                    var list = UiHelper.Field<CheckedListBoxControl>(f, "checkedList_Columns");
+                    list.SetItemChecked(Enumerable.Range(0, list.ItemCount).First(i => list.GetItemText(i) == "运费_RMB"), false);
+                    UiHelper.Call(f, "btn_OK_Click", null, null);
+                };
+                timer.Start();
+                UiHelper.Call(frm, "btn_SaveGV_ItemClick", null, null);
+                timer.Dispose();
+                Assert.False(gv.Columns.ColumnByFieldName("Add_F01_RMB").Visible);
+                Assert.False(Tools_GridViewSetup.GetSetupFrmFile(path).Get("Add_F01_RMB").Visible);
+                UiHelper.Call(frm, "btnSearch_ItemClick", null, null);
+                Assert.False(gv.Columns.ColumnByFieldName("Add_F01_RMB").Visible);
+                Assert.True(gv.Columns.ColumnByFieldName("Add_F02_RMB").Visible);
+                Tools_GridViewSetup.DeleteSetup(path);
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void ARB0809_ExportMerged_WritesMainAndChargeSheets()
+        {
+            string wb = Waybill("Z", "B08-海运");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), _id + "-merged.xls");
+            FrmMain main = new FrmMain();
+            try
+            {
+                FrmARMenu_B0809 frm = OpenB0809(main, wb);
+                SaveAs(file, () => UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(frm, "btn_Excel_Merge").PerformClick());
+                var book = new Aspose.Cells.Workbook(file);
+                Assert.Equal("主表", book.Worksheets[0].Name);
+                Assert.Equal("费用", book.Worksheets[1].Name);
+                Assert.Contains(wb, Enumerable.Range(0, 4).SelectMany(r => Enumerable.Range(0, 20).Select(c => Convert.ToString(book.Worksheets[0].Cells[r, c].Value))));
+            }
+            finally { main.Close(); System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void ARB0809_ExportExcel_SavesTheGridThroughExcel()
+        {
+            string wb = Waybill("Q", "B08-海运");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), _id + "-grid.xls");
+            FrmMain main = new FrmMain();
+            try
+            {
+                FrmARMenu_B0809 frm = OpenB0809(main, wb);
+                Exception opened = null;
+                // The handler ends by opening the saved file with the desktop's file opener, which this machine lacks.
+                try { SaveAs(file, () => UiHelper.Call(frm, "btnExport_ItemClick", null, null)); }
+                catch (System.Reflection.TargetInvocationException e) { opened = e.InnerException; }
+                Assert.True(opened == null || opened is System.ComponentModel.Win32Exception);
+                var book = new Aspose.Cells.Workbook(file);
+                Assert.Contains(wb, Enumerable.Range(0, 4).SelectMany(r => Enumerable.Range(0, 20).Select(c => Convert.ToString(book.Worksheets[0].Cells[r, c].Value))));
+            }
+            finally { main.Close(); System.IO.File.Delete(file); }
+        }
     }
 }
