@@ -335,6 +335,35 @@ namespace Services.Tests
             finally { frm.Close(); }
         }
 
+        [Fact]
+        public void LoansAudit_PrintRequest_RunsToThePrinterChoice()
+        {
+            string pc = Dispatch("N", "000100", "外请车", "粤N" + _id, 3000, 2000);
+            Frm_LoansAudit frm = OpenLoans(pc);
+            try
+            {
+                // The request form's template ships with the program; this machine has no printer, so the print dialog
+                // hands back no printer name and the screen stops there.
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(Environment.CurrentDirectory, "FmtList", "LoansApp.xls")));
+                string dialog = null;
+                var timer = new Timer { Interval = 300 };
+                timer.Tick += delegate
+                {
+                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName.Contains("CommonDialog"));
+                    if (f == null) return;
+                    timer.Stop();
+                    dialog = f.Text;
+                    f.Controls.Cast<Control>().OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                };
+                timer.Start();
+                var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "bar_ExportBill_ItemClick", null, null));
+                timer.Dispose();
+                Assert.Equal("Print", dialog);
+                Assert.Empty(boxes);
+            }
+            finally { frm.Close(); }
+        }
+
         /// <summary>A waybill as the waybill screens save it (issue 7), with the charge lines the maker's freight calculator writes.</summary>
         private string Waybill(string suffix, string businessType)
         {
