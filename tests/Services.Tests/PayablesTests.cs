@@ -203,6 +203,37 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void MakeBill_HiredTrucks_SavesTheMonthStatement()
+        {
+            string car = "粤H" + _id;
+            string pc = Dispatch("H", "000100", "外请车", car, 2500, 0);
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET LoanAmt=300, ServiceAmt=3 WHERE PC_NO=@p0", pc);
+            Frm_PayForFee pay = OpenPayForFee(pc);
+            try
+            {
+                Select(PayRows(pay), pc);
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_audit_ItemClick", null, null));
+                Select(PayRows(pay), pc);
+                var timer = new Timer { Interval = 300 };
+                timer.Tick += delegate
+                {
+                    var f = Application.OpenForms.OfType<Frm_MakeBill_ForTraffic>().FirstOrDefault(x => x.Visible);
+                    if (f == null) return;
+                    timer.Stop();
+                    UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = "02";
+                    UiHelper.Call(f, "btn_Save_Click", null, null);
+                };
+                timer.Start();
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null));
+                timer.Dispose();
+                Assert.Equal(2197m, Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0 AND Bill_Month='02'", car)));
+                Assert.Equal("外请车", Value("SELECT Bill_Type FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0", car));
+                Assert.Equal("Y", Value("SELECT AP_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+            }
+            finally { pay.Close(); }
+        }
+
+        [Fact]
         public void MakeBill_ST_RefusesAPeriodAlreadyBilled()
         {
             string car = "粤Y" + _id;

@@ -1,5 +1,9 @@
-// Statement maker for hired trucks (missing from the first commit; opened by Frm_PayForFee): a plain window for now.
+// Statement maker for hired trucks (missing from the first commit; opened by Frm_PayForFee): the chosen month's
+// statement per truck from the audited dispatch orders passed in, saved the way Frm_MakeBill_ForTraffic_ST saves.
+using System;
 using System.Data;
+using Services.MODEL.Balance.Pay;
+using Services.PUBLIC;
 using Services.UI.CommonFunction;
 
 namespace Services.UI.Balance.Pay
@@ -12,24 +16,181 @@ namespace Services.UI.Balance.Pay
         private WinOperateType _wOTP = WinOperateType.New;
         /// <summary>勾选的派车单行</summary>
         private DataRow[] _drs;
+        private DataSetTransTruckInfo_PayForFee dataSet_Data;
+        private DevExpress.XtraEditors.LabelControl label_Range;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBox_Range_Y;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBox_Range_M;
+        private DevExpress.XtraGrid.GridControl gridControl_Bill;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView_Bill;
+        private DevExpress.XtraEditors.SimpleButton btn_Save;
+        private DevExpress.XtraEditors.SimpleButton btn_Cancel;
 
         public Frm_MakeBill_ForTraffic(WinOperateType winTp, DataRow[] drs)
         {
             InitializeComponent();
             _wOTP = winTp;
             _drs = drs;
+            dataSet_Data.EnforceConstraints = false;
+            DBMethod.LoadDataRow(dataSet_Data, drs, dataSet_Data.V_TransTruckInfo_PayForFee.TableName);
         }
 
         private void InitializeComponent()
         {
+            this.dataSet_Data = new Services.MODEL.Balance.Pay.DataSetTransTruckInfo_PayForFee();
+            this.label_Range = new DevExpress.XtraEditors.LabelControl();
+            this.comboBox_Range_Y = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.comboBox_Range_M = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.gridControl_Bill = new DevExpress.XtraGrid.GridControl();
+            this.gridView_Bill = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.btn_Save = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_Cancel = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
+            // 
+            // label_Range
+            // 
+            this.label_Range.Location = new System.Drawing.Point(12, 15);
+            this.label_Range.Name = "label_Range";
+            this.label_Range.Text = "账期";
+            // 
+            // comboBox_Range_Y
+            // 
+            this.comboBox_Range_Y.Location = new System.Drawing.Point(50, 12);
+            this.comboBox_Range_Y.Name = "comboBox_Range_Y";
+            this.comboBox_Range_Y.Size = new System.Drawing.Size(80, 21);
+            this.comboBox_Range_Y.TextChanged += new System.EventHandler(this.comboBox_Range_TextChanged);
+            // 
+            // comboBox_Range_M
+            // 
+            this.comboBox_Range_M.Location = new System.Drawing.Point(140, 12);
+            this.comboBox_Range_M.Name = "comboBox_Range_M";
+            this.comboBox_Range_M.Size = new System.Drawing.Size(60, 21);
+            this.comboBox_Range_M.TextChanged += new System.EventHandler(this.comboBox_Range_TextChanged);
+            // 
+            // gridControl_Bill
+            // 
+            this.gridControl_Bill.DataMember = "T_AttemBlanceBill_ST";
+            this.gridControl_Bill.DataSource = this.dataSet_Data;
+            this.gridControl_Bill.Location = new System.Drawing.Point(12, 45);
+            this.gridControl_Bill.MainView = this.gridView_Bill;
+            this.gridControl_Bill.Name = "gridControl_Bill";
+            this.gridControl_Bill.Size = new System.Drawing.Size(876, 500);
+            this.gridControl_Bill.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView_Bill });
+            // 
+            // gridView_Bill
+            // 
+            this.gridView_Bill.GridControl = this.gridControl_Bill;
+            this.gridView_Bill.Name = "gridView_Bill";
+            this.gridView_Bill.OptionsBehavior.Editable = false;
+            // 
+            // btn_Save
+            // 
+            this.btn_Save.Location = new System.Drawing.Point(712, 560);
+            this.btn_Save.Name = "btn_Save";
+            this.btn_Save.Size = new System.Drawing.Size(80, 25);
+            this.btn_Save.Text = "保存";
+            this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
+            // 
+            // btn_Cancel
+            // 
+            this.btn_Cancel.Location = new System.Drawing.Point(808, 560);
+            this.btn_Cancel.Name = "btn_Cancel";
+            this.btn_Cancel.Size = new System.Drawing.Size(80, 25);
+            this.btn_Cancel.Text = "取消";
+            this.btn_Cancel.Click += new System.EventHandler(this.btn_Cancel_Click);
             // 
             // Frm_MakeBill_ForTraffic
             // 
             this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.label_Range);
+            this.Controls.Add(this.comboBox_Range_Y);
+            this.Controls.Add(this.comboBox_Range_M);
+            this.Controls.Add(this.gridControl_Bill);
+            this.Controls.Add(this.btn_Save);
+            this.Controls.Add(this.btn_Cancel);
             this.Name = "Frm_MakeBill_ForTraffic";
             this.Text = "运输应付对账单";
+            this.Load += new System.EventHandler(this.Frm_MakeBill_ForTraffic_Load);
             this.ResumeLayout(false);
+        }
+
+        private void Frm_MakeBill_ForTraffic_Load(object sender, EventArgs e)
+        {
+            DateTime now = DateTime.Now;
+            comboBox_Range_Y.Properties.Items.AddRange(new object[] { (now.Year - 1).ToString(), now.Year.ToString() });
+            for (int i = 1; i < 13; i++) comboBox_Range_M.Properties.Items.Add(i.ToString("00"));
+            comboBox_Range_Y.Text = now.Year.ToString();
+        }
+
+        /// <summary>选定年月后：已有该月账单的车不能再生成，否则按车计算账单</summary>
+        private void comboBox_Range_TextChanged(object sender, EventArgs e)
+        {
+            dataSet_Data.T_AttemBlanceBill_ST.Clear();
+            string y = comboBox_Range_Y.Text, m = comboBox_Range_M.Text;
+            if (string.IsNullOrEmpty(y) || string.IsNullOrEmpty(m)) return;
+            string carNos = "";
+            foreach (DataRow r in dataSet_Data.V_TransTruckInfo_PayForFee.Rows)
+                carNos += (carNos.Length > 0 ? "," : "") + "'" + r["CarFirst"].ToString().Replace("'", "''") + "'";
+            object obj = CommonQuery.querySingleValueFrmQry(string.Format(
+                "SELECT TOP 1 FirstCarNumber FROM dbo.T_AttemBlanceBill WHERE Bill_Year='{0}' AND Bill_Month='{1}' AND FirstCarNumber IN ({2})", y, m, carNos));
+            if (StringMethod.IsNotNullAndEmpty(obj))
+            {
+                MsgMethod.Alert(string.Format("{0},{1}-{2}已经生成了账单.", obj, y, m));
+                comboBox_Range_M.Text = "";
+                return;
+            }
+            computeMonthBill(y, m, CommonData.UserIdName);
+        }
+
+        /// <summary>每车一张账单：运费（人民币）、代垫、异常、补贴合计为产值，扣除借款及手续费为应付</summary>
+        private void computeMonthBill(string year, string month, string recorder)
+        {
+            DataSetTransTruckInfo_PayForFee.V_TransTruckInfo_PayForFeeDataTable vt = dataSet_Data.V_TransTruckInfo_PayForFee;
+            foreach (DataRow r in vt.Select("", "CarFirst"))
+            {
+                string car = r["CarFirst"].ToString();
+                string f = string.Format("CarFirst='{0}'", car.Replace("'", "''"));
+                if (dataSet_Data.T_AttemBlanceBill_ST.Select("FirstCarNumber='" + car.Replace("'", "''") + "'").Length > 0) continue;
+                DataSetTransTruckInfo_PayForFee.T_AttemBlanceBill_STRow b = dataSet_Data.T_AttemBlanceBill_ST.NewT_AttemBlanceBill_STRow();
+                b.Bill_BalanceCustCode = r["PC_VENCODE"].ToString();
+                b.Bill_BalanceCust = r["PC_VENNAME"].ToString();
+                b.Bill_Settlement = "月结";
+                b.Bill_Currency = "RMB";
+                b.Bill_Type = r["Vehicle_Manage_Type"].ToString();
+                b.Bill_Year = year;
+                b.Bill_Month = month;
+                b.FirstCarNumber = car;
+                b.TranOwner = r["Veh_Owner_Name"].ToString();
+                b.Recorder = recorder;
+                b.Bill_TransCharge = vt.ColumnSum("PC_AMT_RMB", f);
+                b.Bill_DriverAnotherCharge = vt.ColumnSum("PC_Oth_Amt", f);
+                b.Bill_TransUnusualCharge = vt.ColumnSum("PC_Unusual_Amt", f);
+                b.Bill_TransAdditiveCharge = vt.ColumnSum("PC_Addi_Amt", f);
+                b.Bill_DriverLoanCharge = vt.ColumnSum("LoanAmt", f) + vt.ColumnSum("ServiceAmt", f);
+                b.ValueSum = b.Bill_TransCharge + b.Bill_DriverAnotherCharge + b.Bill_TransUnusualCharge + b.Bill_TransAdditiveCharge;
+                b.Bill_Money = b.ValueSum - b.Bill_DriverLoanCharge;
+                dataSet_Data.T_AttemBlanceBill_ST.AddT_AttemBlanceBill_STRow(b);
+            }
+            dataSet_Data.T_AttemBlanceBill_ST.AcceptChanges();
+        }
+
+        private void btn_Save_Click(object sender, EventArgs e)
+        {
+            if (dataSet_Data.T_AttemBlanceBill_ST.Rows.Count < 1)
+            {
+                MsgMethod.Alert("请先选择账期.");
+                return;
+            }
+            object obj = WebService.WebServiceCommonMethod(typeof(Services.DAL.Pay.DAL_PayForFee), "MakeTrafficBill_ST", dataSet_Data);
+            if (ReturnValuesClass.Deserialize(obj).ShowMessage())
+            {
+                ExitSign = true;
+                this.Close();
+            }
+        }
+
+        private void btn_Cancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }
