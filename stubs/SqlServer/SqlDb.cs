@@ -3,6 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using Npgsql;
 using NpgsqlTypes;
 
@@ -17,8 +20,16 @@ namespace SqlServer
     {
         /// <summary>Connection string: appSetting "SqlServer", else the local database.</summary>
         public static string ConnectionString =
-            ConfigurationManager.AppSettings["SqlServer"]
+            ConfigurationManager.AppSettings["SqlServer"] ?? FileSetting("SqlServer")
             ?? "Host=127.0.0.1;Port=5432;Database=services;Username=services;Password=services";
+
+        /// <summary>An appSetting read from the configuration file itself: under Mono the first SOAP client of a process swaps in the web configuration, whose appSettings are empty.</summary>
+        static string FileSetting(string key)
+        {
+            string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            return File.Exists(file) ? XDocument.Load(file).Descendants("add").Where(a => (string)a.Attribute("key") == key)
+                .Select(a => (string)a.Attribute("value")).FirstOrDefault() : null;
+        }
 
         static Dictionary<string, string> _schemaNames;
 

@@ -25,10 +25,7 @@ namespace Services.Tests
 
         public PayablesTests()
         {
-            // Read the database setting before the login's worker thread reads the configuration too (under Mono two first
-            // reads at once can leave one of them without the appSettings).
-            Assert.NotEmpty(SqlDb.ConnectionString);
-            if (string.IsNullOrEmpty(CommonData.UserName))
+            if (CommonData.UserName != "admin")
             {
                 FrmLogin login = new FrmLogin();
                 UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
