@@ -242,12 +242,12 @@ namespace Services.UI
 
         private void barButtonItem156_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ShowForm(typeof(Services.UI.Truck.Frm_TransTruckInfo_CnHK), "派车管理－国内车调度一组", Services.UI.Truck.Purpose.Cn, "AND PC_OperatTeam='一组'");
+            ShowForm(typeof(Services.UI.Truck.Frm_TransTruckInfo_CnHK), "派车管理－国内车调度一组", Services.UI.Truck.Frm_TransTruckInfo_CnHK.Purpose.Cn, "AND PC_OperatTeam='一组'");
         }
 
         private void barButtonItem157_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ShowForm(typeof(Services.UI.Truck.Frm_TransTruckInfo_CnHK), "派车管理－国内车调度二组", Services.UI.Truck.Purpose.Cn, "AND PC_OperatTeam='二组'");
+            ShowForm(typeof(Services.UI.Truck.Frm_TransTruckInfo_CnHK), "派车管理－国内车调度二组", Services.UI.Truck.Frm_TransTruckInfo_CnHK.Purpose.Cn, "AND PC_OperatTeam='二组'");
         }
 
         private void barButtonItem158_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

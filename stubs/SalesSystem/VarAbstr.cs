@@ -90,7 +90,8 @@ namespace SalesSystem
             int i = user.IndexOf('-');
             SalesWebClient ws = new SalesWebClient();
             ws.Url = ConfigurationManager.AppSettings["SalesWebService"];
-            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = "", Edition = "" };
+            // PassWord: the shared secret the company web service checks (as the client sends it, Services.DAL.CommonClass).
+            ws.MySoapHeaderValue = new MySoapHeader { UserName = i < 0 ? user : user.Substring(0, i), PassWord = "Dsl@WebSvs#2014", Edition = "" };
             return ws;
         }
 

@@ -55,11 +55,11 @@ namespace Services.MODEL.Base
     public class DataSetBaseRecords : TypedDataSet
     {
         public DataSetBaseRecords() : base("DataSetTransVehicle_Info", new T_transVehicle_InfoDataTable()) { }
-        public T_transVehicle_InfoDataTable T_TransVehicle_Info { get { return Table<T_transVehicle_InfoDataTable>("T_transVehicle_Info"); } }
+        public T_transVehicle_InfoDataTable T_TransVehicle_Info { get { return Table<T_transVehicle_InfoDataTable>("T_TransVehicle_Info"); } }
 
         public class T_transVehicle_InfoDataTable : TypedTable<T_transVehicle_InfoRow>
         {
-            public T_transVehicle_InfoDataTable() : base("T_transVehicle_Info", ColumnSpecs.T_transVehicle_Info) { }
+            public T_transVehicle_InfoDataTable() : base("T_TransVehicle_Info", ColumnSpecs.T_transVehicle_Info) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder rb) { return new T_transVehicle_InfoRow(rb); }
         }
 

@@ -74,7 +74,7 @@ namespace Services.MODEL
         internal const string TB_VenPriceMain = "RP_NO RP_Start_Date:d RP_End_Date:d RP_VEN_NAME";
         internal const string TB_VenPriceRecItem = "Selected:b RP_NO RP_Addr_Code RP_Rec_Type RP_Rec_Code RP_Rec_Name RP_Rec_Unit RP_Rec_CcyCode RP_Rmk";
         internal const string TB_transVehicleRepair = "Landmass_Mark HongKong_Mark Vehicle_Kind Vehicle_Manage_Type Repair_Type Repair_CurrencyType Repair_Money:m "
-            + "Repair_Invoice Repair_Factory Repair_Date:d Remark Operation_Company_Code Recorder RecordDate:d Modifier ModifyDate:d";
+            + "Repair_Invoice Repair_Factory Repair_Date:d Remark Operation_Company_Code Recorder RecordDate:d Modifier ModifyDate:d ID:i";
         internal const string TV_DC_Summary = "TC_NO";
         internal const string T_AttemBlanceBill_ST = "Bill_BalanceCustCode Bill_BalanceCust Bill_Settlement Bill_Currency Bill_Type Bill_Year Bill_Month Bill_TransCharge:m "
             + "Bill_DriverAnotherCharge:m Bill_TransUnusualCharge:m Bill_TransAdditiveCharge:m Bill_DriverLoanCharge:m "

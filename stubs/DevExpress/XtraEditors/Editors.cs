@@ -526,8 +526,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The panel shown by a PopupContainerEdit; hidden where it sits on the form.</summary>
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupContainerControl()
         {
             BorderStyle = BorderStyle.FixedSingle;

@@ -1,0 +1,472 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Services.UI;
+using Services.UI.Truck;
+using Services.UI.Truck.OwnerVehicle;
+using SqlServer;
+using Xunit;
+
+namespace Services.Tests
+{
+    /// <summary>Dispatch, load planning, supplier inquiry, truck costs, own vehicles and repairs, through their screens.</summary>
+    [Collection("UI")]
+    public class DispatchTests
+    {
+        static DispatchTests()
+        {
+            // Seeds and checks go to the database of the tests' config ("SqlServer"), the one the web service uses.
+            Settings();
+            SqlDb.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["SqlServer"] ?? SqlDb.ConnectionString;
+        }
+
+        /// <summary>
+        /// Under the test host ConfigurationManager's settings of the tests' config can come back empty after a while:
+        /// put the missing ones back (SalesWebService is read by the maker's screens on each call).
+        /// </summary>
+        private static void Settings()
+        {
+            System.Xml.XmlDocument config = new System.Xml.XmlDocument();
+            config.Load(typeof(DispatchTests).Assembly.Location + ".config");
+            System.Collections.Specialized.NameValueCollection settings = System.Configuration.ConfigurationManager.AppSettings;
+            typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly",
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(settings, false);
+            foreach (System.Xml.XmlElement add in config.SelectNodes("//appSettings/add"))
+                if (settings[add.GetAttribute("key")] == null) settings[add.GetAttribute("key")] = add.GetAttribute("value");
+        }
+
+        public DispatchTests()
+        {
+            FrmLogin login = new FrmLogin();
+            UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
+            UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";
+            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
+            Assert.Equal(DialogResult.Yes, login.DialogResult);
+        }
+
+        /// <summary>
+        /// Runs open (which shows a modal T) and acts on the T once it shows, then closes it; message boxes meanwhile are
+        /// answered Yes (or closed). Returns the texts of the boxes.
+        /// </summary>
+        private static List<string> WithDialog<T>(Action open, Action<T> act) where T : Form
+        {
+            List<string> boxes = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            bool done = false;
+            Exception failure = null;
+            // A thread timer: its work is posted to the forms, so it runs inside whichever modal loop is showing.
+            System.Threading.Timer timer = new System.Threading.Timer(delegate
+            {
+                foreach (Form f in Forms())
+                {
+                    lock (seen)
+                    {
+                        if (!f.IsHandleCreated || !f.Visible || seen.Contains(f)) continue;
+                        if (f.GetType().FullName.Contains("MessageBox"))
+                        {
+                            seen.Add(f);
+                            f.BeginInvoke((Action)(() =>
+                            {
+                                boxes.Add(BoxText(f));
+                                Button yes = FindYes(f);
+                                if (yes != null) yes.PerformClick(); else f.Close();
+                            }));
+                        }
+                        else if (!done && f is T && WasShown(f))
+                        {
+                            done = true;
+                            seen.Add(f);
+                            f.BeginInvoke((Action)(() =>
+                            {
+                                try { act((T)f); }
+                                catch (Exception ex) { failure = ex; }
+                                if (!f.IsDisposed && f.Visible) f.Close();
+                            }));
+                        }
+                    }
+                }
+            }, null, 200, 200);
+            try { open(); }
+            finally { timer.Dispose(); }
+            if (failure != null) throw new Exception("in " + typeof(T).Name, failure);
+            Assert.True(done, typeof(T).Name + " was not shown");
+            return boxes;
+        }
+
+        /// <summary>The form's load has finished and Shown was raised (Mono's Form keeps it in shown_raised).</summary>
+        private static bool WasShown(Form f)
+        {
+            System.Reflection.FieldInfo fi = typeof(Form).GetField("shown_raised", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            return fi == null || (bool)fi.GetValue(f);
+        }
+
+        private static IEnumerable<Form> Forms()
+        {
+            List<Form> list = new List<Form>();
+            try { foreach (Form f in Application.OpenForms) list.Add(f); } catch (InvalidOperationException) { }
+            return list;
+        }
+
+        private static Button FindYes(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                Button b = x as Button;
+                if (b != null && (b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes")) return b;
+                b = FindYes(x);
+                if (b != null) return b;
+            }
+            return null;
+        }
+
+        private static string BoxText(Form f)
+        {
+            string text = f.Text;
+            foreach (Control x in f.Controls) text += "|" + x.Text;
+            return text;
+        }
+
+        private static object Scalar(string sql, params object[] args)
+        {
+            return SqlDb.Scalar(sql, args);
+        }
+
+        /// <summary>A waybill of the booking area (written by another area's screens): seeded with SQL.</summary>
+        private static string SeedWaybill()
+        {
+            string wb = "WB" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            SqlDb.Execute("INSERT INTO TB_CustBookingInfo (BK_WB_NO, BK_ShipperName, BK_ConsigneeName, BK_TOT_PCS, BK_ToT_WT, BK_ToT_VOL) VALUES (@p0, '发货人', '收货人', 5, 120, 1.5)", wb);
+            return wb;
+        }
+
+        /// <summary>The screen as the menu creates it (ShowForm: Activator on the menu's type), shown.</summary>
+        private static Frm_TransTruckInfo_CnHK Open(string typeName)
+        {
+            return Show((Frm_TransTruckInfo_CnHK)Activator.CreateInstance(typeof(FrmMain).Assembly.GetType("Services.UI.Truck." + typeName)));
+        }
+
+        private static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>新增派车单 through the list's 新增 and the detail screen; returns the new PC_NO.</summary>
+        private static string NewOrder(Frm_TransTruckInfo_CnHK list, string truckType, string amt, string carNo, string wbNo)
+        {
+            string pcNo = null;
+            WithDialog<Frm_TransTruckInfo_Dtl_CnHK>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
+            {
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = truckType;
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_BeginName").Text = "深圳";
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_EndName").Text = "上海";
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = amt;
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_CAR_NO").Text = carNo;
+                if (wbNo != null)
+                {
+                    UiHelper.Field<TextEdit>(dtl, "TextBox_WB_NO").Text = wbNo;
+                    UiHelper.Call(dtl, "btn_AddWB_Click", null, null);
+                }
+                UiHelper.Call(dtl, "btn_Save_Click", null, null);
+                pcNo = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_NO").Text;
+            });
+            Assert.StartsWith("PC", pcNo);
+            return pcNo;
+        }
+
+        private static DataTable ListRows(Frm_TransTruckInfo_CnHK list)
+        {
+            return UiHelper.Field<Services.MODEL.Truck.DataSetTB_TransTruckInfo>(list, "dataSet_Main").TB_TransTruckInfo;
+        }
+
+        private static void Focus(Frm_TransTruckInfo_CnHK list, string pcNo)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView view = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (view.GetDataRow(i)["PC_NO"].Equals(pcNo)) view.FocusedRowHandle = i;
+            Assert.Equal(pcNo, view.GetDataRow(view.FocusedRowHandle)["PC_NO"]);
+        }
+
+        /// <summary>Types an amount into the cost grid's row of the cost item.</summary>
+        private static void TypeAmount(FrmTB_TransTruck_Cost cost, string costCode, decimal amt)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView view = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(cost, "gridView1");
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (view.GetDataRow(i)["COST_CODE"].Equals(costCode)) view.SetRowCellValue(i, "COST_AMT", amt);
+        }
+
+        /// <summary>网上询价 of the focused order: a first inquiry with its reference prices, published.</summary>
+        private static void Publish(Frm_TransTruckInfo_CnHK list)
+        {
+            WithDialog<Frm_TransTruckInfo_Invite>(() => UiHelper.Call(list, "btn_Invite_Click", null, null), inv =>
+            {
+                FillInquiry(inv);
+                UiHelper.Call(inv, "btn_Save_ItemClick", null, null);
+            });
+        }
+
+        /// <summary>What a first inquiry needs besides the order's data: car size, start time, reference prices.</summary>
+        private static void FillInquiry(Frm_TransTruckInfo_Invite inv)
+        {
+            UiHelper.Field<ComboBoxEdit>(inv, "Combox_PC_PLAN_CarType").EditValue = "10吨车";
+            UiHelper.Field<DateEdit>(inv, "Date_PC_Plan_StartDateTime").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<TextBox>(inv, "TextBox_PC_RefMinAMT").Text = "800";
+            UiHelper.Field<TextBox>(inv, "TextBox_PC_RefMaxAMT").Text = "1200";
+            inv.ValidateChildren();
+        }
+
+        [Fact]
+        public void Dispatch_NewOrderWithWaybill_IsSavedAndListed()
+        {
+            string wb = SeedWaybill();
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "1000", "", wb);
+
+            Assert.Single(ListRows(list).Select("PC_NO='" + pcNo + "'"));
+            Assert.Equal(wb, Scalar("SELECT PC_WB_NO FROM TB_TransTruckDet WHERE PC_NO=@p0", pcNo));
+            Assert.Equal("0", Scalar("SELECT PC_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(1000m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
+        public void DispatchList_KeepsToItsPurposeAndGroup()
+        {
+            Frm_TransTruckInfo_CnHK hk = Show(new Frm_TransTruckInfo_CnHK());
+            string hkNo = NewOrder(hk, "CH-中港车", "800", "", null);
+            Frm_TransTruckInfo_CnHK group1 = Show(new Frm_TransTruckInfo_CnHK(Frm_TransTruckInfo_CnHK.Purpose.Cn, "AND PC_OperatTeam='一组'"));
+            string cnNo = NewOrder(group1, "CN-国内车", "900", "", null);
+            Assert.Empty(ListRows(group1).Select("PC_NO='" + cnNo + "'"));
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_OperatTeam='一组' WHERE PC_NO=@p0", cnNo);
+            UiHelper.Call(group1, "btn_Query_Click", null, null);
+
+            Assert.Single(ListRows(group1).Select("PC_NO='" + cnNo + "'"));
+            Assert.Empty(ListRows(group1).Select("PC_NO='" + hkNo + "'"));
+            Assert.Single(ListRows(hk).Select("PC_NO='" + hkNo + "'"));
+            hk.Close();
+            group1.Close();
+        }
+
+        [Fact]
+        public void LoadPlan_FindPicksPlanLines_SavesDispatchOrder()
+        {
+            // A load plan and its lines belong to the plan area (another issue's screens): seeded with SQL.
+            string tc = "TC" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string wb1 = SeedWaybill(), wb2 = SeedWaybill();
+            SqlDb.Execute("INSERT INTO TB_CustPlan_TruckInfo (TC_NO, TC_Date, TC_OUT_STOCK) VALUES (@p0, getdate(), 'SZ01-深圳一号仓')", tc);
+            SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_OUT_STOCK, TC_PCS) VALUES (@p0, @p1, 'SZ01-深圳一号仓', 2), (@p0, @p2, 'SZ01-深圳一号仓', 3)", tc, wb1, wb2);
+
+            Frm_TransTruckInfo_CnHK list = Open("Frm_ScheduleTruck_Cn");
+            string pcNo = null;
+            WithDialog<Frm_ScheduleTruck_Cn_Dtl>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
+            {
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CN-国内车";
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "600";
+                WithDialog<Frm_ScheduleTruck_Cn_Find>(() => UiHelper.Call(dtl, "btn_Find_Click", null, null), find =>
+                {
+                    CheckedListBoxControl clb = UiHelper.Field<CheckedListBoxControl>(find, "CLB_Out");
+                    for (int i = 0; i < clb.ItemCount; i++) clb.SetItemChecked(i, clb.GetItemText(i).StartsWith("SZ01"));
+                    UiHelper.Field<TextBox>(find, "TextBox_TC_NO_Out").Text = tc;
+                    UiHelper.Call(find, "btn_Query_ItemClick", null, null);
+                    DataTable lines = UiHelper.Field<Services.MODEL.Truck.DataSetTB_TransTruckInfo>(find, "dataSet_Out").TB_CustPlan_TruckDetail;
+                    Assert.Equal(2, lines.Rows.Count);
+                    foreach (DataRow r in lines.Rows) r["Selected"] = true;
+                    UiHelper.Call(find, "btn_save_ItemClick", null, null);
+                });
+                UiHelper.Call(dtl, "btn_Save_Click", null, null);
+                pcNo = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_NO").Text;
+            });
+
+            Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM TB_TransTruckDet WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(pcNo, Scalar("SELECT TC_PC_NO FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc));
+            Assert.Single(ListRows(list).Select("PC_NO='" + pcNo + "'"));
+            list.Close();
+        }
+
+        [Fact]
+        public void Invite_PublishThenConfirmDeal_SetsVendorAndFreight()
+        {
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
+            Focus(list, pcNo);
+            Publish(list);
+            Assert.Equal("0", Scalar("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
+
+            // Suppliers quote on the web (outside this program): the quote and the inquiry's 已提交报价 state are seeded with SQL.
+            SqlDb.Execute("INSERT INTO TB_InvitTruck_Quote (PC_NO, QcompanyCode, Qcompany, Qmoney, Qstatus) VALUES (@p0, 'V001', '顺达运输', 880, '报价')", pcNo);
+            SqlDb.Execute("UPDATE TB_InvitTruckInfo SET PC_STATUS='1' WHERE PC_NO=@p0", pcNo);
+
+            WithDialog<Frm_TransTruckInfo_Invite>(() => UiHelper.Call(list, "btn_Invite_Click", null, null), inv =>
+            {
+                Assert.True(UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(inv, "btn_Confm").Enabled);
+                UiHelper.Field<Services.MODEL.Truck.DataSet_TransTruckInfo>(inv, "dataSet_M").TB_InvitTruck_Quote.Rows[0]["Selected"] = true;
+                WithDialog<Frm_TransTruckInfo_Dtl_CnHK>(() => UiHelper.Call(inv, "btn_Confm_ItemClick", null, null), dtl =>
+                {
+                    Assert.Equal("顺达运输", UiHelper.Field<TextEdit>(dtl, "TextBox_PC_VENNAME").Text);
+                    UiHelper.Call(dtl, "btn_Save_Click", null, null);
+                });
+            });
+
+            Assert.Equal("2", Scalar("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal("V001", Scalar("SELECT PC_VENCODE FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(880m, Scalar("SELECT PC_AMT FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
+        public void Invite_VoidRestoreAndDelete()
+        {
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
+            Focus(list, pcNo);
+            Action<string> click = handler => WithDialog<Frm_TransTruckInfo_Invite>(() => UiHelper.Call(list, "btn_Invite_Click", null, null),
+                inv => UiHelper.Call(inv, handler, null, null));
+            Publish(list);
+            click("btn_Invalid_ItemClick");
+            Assert.Equal("9", Scalar("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
+            click("btn_Invalid_ItemClick");
+            Assert.Equal("0", Scalar("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
+            click("btn_Dele_ItemClick");
+            Assert.Null(Scalar("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
+        public void Invite_DispatchWithCar_CannotBeEditedOrPublished()
+        {
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "1000", "粤B12345", null);
+            Assert.Equal("1", Scalar("SELECT PC_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Focus(list, pcNo);
+            WithDialog<Frm_TransTruckInfo_Invite>(() => UiHelper.Call(list, "btn_Invite_Click", null, null), inv =>
+            {
+                Assert.False(UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(inv, "btn_Save").Enabled);
+                Assert.False(UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(inv, "btn_Confm").Enabled);
+                FillInquiry(inv);
+            });
+            // The server keeps the rule too.
+            Services.MODEL.Truck.DataSet_TransTruckInfo ds = new Services.MODEL.Truck.DataSet_TransTruckInfo();
+            ds.TB_InvitTruckInfo.Rows.Add(ds.TB_InvitTruckInfo.NewRow());
+            ds.TB_InvitTruckInfo.Rows[0]["PC_NO"] = pcNo;
+            object rv = Services.UI.WebClient.ServiceFactory.getInstance().WebServiceCommonMethod(typeof(Services.DAL.Truck.DAL_TB_TransTruckInfo), "SaveVisiteModel", ds);
+            Assert.False(Services.PUBLIC.ReturnValuesClass.Deserialize(rv).IsOK);
+            list.Close();
+        }
+
+        [Fact]
+        public void Cost_FromListWithPcNo_SavesCostsAndTotal()
+        {
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
+            Focus(list, pcNo);
+            WithDialog<FrmTB_TransTruck_Cost>(() => UiHelper.Call(list, "btn_Cost_Click", null, null), cost =>
+            {
+                Assert.Equal(2, UiHelper.Field<DataSet>(cost, "dataSet_Main").Tables["TB_TransTruck_Cost"].Rows.Count);
+                TypeAmount(cost, "A01", 150m);
+                UiHelper.Call(cost, "btn_Save_ItemClick", null, null);
+            });
+
+            Assert.Equal(150m, Scalar("SELECT COST_AMT FROM TB_TransTruck_Cost WHERE PC_NO=@p0 AND COST_CODE='A01' AND COST_Type='1'", pcNo));
+            Assert.Equal(150m, Scalar("SELECT PC_Addi_Amt FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(1150m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
+        public void Cost_OpenedWithCallersDataSet_WritesBackUntilTheOrderIsSaved()
+        {
+            Frm_TransTruckInfo_Dtl_CnHK dtl = Show(new Frm_TransTruckInfo_Dtl_CnHK(Services.UI.CommonFunction.WinOperateType.New, ""));
+            UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CN-国内车";
+            UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "1000";
+            object saved = Scalar("SELECT COUNT(*) FROM TB_TransTruck_Cost");
+            WithDialog<FrmTB_TransTruck_Cost>(() => UiHelper.Call(dtl, "btn_Cost_Click", null, null), cost =>
+            {
+                TypeAmount(cost, "A02", 60m);
+                UiHelper.Call(cost, "btn_Save_ItemClick", null, null);
+            });
+            Services.MODEL.Truck.DataSetTB_TransTruckInfo ds = UiHelper.Field<Services.MODEL.Truck.DataSetTB_TransTruckInfo>(dtl, "dataSet_Main");
+            Assert.Equal(60m, ds.TB_TransTruck_Cost.Select("COST_CODE='A02'")[0]["COST_AMT"]);
+            Assert.Equal(60m, ds.TB_TransTruckInfo.Rows[0]["PC_Addi_Amt"]);
+            Assert.Equal(saved, Scalar("SELECT COUNT(*) FROM TB_TransTruck_Cost"));
+
+            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(dtl, "btn_Save_Click", null, null));
+            string pcNo = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_NO").Text;
+            Assert.Equal(60m, Scalar("SELECT COST_AMT FROM TB_TransTruck_Cost WHERE PC_NO=@p0 AND COST_CODE='A02'", pcNo));
+            Assert.Equal(1060m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            dtl.Close();
+        }
+
+        [Fact]
+        public void EditFree_ChangesTheFreight()
+        {
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
+            Focus(list, pcNo);
+            WithDialog<TB_TransTruckInfo_EditFree>(() => UiHelper.Call(list, "btn_EditFree_Click", null, null), ef =>
+            {
+                UiHelper.Field<TextEdit>(ef, "TextBox_PC_AMT").Text = "1500";
+                UiHelper.Call(ef, "btn_EditFree_OK_Click", null, null);
+            });
+            Assert.Equal(1500m, Scalar("SELECT PC_AMT FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(1500m, ListRows(list).Select("PC_NO='" + pcNo + "'")[0]["PC_AMT"]);
+            list.Close();
+        }
+
+        [Fact]
+        public void OwnVehicles_ListedByTab_AttachmentUploaded()
+        {
+            Settings();
+            FrmVehicleHave_Info form = Show(new FrmVehicleHave_Info("1"));
+            DataGridView grid = UiHelper.Field<DataGridView>(form, "gridVehicle");
+            Assert.True(UiHelper.WaitFor(() => grid.Rows.Count > 0), string.Join(";", UiHelper.Errors) + " " + (grid.DataSource == null ? "no source" : ((DataTable)grid.DataSource).Rows.Count.ToString()));
+            Assert.Equal("粤B12345", grid.Rows[0].Cells["Landmass_Mark"].Value);
+            string file = Path.Combine(Path.GetTempPath(), "行驶证.txt");
+            File.WriteAllText(file, "vehicle licence");
+            WithDialog<SalesSystem.Sales.K.FrmVehicleHave_Info_Upload>(() => UiHelper.Field<Button>(form, "btnAttach").PerformClick(), up =>
+            {
+                UiHelper.Call(up, "uploadFiles", new object[] { new[] { file } });
+                ListBox files = UiHelper.Field<ListBox>(up, "listFiles");
+                Assert.True(UiHelper.WaitFor(() => { UiHelper.Call(up, "showFiles"); return files.Items.Contains("1.行驶证.txt"); }));
+            });
+            form.Close();
+        }
+
+        [Fact]
+        public void Repair_NewWithVehicleLookup_ThenEdit()
+        {
+            Frm_transVehicleRepair list = Show(new Frm_transVehicleRepair());
+            string invoice = "INV" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            WithDialog<Frm_transVehicleRepair_Dtl>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
+            {
+                UiHelper.Field<TextEdit>(dtl, "carnumber").Text = "粤B";
+                UiHelper.Call(dtl, "btnCarNumSelect_Click", null, null);
+                System.Windows.Forms.BindingSource cars = UiHelper.Field<System.Windows.Forms.BindingSource>(dtl, "bdCarNumber");
+                Assert.True(cars.Count > 0);
+                UiHelper.Call(dtl, "gridControl1_DoubleClick", null, null);
+                Assert.Equal("粤B12345", UiHelper.Field<PopupContainerEdit>(dtl, "txtLandmass_Mark").Text);
+                UiHelper.Field<TextEdit>(dtl, "txtRepair_Money").Text = "500";
+                UiHelper.Field<TextEdit>(dtl, "txtRepair_Invoice").Text = invoice;
+                dtl.ValidateChildren();
+                UiHelper.Call(dtl, "btnSave_ItemClick", null, null);
+            });
+            Assert.Equal(500m, Scalar("SELECT Repair_Money FROM TB_transVehicleRepair WHERE Repair_Invoice=@p0", invoice));
+
+            DevExpress.XtraGrid.Views.Grid.GridView view = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (view.GetDataRow(i)["Repair_Invoice"].Equals(invoice)) view.FocusedRowHandle = i;
+            WithDialog<Frm_transVehicleRepair_Dtl>(() => UiHelper.Call(list, "btn_Edit_Click", null, null), dtl =>
+            {
+                UiHelper.Field<TextEdit>(dtl, "txtRepair_Money").Text = "650";
+                dtl.ValidateChildren();
+                UiHelper.Call(dtl, "btnSave_ItemClick", null, null);
+            });
+            Assert.Equal(650m, Scalar("SELECT Repair_Money FROM TB_transVehicleRepair WHERE Repair_Invoice=@p0", invoice));
+            Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM TB_transVehicleRepair WHERE Repair_Invoice=@p0", invoice));
+            list.Close();
+        }
+    }
+}
