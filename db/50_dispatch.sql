@@ -29,6 +29,8 @@ CREATE TABLE IF NOT EXISTS T_baseBalanceExchange_Rate (
 );
 
 ALTER TABLE TB_transVehicleRepair ADD COLUMN IF NOT EXISTS ID serial PRIMARY KEY;
+-- 司机借款标志：费用窗口写 Y / N
+ALTER TABLE TB_TransTruckInfo ALTER COLUMN PC_DriverLoan DROP DEFAULT, ALTER COLUMN PC_DriverLoan TYPE citext;
 
 -- 配载汇总：每张计划一行，含票数与合计
 CREATE VIEW TV_DC_Summary AS

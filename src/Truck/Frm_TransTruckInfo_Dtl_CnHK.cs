@@ -293,6 +293,7 @@ namespace Services.UI.Truck
             this.gridView_Dtl.GridControl = this.gridControl_Dtl;
             this.gridView_Dtl.Name = "gridView_Dtl";
             this.gridView_Dtl.OptionsBehavior.Editable = false;
+            this.gridView_Dtl.OptionsView.ColumnAutoWidth = false;
             // 
             // Frm_TransTruckInfo_Dtl_CnHK
             // 

@@ -220,6 +220,29 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Menu_DispatchPlanVehicleAndRepairItems_OpenTheirScreens()
+        {
+            Settings();
+            FrmMain main = new FrmMain();
+            main.Show();
+            try
+            {
+                Assert.True(UiHelper.WaitFor(() => UiHelper.Field<DevExpress.XtraBars.BarStaticItem>(main, "bar_UserName").Caption == CommonData.UserIdName));
+                Assert.True(UiHelper.WaitFor(() => UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread") != null
+                    && !UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread").IsAlive));
+                foreach (string item in new[] { "bar_PC_TL", "barButtonItem156", "barButtonItem42", "barButtonItem144", "barButtonItem148" })
+                    UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(main, item).PerformClick();
+                List<string> opened = new List<string>();
+                foreach (Form f in main.MdiChildren) opened.Add(f.GetType().Name);
+                Assert.Equal(new[] { "Frm_TransTruckInfo_Cn", "Frm_TransTruckInfo_CnHK", "Frm_ScheduleTruck_Cn", "FrmVehicleHave_Info", "Frm_transVehicleRepair" }, opened);
+                Frm_TransTruckInfo_CnHK group1 = (Frm_TransTruckInfo_CnHK)main.MdiChildren[1];
+                Assert.Equal(Frm_TransTruckInfo_CnHK.Purpose.Cn, UiHelper.Field<Frm_TransTruckInfo_CnHK.Purpose>(group1, "_purpose"));
+                Assert.Equal("AND PC_OperatTeam='一组'", UiHelper.Field<string>(group1, "_qryWhere"));
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
         public void Dispatch_NewOrderWithWaybill_IsSavedAndListed()
         {
             string wb = SeedWaybill();
@@ -358,21 +381,22 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void Cost_FromListWithPcNo_SavesCostsAndTotal()
+        public void Cost_DriverLoanFromListWithPcNo_SavesCostsAndTotal()
         {
             Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
             string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
             Focus(list, pcNo);
+            UiHelper.Field<ComboBoxEdit>(list, "Combox_CostType").SelectedIndex = 3;
             WithDialog<FrmTB_TransTruck_Cost>(() => UiHelper.Call(list, "btn_Cost_Click", null, null), cost =>
             {
-                Assert.Equal(2, UiHelper.Field<DataSet>(cost, "dataSet_Main").Tables["TB_TransTruck_Cost"].Rows.Count);
-                TypeAmount(cost, "A01", 150m);
+                Assert.Equal("司机借款", cost.Text);
+                TypeAmount(cost, "B01", 150m);
                 UiHelper.Call(cost, "btn_Save_ItemClick", null, null);
             });
 
-            Assert.Equal(150m, Scalar("SELECT COST_AMT FROM TB_TransTruck_Cost WHERE PC_NO=@p0 AND COST_CODE='A01' AND COST_Type='1'", pcNo));
-            Assert.Equal(150m, Scalar("SELECT PC_Addi_Amt FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
-            Assert.Equal(1150m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(150m, Scalar("SELECT COST_AMT FROM TB_TransTruck_Cost WHERE PC_NO=@p0 AND COST_CODE='B01' AND COST_Type='6'", pcNo));
+            Assert.Equal("Y", Scalar("SELECT PC_DriverLoan FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(850m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             list.Close();
         }
 

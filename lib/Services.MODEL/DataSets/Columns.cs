@@ -61,7 +61,7 @@ namespace Services.MODEL
             + "PC_EndName PC_IN_STOCK PC_OUT_STOCK PC_Plan_StartDateTime:d PC_Plan_ArriveDateTime:d PC_PLAN_CarType PC_StartDateTime:d "
             + "PC_ArriveDateTime:d PC_VENCODE PC_VENNAME PC_QuoteCode PC_PriceType PC_Pay_CarType PC_AMT:m PC_AMT_CCY PC_AMT_RATE:m "
             + "PC_AMT_RMB:m PC_Addi_Amt:m PC_Addi_Reason PC_Unusual_Amt:m PC_Unusual_Reason PC_Oth_Amt:m PC_Oth_Reason "
-            + "PC_TOTAL_AMT_RMB:m PC_DriverLoan:m PC_DriverLoan_Amt:m PC_DriverLoan_Reason PC_CARTYPE PC_CAR_SYS_CODE PC_CAR_NO "
+            + "PC_TOTAL_AMT_RMB:m PC_DriverLoan PC_DriverLoan_Amt:m PC_DriverLoan_Reason PC_CARTYPE PC_CAR_SYS_CODE PC_CAR_NO "
             + "PC_SJ_NAME PC_SJ_PHONE PC_OPT_Info PC_InvNo_List PC_TOTAL_SUMMARY PC_TOT_PCS:m PC_TOT_PLT:m PC_TOT_CTN:m PC_TOT_QTY:m "
             + "PC_TOT_VOL:m PC_TOT_VOL_WT:m PC_TOT_WT:m PC_TOT_NT:m PC_TOT_CHG_WT:m PC_TOT_VALUE:m PC_CCY_CODE PC_RMK PC_REGIST_NO "
             + "PC_STATUS PC_OPT_CODE PC_PickAddrInfo PC_DeliAddrInfo PC_HighTypeByVP PC_Trans_STOCK PC_NEXT_NO AP_SIGN_STATUS "

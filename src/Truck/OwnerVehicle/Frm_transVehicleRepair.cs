@@ -139,6 +139,7 @@ namespace Services.UI.Truck.OwnerVehicle
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
             this.gridView1.DoubleClick += new System.EventHandler(this.btn_Edit_Click);
             // 
             // Frm_transVehicleRepair
