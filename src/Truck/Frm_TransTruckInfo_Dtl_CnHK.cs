@@ -53,6 +53,11 @@ namespace Services.UI.Truck
             Combox_CostType.SelectedIndex = 0;
             InitComboxList_TruckType(Combox_PC_TRUCK_TYPE);
             loadEntity();
+            if (openType == WinOperateType.View)
+            {
+                setControlEnable(panel_Btn, false);
+                setControlEnable(groupControl1, false);
+            }
         }
 
         /// <summary>

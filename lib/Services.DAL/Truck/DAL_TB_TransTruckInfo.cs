@@ -45,14 +45,16 @@ ON CONFLICT (Seq_Prefix, Seq_Date) DO UPDATE SET Seq_No = T_CommonSeq.Seq_No + 1
         }
 
         /// <summary>
-        /// 保存派车单：派车单、所派运单（TB_CustPlan_TruckDetail 的 TC_WB_NO）、费用；
+        /// 保存派车单：派车单（未发车时有车牌为 1，无车牌为待报价 0）、所派运单（TB_CustPlan_TruckDetail 的 TC_WB_NO）、费用；
         /// 配载来的计划记下派车单号；由询价成交时（ExtendedProperties InvitID）询价置为已成交。
         /// </summary>
         public object SaveEntity(DataSetTB_TransTruckInfo ds)
         {
             DataRow m = ds.TB_TransTruckInfo.Rows[0];
             string pcNo = m["PC_NO"].ToString();
-            m["PC_STATUS"] = string.IsNullOrEmpty(m["PC_CAR_NO"].ToString()) ? "0" : "1";
+            string status = m["PC_STATUS"].ToString();
+            if (status == "" || status == "0" || status == "1")
+                m["PC_STATUS"] = string.IsNullOrEmpty(m["PC_CAR_NO"].ToString()) ? "0" : "1";
             Upsert("TB_TransTruckInfo", m, "PC_NO");
             SetTotals(pcNo);
             SqlDb.Execute("DELETE FROM TB_TransTruckDet WHERE PC_NO=@p0", pcNo);
