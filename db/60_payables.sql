@@ -111,11 +111,6 @@ CREATE TABLE TB_CustBookingChargeForConfirm (
 );
 
 -- 结算客户与财务人员：User_Name 为空的客户人人可见
-CREATE TABLE T_BalanceCustRelation (
-    Cust_Code citext,
-    User_Name citext
-);
-
 CREATE FUNCTION F_TB_CustBookingInfo_AR() RETURNS trigger LANGUAGE plpgsql AS $$
 BEGIN
     INSERT INTO TB_CustBookingSignStatus (BK_WB_NO) VALUES (NEW.BK_WB_NO) ON CONFLICT DO NOTHING;

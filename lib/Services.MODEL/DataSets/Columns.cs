@@ -61,7 +61,7 @@ namespace Services.MODEL
             + "PC_EndName PC_IN_STOCK PC_OUT_STOCK PC_Plan_StartDateTime:d PC_Plan_ArriveDateTime:d PC_PLAN_CarType PC_StartDateTime:d "
             + "PC_ArriveDateTime:d PC_VENCODE PC_VENNAME PC_QuoteCode PC_PriceType PC_Pay_CarType PC_AMT:m PC_AMT_CCY PC_AMT_RATE:m "
             + "PC_AMT_RMB:m PC_Addi_Amt:m PC_Addi_Reason PC_Unusual_Amt:m PC_Unusual_Reason PC_Oth_Amt:m PC_Oth_Reason "
-            + "PC_TOTAL_AMT_RMB:m PC_DriverLoan:m PC_DriverLoan_Amt:m PC_DriverLoan_Reason PC_CARTYPE PC_CAR_SYS_CODE PC_CAR_NO "
+            + "PC_TOTAL_AMT_RMB:m PC_DriverLoan PC_DriverLoan_Amt:m PC_DriverLoan_Reason PC_CARTYPE PC_CAR_SYS_CODE PC_CAR_NO "
             + "PC_SJ_NAME PC_SJ_PHONE PC_OPT_Info PC_InvNo_List PC_TOTAL_SUMMARY PC_TOT_PCS:m PC_TOT_PLT:m PC_TOT_CTN:m PC_TOT_QTY:m "
             + "PC_TOT_VOL:m PC_TOT_VOL_WT:m PC_TOT_WT:m PC_TOT_NT:m PC_TOT_CHG_WT:m PC_TOT_VALUE:m PC_CCY_CODE PC_RMK PC_REGIST_NO "
             + "PC_STATUS PC_OPT_CODE PC_PickAddrInfo PC_DeliAddrInfo PC_HighTypeByVP PC_Trans_STOCK PC_NEXT_NO AP_SIGN_STATUS "
@@ -74,7 +74,7 @@ namespace Services.MODEL
         internal const string TB_VenPriceMain = "RP_NO RP_Start_Date:d RP_End_Date:d RP_VEN_NAME";
         internal const string TB_VenPriceRecItem = "Selected:b RP_NO RP_Addr_Code RP_Rec_Type RP_Rec_Code RP_Rec_Name RP_Rec_Unit RP_Rec_CcyCode RP_Rmk";
         internal const string TB_transVehicleRepair = "Landmass_Mark HongKong_Mark Vehicle_Kind Vehicle_Manage_Type Repair_Type Repair_CurrencyType Repair_Money:m "
-            + "Repair_Invoice Repair_Factory Repair_Date:d Remark Operation_Company_Code Recorder RecordDate:d Modifier ModifyDate:d";
+            + "Repair_Invoice Repair_Factory Repair_Date:d Remark Operation_Company_Code Recorder RecordDate:d Modifier ModifyDate:d ID:i";
         internal const string TV_DC_Summary = "TC_NO";
         internal const string T_AttemBlanceBill_ST = "Bill_BalanceCustCode Bill_BalanceCust Bill_Settlement Bill_Currency Bill_Type Bill_Year Bill_Month Bill_TransCharge:m "
             + "Bill_DriverAnotherCharge:m Bill_TransUnusualCharge:m Bill_TransAdditiveCharge:m Bill_DriverLoanCharge:m "
