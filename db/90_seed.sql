@@ -9,14 +9,21 @@ INSERT INTO T_sysUserManage (User_name, Employee_name, Password, Operation_Compa
 INSERT INTO T_sysUserRelation_New VALUES ('user01', 'admin');
 INSERT INTO T_sysUserCompanyPower VALUES ('admin', 'SZX'), ('admin', 'HKG'), ('user01', 'SZX');
 INSERT INTO T_sysUserFormPower (User_Name, Form_Name, Recorder) VALUES ('user01', '运单管理', 'sys'), ('user01', '网上订单管理', 'sys');
--- What a new user needs for a first waybill: customers with contacts, cities with their warehouses, units, vehicle types,
+-- What a new user needs for a first waybill: customers with contacts (C0003 is one whose goods lines are imported from
+-- its Excel packing list), cities with their warehouses, units, vehicle types,
 -- rates, sales quotes valid for two years from loading (routes SZX-HKG by kg and by truck, HKG-SZX, local pickup T02 and
 -- delivery T03; one for international forwarding B10), a vendor price for
 -- sea/air operating fees, and one web order from a customer.
 INSERT INTO TB_BaseWareHouseInfo VALUES ('HKWH', '香港软通仓', 'HKG');
 INSERT INTO T_custExisting (Cust_Code, Cust_Name, Cust_Name_Eng, Cust_Address) VALUES
     ('C0001', '华南电子有限公司', 'South China Electronics Ltd', '深圳市福田区深南大道1号'),
-    ('C0002', '香港贸易有限公司', 'Hong Kong Trading Ltd', '香港九龙观塘道2号');
+    ('C0002', '香港贸易有限公司', 'Hong Kong Trading Ltd', '香港九龙观塘道2号'),
+    ('C0003', 'lorrino 电子(深圳)有限公司', 'Lorrino Electronics', '深圳市宝安区'),
+    ('015143', '村田电子(香港)有限公司', 'Murata Electronics HK', '香港葵涌');
+-- Goods of 015143 in stock at SZ01 (put in stock by the warehouse's own system, not by this program), for 出库导入.
+INSERT INTO TB_StockMBA (BK_STOCK_CODE, BK_WB_NO, BK_LINENO, BK_CUST_CODE, BK_INV_NO, BK_ITM_NO, BK_ITM_NAME, BK_ITM_PLT, BK_TOTAL_CTN, BK_TOTAL_WT, BK_TOTAL_VOL) VALUES
+    ('SZ01', 'IN0001', 1, '015143', 'INV-M1', 'GRM188', 'EGLOT-0001', 10, 10, 50, 0.5),
+    ('SZ01', 'IN0001', 2, '015143', 'INV-M1', 'GRM155', 'EGLOT-0002', 5, 5, 25, 0.25);
 INSERT INTO T_custExisting_Linkman VALUES
     ('C0001', '李先生', '0755-88880001', '深圳市福田区深南大道1号'),
     ('C0002', '陈小姐', '852-23450002', '香港九龙观塘道2号');

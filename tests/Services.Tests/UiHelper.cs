@@ -111,6 +111,27 @@ namespace Services.Tests
             }
         }
 
+        /// <summary>Runs the action and answers the file dialog it opens (found by its title) with path, as a user typing the name and pressing Open.</summary>
+        public static void AnswerFileDialog(string title, string path, Action action)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dlg = ToList(Application.OpenForms).FirstOrDefault(d => d.Visible && d.Text == title);
+                if (dlg == null) return;
+                timer.Stop();
+                List<Control> all = new List<Control>();
+                Action<Control> walk = null;
+                walk = c => { foreach (Control k in c.Controls) { all.Add(k); walk(k); } };
+                walk(dlg);
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all.OfType<Button>().First(b => b == dlg.AcceptButton).PerformClick();
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         private static List<Form> ToList(FormCollection forms)
         {
             List<Form> list = new List<Form>();

@@ -518,5 +518,61 @@ namespace Services.Tests
             }
             finally { list.Close(); }
         }
+
+        [Fact]
+        public void GoodsLinesExcelImport_AddsTheLinesOfTheCustomersList()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "goods-" + Guid.NewGuid().ToString("N") + ".xls");
+            var book = new Aspose.Cells.Workbook();
+            string[][] rows = { new[] { "收货端口", "板数", "箱数", "重量Kgs", "净重Kgs", "体积M3", "发票号" },
+                new[] { "Q01", "1", "10", "120", "100", "1.2", "INV-A" }, new[] { "R02", "2", "20", "240", "200", "2.4", "INV-B" }, new[] { "X03", "1", "1", "1", "1", "1", "INV-C" } };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++) book.Worksheets[0].Cells[r, c].PutValue(rows[r][c]);
+            book.Save(file);
+            var dp = new FrmTB_CustBookingInfo_Detail_DP();
+            dp.Show();
+            try
+            {
+                var boxes = UiHelper.AnswerMessageBoxes(() =>
+                {
+                    WaitLoaded(dp);
+                    UiHelper.Type(dp, "Com_BillCustName", "lorrino 电子(深圳)有限公司", "txt_BillCustCode", "C0003");
+                    UiHelper.AnswerFileDialog("打开 Excel 文件", file, () => UiHelper.Call(dp, "CmdSubInport_Click", null, null));
+                });
+                Assert.Empty(UiHelper.Errors);
+                var lines = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(dp, "dataSetTB_Main").TB_CustBookingDetail;
+                Assert.Equal(new[] { "Q01", "R02" }, lines.Select(r => r["BK_ITM_NO"].ToString()).ToArray());
+                Assert.Equal(360m, Convert.ToDecimal(UiHelper.Field<TextBox>(dp, "txt_BK_ToT_WT").Text));
+            }
+            finally { dp.Close(); System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void OutStockImport_TakesTheListedCartonsFromStock()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "out-" + Guid.NewGuid().ToString("N") + ".xls");
+            var book = new Aspose.Cells.Workbook();
+            string[][] rows = { new[] { "EG LOT", "CARTON" }, new[] { "EGLOT-0001", "4" }, new[] { "EGLOT-0002", "5" } };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++) book.Worksheets[0].Cells[r, c].PutValue(rows[r][c]);
+            book.Save(file);
+            var dp = new FrmTB_CustBookingInfo_Detail_DP();
+            dp.Show();
+            try
+            {
+                var boxes = UiHelper.AnswerMessageBoxes(() =>
+                {
+                    WaitLoaded(dp);
+                    UiHelper.Type(dp, "Com_BillCustName", "村田电子(香港)有限公司", "txt_BillCustCode", "015143", "Com_Stock", "SZ01-深圳一号仓");
+                    UiHelper.AnswerFileDialog("打开 Excel 文件", file, () => UiHelper.Call(dp, "btn_importForOutStock_Click", null, null));
+                });
+                Assert.Empty(UiHelper.Errors);
+                Assert.Empty(boxes);
+                var lines = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(dp, "dataSetTB_Main").TB_CustBookingDetail;
+                Assert.Equal(new[] { "EGLOT-0001", "EGLOT-0002" }, lines.Select(r => r["BK_ITM_NAME"].ToString()).ToArray());
+                Assert.Equal(9m, lines.Sum(r => Convert.ToDecimal(r["BK_ITM_CTN"])));
+            }
+            finally { dp.Close(); System.IO.File.Delete(file); }
+        }
     }
 }
