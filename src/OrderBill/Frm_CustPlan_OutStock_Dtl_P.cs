@@ -1,28 +1,15 @@
-// Missing from the first commit: the 订车管理-派车 screen, opened from Frm_CustPlan_OutStock (edit a truck plan); its content comes with a later issue, so it is a plain window with its title.
+// Missing from the first commit: the 订车管理-派车 screen, opened from Frm_CustPlan_OutStock (edit a truck booking): the booking screen
+// Frm_CustPlan_OutStock_Dtl on a TB_TransTruckInfo row, with its transport company, car, driver and freight.
 using Services.UI.CommonFunction;
 
 namespace Services.UI.OrderBill
 {
-    public class Frm_CustPlan_OutStock_Dtl_P : XtraFormSuper
+    public class Frm_CustPlan_OutStock_Dtl_P : Frm_CustPlan_OutStock_Dtl
     {
-        private WinOperateType _OpenType;
-        private string _PcNo;
-
         public Frm_CustPlan_OutStock_Dtl_P(WinOperateType wop, string pcNo)
+            : base(wop, Tc_Type.PC, pcNo)
         {
-            InitializeComponent();
-            _OpenType = wop;
-            _PcNo = pcNo;
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(900, 600);
-            this.Name = "Frm_CustPlan_OutStock_Dtl_P";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "订车管理-派车";
-            this.ResumeLayout(false);
         }
     }
 }

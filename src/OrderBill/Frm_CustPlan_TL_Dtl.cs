@@ -1,33 +1,23 @@
-// Missing from the first commit: the 专车订车-详细 screen, opened from Frm_CustPlan_TL (new plan / second leg / view); its content comes with a later issue, so it is a plain window with its title.
+// Missing from the first commit: the 专车订车-详细 screen, opened from Frm_CustPlan_TL: a new TL booking, the second leg of a booking
+// (New with its PC_NO) or a view; the booking screen Frm_CustPlan_OutStock_Dtl on TB_TransTruckInfo with the type TL.
+using System;
 using Services.UI.CommonFunction;
 
 namespace Services.UI.OrderBill
 {
-    public class Frm_CustPlan_TL_Dtl : XtraFormSuper
+    public class Frm_CustPlan_TL_Dtl : Frm_CustPlan_OutStock_Dtl
     {
-        private WinOperateType _OpenType = WinOperateType.New;
-        private string _PcNo = "";
-
         public Frm_CustPlan_TL_Dtl()
+            : base(WinOperateType.New, Tc_Type.PC, "")
         {
-            InitializeComponent();
+            this.Text = "专车订车-详细";
+            this.Load += (s, e) => Combox_OPT_TYPE.EditValue = "TL";
         }
 
         public Frm_CustPlan_TL_Dtl(WinOperateType wop, string pcNo)
-            : this()
+            : base(wop == WinOperateType.New ? WinOperateType.Copy : wop, Tc_Type.PC, pcNo, wop == WinOperateType.New)
         {
-            _OpenType = wop;
-            _PcNo = pcNo;
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(900, 600);
-            this.Name = "Frm_CustPlan_TL_Dtl";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "专车订车-详细";
-            this.ResumeLayout(false);
         }
     }
 }
