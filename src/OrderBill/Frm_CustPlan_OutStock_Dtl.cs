@@ -40,6 +40,7 @@ namespace Services.UI.OrderBill
         protected DevExpress.XtraEditors.ComboBoxEdit Combox_IN_STOCK;
         protected DevExpress.XtraEditors.ComboBoxEdit Combox_OUT_STOCK;
         protected DevExpress.XtraEditors.TextEdit TextBox_RMK;
+        protected DevExpress.XtraEditors.ComboBoxEdit Combox_OPT_CODE;
         protected DevExpress.XtraEditors.TextEdit TextBox_VENNAME;
         protected DevExpress.XtraEditors.TextEdit TextBox_CAR_NO;
         protected DevExpress.XtraEditors.ComboBoxEdit Combox_CARTYPE;
@@ -78,6 +79,7 @@ namespace Services.UI.OrderBill
             Combox_OPT_TYPE.Properties.Items.AddRange(_TcType == Tc_Type.PC ? new object[] { "TL", "TS", "TC", "TZ", "TP" } : new object[] { "TP", "TZ", "TC" });
             InitComboxList_Stock(Combox_IN_STOCK, Combox_OUT_STOCK);
             InitComboxList_CarType(Combox_CARTYPE);
+            InitComboxList_OptComList(Combox_OPT_CODE);
             foreach (Control c in panel_Head.Controls)
                 if (c.Tag != null && c.Tag.ToString().StartsWith("V_")) c.Visible = _TcType == Tc_Type.PC;
 
@@ -106,6 +108,7 @@ namespace Services.UI.OrderBill
                 }
             }
             ShowRow(m);
+            if (_OpenType == WinOperateType.New) setOptCompany(Combox_OPT_CODE);
             _dtDet.Columns[_P + "_WB_NO"].Caption = "运单号";
             gridControl_Wb.DataSource = _dtDet;
             this.Text += _OpenType == WinOperateType.New ? "- 新增" : _OpenType == WinOperateType.Edit ? "- 修改" : _OpenType == WinOperateType.View ? "- 查看" : _Next ? "- 下一程" : "- 复制";
@@ -164,7 +167,7 @@ namespace Services.UI.OrderBill
             foreach (Control c in panel_Head.Controls)
             {
                 if (c.Tag == null || c == TextBox_NO || !m.Table.Columns.Contains(Column(c))) continue;
-                object v = ((DevExpress.XtraEditors.BaseEdit)c).EditValue;
+                object v = c is DevExpress.XtraEditors.DateEdit ? ((DevExpress.XtraEditors.DateEdit)c).EditValue : c.Text;
                 DataColumn col = m.Table.Columns[Column(c)];
                 m[col] = v == null || v.ToString() == "" ? DBNull.Value : col.DataType == typeof(decimal) ? Convert.ToDecimal(v) : v;
             }
@@ -212,6 +215,7 @@ namespace Services.UI.OrderBill
             this.Combox_IN_STOCK = new DevExpress.XtraEditors.ComboBoxEdit();
             this.Combox_OUT_STOCK = new DevExpress.XtraEditors.ComboBoxEdit();
             this.TextBox_RMK = new DevExpress.XtraEditors.TextEdit();
+            this.Combox_OPT_CODE = new DevExpress.XtraEditors.ComboBoxEdit();
             this.TextBox_VENNAME = new DevExpress.XtraEditors.TextEdit();
             this.TextBox_CAR_NO = new DevExpress.XtraEditors.TextEdit();
             this.Combox_CARTYPE = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -260,6 +264,7 @@ namespace Services.UI.OrderBill
             this.AddField("终点", this.Combox_EndName, "EndName");
             this.AddField("入仓", this.Combox_IN_STOCK, "IN_STOCK");
             this.AddField("出仓", this.Combox_OUT_STOCK, "OUT_STOCK");
+            this.AddField("操作公司", this.Combox_OPT_CODE, "OPT_CODE");
             this.AddField("备注", this.TextBox_RMK, "RMK");
             this.AddField("运输公司", this.TextBox_VENNAME, "V_VENNAME");
             this.AddField("车牌", this.TextBox_CAR_NO, "V_CAR_NO");

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Services.UI;
+using Services.UI.CommonFunction;
 using Services.UI.OrderBill;
 using SqlServer;
 using Xunit;
@@ -63,7 +64,8 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
                     foreach (Control c in All(f))
                     {
                         Button b = c as Button;
-                        if (b != null && (b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK)) yes = b;
+                        string t = b == null ? "" : b.Text.Replace("&", "");
+                        if (t == "Yes" || t == "OK" || t == "是" || t == "确定") yes = b;
                     }
                     if (yes != null) yes.PerformClick(); else f.Close();
                 }
@@ -130,10 +132,274 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             Assert.Contains(texts, t => t.Contains("提货安排成功") && t.Contains(tc));
         }
 
+        /// <summary>A plan (TC, 出库计划) or a booking (PC, 订车) made through 订车管理's detail screen; returns its number.</summary>
+        private static string Booking(Tc_Type kind, string type, params string[] wbs)
+        {
+            var dtl = new Frm_CustPlan_OutStock_Dtl(WinOperateType.New, kind, "");
+            dtl.Show();
+            UiHelper.Field<ComboBoxEdit>(dtl, "Combox_OPT_TYPE").EditValue = type;
+            UiHelper.Field<ComboBoxEdit>(dtl, "Combox_BeginName").EditValue = "SZ-深圳";
+            UiHelper.Field<ComboBoxEdit>(dtl, "Combox_EndName").EditValue = "GZ-广州";
+            foreach (string wb in wbs)
+            {
+                UiHelper.Field<TextBox>(dtl, "TextBox_WB_NO").Text = wb;
+                UiHelper.Call(dtl, "btn_AddWb_Click", null, EventArgs.Empty);
+            }
+            var texts = Boxes(() => UiHelper.Call(dtl, "btn_Save_ItemClick", null, null));
+            string p = kind == Tc_Type.PC ? "PC" : "TC";
+            object no = One(string.Format("SELECT {0}_NO FROM {1} WHERE {0}_WB_NO=@p0 ORDER BY {0}_NO DESC LIMIT 1", p, kind == Tc_Type.PC ? "TB_TransTruckDet" : "TB_CustPlan_TruckDetail"), wbs[0]);
+            Assert.True(no != null, string.Join(" | ", texts));
+            return no.ToString();
+        }
+
+        /// <summary>订车管理 opened as the menu does, on the given tab, with the row of the given number focused.</summary>
+        private static Frm_CustPlan_OutStock OutStock(int tab, string no)
+        {
+            var f = new Frm_CustPlan_OutStock();
+            f.Show();
+            UiHelper.Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex = tab;
+            UiHelper.Field<TextBox>(f, tab == 0 ? "TextBox_TC_NO" : "TextBox_PC_NO").Text = no;
+            UiHelper.Call(f, "query");
+            var binding = UiHelper.Field<BindingSource>(f, tab == 0 ? "binding_out_dc" : "binding_Truck_dc");
+            Assert.True(binding.Count == 1, (string)UiHelper.Call(f, tab == 0 ? "getDCSqlWhere" : "getOutStockSqlWhere") + string.Join("|", UiHelper.Errors));
+            binding.Position = 0;
+            return f;
+        }
+
+        [Fact]
+        public void Booking_NewPlanAndBooking_ListedWithTheirWaybillLines()
+        {
+            string wb = Waybill();
+            string tc = Booking(Tc_Type.TC, "TP", wb);
+            var f = OutStock(0, tc);
+            UiHelper.Call(f, "gridView_out_dc_FocusedRowChanged", null, null);
+            var dsOut = UiHelper.Field<Services.MODEL.OrderBill.DataSet_CustPlan_Lable>(f, "dataset_out");
+            Assert.Equal(wb, dsOut.V_CustPlan_TruckDetail_RPT.Rows[0]["TC_WB_NO"]);
+            Assert.Equal(2m, dsOut.TB_CustPlan_TruckInfo.Rows[0]["TC_TOT_PLT"]);
+            f.Close();
+
+            string pc = Booking(Tc_Type.PC, "TS", wb);
+            f = OutStock(1, pc);
+            UiHelper.Call(f, "gridView_dc_m_FocusedRowChanged", null, null);
+            Assert.Equal(wb, UiHelper.Field<Services.MODEL.Truck.DataSet_TransTruckInfo>(f, "dataSet_Truck").V_TransTruckDet_RPT.Rows[0]["PC_WB_NO"]);
+            f.Close();
+        }
+
+        [Fact]
+        public void Booking_NextLeg_StartsAtTheEndAndIsLinked()
+        {
+            string wb = Waybill();
+            string pc = Booking(Tc_Type.PC, "TS", wb);
+            var next = new Frm_CustPlan_OutStock_Dtl(WinOperateType.Copy, Tc_Type.PC, pc, true);
+            next.Show();
+            UiHelper.Field<ComboBoxEdit>(next, "Combox_EndName").EditValue = "HK-香港";
+            Boxes(() => UiHelper.Call(next, "btn_Save_ItemClick", null, null));
+            string second = One("SELECT PC_NEXT_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc).ToString();
+            Assert.Equal("GZ-广州", One("SELECT PC_BeginName FROM TB_TransTruckInfo WHERE PC_NO=@p0", second).ToString());
+            Assert.Equal(wb, One("SELECT PC_WB_NO FROM TB_TransTruckDet WHERE PC_NO=@p0", second).ToString());
+        }
+
+        [Fact]
+        public void Booking_Delete_RefusedWhileItHasOperatingCost()
+        {
+            string pc = Booking(Tc_Type.PC, "TS", Waybill());
+            SqlDb.Execute("INSERT INTO TB_OperateCostMain (BillCode, PC_NO, Recorder) VALUES (@p0, @p1, '成本员')", "B" + pc, pc);
+            var f = OutStock(1, pc);
+            var texts = Boxes(() => UiHelper.Call(f, "bar_DC_Del_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("成本员已经录入操作费台账"));
+            Assert.NotNull(One("SELECT PC_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+
+            SqlDb.Execute("DELETE FROM TB_OperateCostMain WHERE PC_NO=@p0", pc);
+            Boxes(() => UiHelper.Call(f, "bar_DC_Del_ItemClick", null, null));
+            Assert.Null(One("SELECT PC_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+            Assert.Null(One("SELECT PC_NO FROM TB_TransTruckDet WHERE PC_NO=@p0", pc));
+            f.Close();
+        }
+
+        [Fact]
+        public void Booking_Delete_RefusedAfterStockOut()
+        {
+            string pc = Booking(Tc_Type.PC, "TS", Waybill());
+            SqlDb.Execute("INSERT INTO TB_StockInOut (BK_InOut_No, Recorder) VALUES (@p0, '仓管员')", "Out-" + pc);
+            var f = OutStock(1, pc);
+            var texts = Boxes(() => UiHelper.Call(f, "bar_DC_Del_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("仓管员"));
+            Assert.NotNull(One("SELECT PC_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+            f.Close();
+        }
+
+        [Fact]
+        public void Booking_Refresh_TakesTheWaybillsNewFigures()
+        {
+            string wb = Waybill();
+            string tc = Booking(Tc_Type.TC, "TZ", wb);
+            SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_TOT_PLT=7 WHERE BK_WB_NO=@p0", wb);
+            var f = OutStock(0, tc);
+            var texts = Boxes(() => UiHelper.Call(f, "barDC_ReFresh_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("刷新成功"));
+            Assert.Equal(7m, One("SELECT TC_TOT_PLT FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc));
+            f.Close();
+        }
+
+        [Fact]
+        public void Booking_HoldVehicle_MovesTheDatesByTheDays()
+        {
+            string pc = Booking(Tc_Type.PC, "TS", Waybill());
+            var f = OutStock(1, pc);
+            UiHelper.Call(f, "barPC_holdVehicle_ItemClick", null, null);
+            UiHelper.Field<TextEdit>(f, "textEdit_HoldDays").EditValue = "2";
+            UiHelper.Call(f, "btn_hold_OK_Click", null, EventArgs.Empty);
+            Assert.Equal(2, One("SELECT PC_HoldDays FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+            Assert.Equal(DateTime.Today.AddDays(2), One("SELECT PC_DATE FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+            f.Close();
+        }
+
+        [Fact]
+        public void StartTime_Save_SetsTimesAndStartsTheBooking()
+        {
+            string pc = Booking(Tc_Type.PC, "TS", Waybill());
+            DataRow row = SqlDb.Query("SELECT * FROM TB_TransTruckInfo WHERE PC_NO=@p0", "TB_TransTruckInfo", pc).Tables[0].Rows[0];
+            var st = new Services.UI.Truck.FrmTB_TransTruck_StartTime(row, true);
+            st.Show();
+            UiHelper.Field<DateEdit>(st, "date_start").EditValue = DateTime.Now.AddHours(-2);
+            UiHelper.Field<DateEdit>(st, "date_end").EditValue = DateTime.Now.AddHours(-1);
+            Boxes(() => UiHelper.Call(st, "btn_save_ItemClick", null, null));
+            Assert.Equal("9", One("SELECT PC_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+            Assert.NotNull(One("SELECT PC_ArriveDateTime FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+        }
+
+        [Fact]
+        public void StartTime_LockedAfterFinanceSignOff()
+        {
+            string pc = Booking(Tc_Type.PC, "TS", Waybill());
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET AP_SIGN_STATUS='Y', AP_SIGN_NAME='财务甲' WHERE PC_NO=@p0", pc);
+            DataRow row = SqlDb.Query("SELECT * FROM TB_TransTruckInfo WHERE PC_NO=@p0", "TB_TransTruckInfo", pc).Tables[0].Rows[0];
+            Services.UI.Truck.FrmTB_TransTruck_StartTime st = null;
+            var texts = Boxes(() => st = new Services.UI.Truck.FrmTB_TransTruck_StartTime(row, true));
+            Assert.Contains(texts, t => t.Contains("财务甲已经审核"));
+            Assert.False(UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(st, "btn_save").Enabled);
+            // The service refuses as well.
+            var rvc = Services.PUBLIC.ReturnValuesClass.Deserialize(Services.UI.WebClient.ServiceFactory.getInstance().WebServiceCommonMethod(
+                typeof(Services.DAL.Truck.DAL_TB_TransTruckInfo), "SaveStartArrveTime", (DataSet)UiHelper.Field<Services.MODEL.Truck.DataSetTB_TransTruckInfo>(st, "dataSet_Data")));
+            Assert.False(rvc.IsOK);
+        }
+
+        [Fact]
+        public void BatchDelivery_MakesOneDeliveryPlanPerWaybill_OnlyOnce()
+        {
+            string wb1 = Waybill(), wb2 = Waybill();
+            string pc = Booking(Tc_Type.PC, "TS", wb1, wb2);
+            var b = new Frm_CustPlan_Dtl_BatchD(Tc_Type.PC, pc);
+            b.Show();
+            UiHelper.Field<DateEdit>(b, "Date_TC_Date").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<DateEdit>(b, "Date_TC_Plan_StartDateTime").DateTime = DateTime.Today.AddDays(1);
+            var texts = Boxes(() => UiHelper.Call(b, "btn_save_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("批量派送成功"));
+            Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckDetail d JOIN TB_CustPlan_TruckInfo m ON m.TC_NO=d.TC_NO WHERE m.TC_OPT_TYPE='DS' AND d.TC_WB_NO IN (@p0, @p1)", wb1, wb2));
+            Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckLabel WHERE BK_WB_NO=@p0", wb1));
+
+            var again = new Frm_CustPlan_Dtl_BatchD(Tc_Type.PC, pc);
+            again.Show();
+            texts = Boxes(() => UiHelper.Call(again, "btn_save_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("没有选择运单"));
+        }
+
+        [Fact]
+        public void DeliveryPlan_EditFromDP_KeepsItsLabels()
+        {
+            string wb = Waybill();
+            string pc = Booking(Tc_Type.PC, "TS", wb);
+            var b = new Frm_CustPlan_Dtl_BatchD(Tc_Type.PC, pc);
+            b.Show();
+            UiHelper.Field<DateEdit>(b, "Date_TC_Date").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<DateEdit>(b, "Date_TC_Plan_StartDateTime").DateTime = DateTime.Today.AddDays(1);
+            Boxes(() => UiHelper.Call(b, "btn_save_ItemClick", null, null));
+            string tc = One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb).ToString();
+
+            var dp = new Frm_CustPlan_DP();
+            dp.Show();
+            UiHelper.Field<TextBox>(dp, "TextBox_BK_WB_NO").Text = wb;
+            UiHelper.Call(dp, "btn_Query_Click", null, EventArgs.Empty);
+            Assert.Equal(tc, UiHelper.Field<Services.MODEL.OrderBill.DataSet_CustPlan_Lable>(dp, "dataSet_M").TB_CustPlan_TruckInfo.Rows[0]["TC_NO"]);
+            dp.Close();
+
+            var d = new Frm_CustPlan_Dtl_D(WinOperateType.Edit, tc);
+            d.Show();
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_IN_STOCK").EditValue = "SZ01-深圳一号仓";
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_BlanceMode").EditValue = "现金";
+            UiHelper.Field<DateEdit>(d, "Date_TC_Plan_StartDateTime_").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_OPT_CODE").EditValue = "SZX-深圳公司";
+            var texts = Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("派送安排成功") || t.Contains("修改"));
+            Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", tc));
+        }
+
+        [Fact]
+        public void SpecialCar_NewAndSecondLeg_ListedWithTruckLines()
+        {
+            string wb = Waybill();
+            var n = new Frm_CustPlan_TL_Dtl();
+            n.Show();
+            UiHelper.Field<TextBox>(n, "TextBox_WB_NO").Text = wb;
+            UiHelper.Call(n, "btn_AddWb_Click", null, EventArgs.Empty);
+            Boxes(() => UiHelper.Call(n, "btn_Save_ItemClick", null, null));
+            string pc = One("SELECT PC_NO FROM TB_TransTruckDet WHERE PC_WB_NO=@p0", wb).ToString();
+            Assert.Equal("TL", One("SELECT PC_OPT_TYPE FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+
+            var second = new Frm_CustPlan_TL_Dtl(WinOperateType.New, pc);
+            second.Show();
+            Boxes(() => UiHelper.Call(second, "btn_Save_ItemClick", null, null));
+            Assert.NotNull(One("SELECT PC_NEXT_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+
+            var tl = new Frm_CustPlan_TL();
+            tl.Show();
+            UiHelper.Field<DevExpress.XtraTab.XtraTabControl>(tl, "xtraTabControl1").SelectedTabPageIndex = 1;
+            UiHelper.Field<TextBox>(tl, "TextBox_PC_NO").Text = pc;
+            UiHelper.Call(tl, "query");
+            UiHelper.Field<BindingSource>(tl, "binding_Truck_dc").Position = 0;
+            UiHelper.Call(tl, "gridView_dc_m_FocusedRowChanged", null, null);
+            Assert.Equal(wb, UiHelper.Field<Services.MODEL.Truck.DataSet_TransTruckInfo>(tl, "dataSet_Truck").TB_TransTruckDet.Rows[0]["PC_WB_NO"]);
+            tl.Close();
+        }
+
+        [Fact]
+        public void DpCost_ImportQueryAndDelete_AuditedRowsStay()
+        {
+            string code = "DP" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataTable dt = new DataTable();
+            foreach (string c in new[] { "Column1", "Column2", "Column3", "Column4" }) dt.Columns.Add(c);
+            dt.Rows.Add("派车单号", "运单号", "交易日期", "板数");
+            dt.Rows.Add(code, "WB-A", DateTime.Today.ToString("yyyy-MM-dd"), "3");
+            dt.Rows.Add(code, "WB-B", DateTime.Today.ToString("yyyy-MM-dd"), "4");
+            var input = new Frm_InputDpData_Input(dt);
+            input.Show();
+            Boxes(() => UiHelper.Call(input, "btn_Save_ItemClick", null, null));
+            Assert.Equal(2L, One("SELECT COUNT(*) FROM T_OperateCost_DP WHERE DispatchingCode=@p0", code));
+            SqlDb.Execute("UPDATE T_OperateCost_DP SET RecAuditing='Y' WHERE DispatchingCode=@p0 AND BusinessCode='WB-B'", code);
+
+            var f = new Frm_InputDpData();
+            f.Show();
+            UiHelper.Field<TextBox>(f, "TextBox_DispatchingCode").Text = code;
+            UiHelper.Call(f, "query");
+            var t = UiHelper.Field<Services.MODEL.OrderBill.DataSetT_OperateCost_DP>(f, "dataSet_M").T_OperateCost_DP;
+            Assert.Equal(2, t.Rows.Count);
+            foreach (DataRow r in t.Rows) r["Selected"] = true;
+            var texts = Boxes(() => UiHelper.Call(f, "btn_del_ItemClick", null, null));
+            Assert.Contains(texts, t2 => t2.Contains("已经审核"));
+            Assert.Equal(2L, One("SELECT COUNT(*) FROM T_OperateCost_DP WHERE DispatchingCode=@p0", code));
+            t.Rows[t.Rows[0]["BusinessCode"].ToString() == "WB-A" ? 1 : 0]["Selected"] = false;
+            Boxes(() => UiHelper.Call(f, "btn_del_ItemClick", null, null));
+            Assert.Equal(1L, One("SELECT COUNT(*) FROM T_OperateCost_DP WHERE DispatchingCode=@p0", code));
+            f.Close();
+        }
+
         /// <summary>Runs the action answering message boxes with Yes/OK; returns their texts.</summary>
         private static List<string> Boxes(Action action)
         {
-            return Drive<Form>(action, null);
+            int errors = UiHelper.Errors.Count;
+            List<string> texts = Drive<Form>(action, null);
+            lock (UiHelper.Errors) texts.AddRange(UiHelper.Errors.GetRange(errors, UiHelper.Errors.Count - errors));
+            return texts;
         }
     }
 
