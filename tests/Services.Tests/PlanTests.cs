@@ -300,6 +300,9 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
 
             var again = new Frm_CustPlan_Dtl_BatchD(Tc_Type.PC, pc);
             again.Show();
+            UiHelper.Field<DateEdit>(again, "Date_TC_Date").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<ComboBoxEdit>(again, "Combox_TC_OUT_STOCK").EditValue = "SZ01-深圳一号仓";
+            UiHelper.Field<DateEdit>(again, "Date_TC_Plan_StartDateTime").DateTime = DateTime.Today.AddDays(1);
             texts = Boxes(() => UiHelper.Call(again, "btn_save_ItemClick", null, null));
             Assert.Contains(texts, t => t.Contains("没有选择运单"));
         }
