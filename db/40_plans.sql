@@ -78,3 +78,7 @@ INSERT INTO T_baseTrans_Type (Trans_Model, Trans_Style) SELECT v.m, v.s FROM (VA
 -- (also in 30_booking.sql: remove on merge) the address table the plan screens look the Hong Kong flag up in.
 CREATE TABLE IF NOT EXISTS TB_BaseAddressInfo (Addr_Code citext PRIMARY KEY, Addr_Name citext NOT NULL DEFAULT '', City_CodeName citext,
     CityName citext, AdminCode citext, NUM_CODE citext, STK_Code citext, LevelNumber int NOT NULL DEFAULT 2, Sort_Num int NOT NULL DEFAULT 0, BussinArea citext);
+
+-- Attachments kept by the web service's file calls (UploadFileM / DeleteFileM), listed by the screens' attachment columns (入仓登记).
+CREATE TABLE IF NOT EXISTS TB_AttachFileInfo (F_Class citext, F_Key citext, F_Key2 citext, F_Name citext, F_Type citext, Recorder citext,
+    RecordDate timestamp DEFAULT getdate());

@@ -177,6 +177,10 @@ namespace ServicesWeb
         {
             CheckHeader();
             Save(FilePathM(mdlJson), fs);
+            // The attachment is also listed in TB_AttachFileInfo, where the screens' attachment lists read it.
+            Mdl_AttachFileInfo m = JSonMethod.Deserialize<Mdl_AttachFileInfo>(mdlJson);
+            SqlDb.Execute("DELETE FROM TB_AttachFileInfo WHERE F_Class=@p0 AND F_Key=@p1 AND F_Name=@p2; INSERT INTO TB_AttachFileInfo "
+                + "(F_Class, F_Key, F_Key2, F_Name, F_Type, Recorder) VALUES (@p0, @p1, @p3, @p2, @p4, @p5)", m.F_Class, m.F_Key, m.F_Name, m.F_Key2, m.F_Type, m.Recorder);
             return "";
         }
 
@@ -193,6 +197,8 @@ namespace ServicesWeb
         {
             CheckHeader();
             string path = FilePathM(mdlJson);
+            Mdl_AttachFileInfo m = JSonMethod.Deserialize<Mdl_AttachFileInfo>(mdlJson);
+            SqlDb.Execute("DELETE FROM TB_AttachFileInfo WHERE F_Class=@p0 AND F_Key=@p1 AND F_Name=@p2", m.F_Class, m.F_Key, m.F_Name);
             if (!File.Exists(path)) return "文件不存在：" + Path.GetFileName(path);
             File.Delete(path);
             return "";

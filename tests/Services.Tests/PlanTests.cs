@@ -17,9 +17,9 @@ namespace Services.Tests
     {
         static PlanTests()
         {
-            // The test host does not read Services.Tests.dll.config: take the database from it as the client's config gives it.
-            var own = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(PlanTests).Assembly.Location).AppSettings.Settings["SqlServer"];
-            if (own != null) SqlDb.ConnectionString = own.Value;
+            // The test host does not read Services.Tests.dll.config for SqlDb: take the database from it as the client's config gives it.
+            var own = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(PlanTests).Assembly.Location).AppSettings.Settings;
+            if (own["SqlServer"] != null) SqlDb.ConnectionString = own["SqlServer"].Value;
             FrmLogin login = new FrmLogin();
             UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
             UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";

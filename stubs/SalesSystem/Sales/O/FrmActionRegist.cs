@@ -47,6 +47,9 @@ namespace SalesSystem.Sales.O
             DataSet ds = VarAbstr.GetDataSetbysql("SELECT TOP 500 BK_WB_NO,BK_Date,BK_BillCustName,BK_INSTOCK_CODE,BK_TOT_CTN,BK_TOT_PLT,BK_ToT_WT,BK_ToT_VOL"
                 + " FROM TB_CustBookingInfo WHERE ISNULL(BK_INSTOCK_CODE,'')<>'' ORDER BY BK_Date DESC", "TB_CustBookingInfo");
             gridControl1.DataSource = ds.Tables[0];
+            // The subclass's hook loads the attachments of the listed waybills.
+            if (_gln != null)
+                _gln("SELECT * FROM TB_AttachFileInfo WHERE F_Key IN (SELECT BK_WB_NO FROM TB_CustBookingInfo WHERE ISNULL(BK_INSTOCK_CODE,'')<>'')");
         }
     }
 }
