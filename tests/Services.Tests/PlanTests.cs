@@ -396,6 +396,26 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             f.Close();
         }
 
+        [Fact]
+        public void DP_NewDelivery_OpensTheDeliveryScreenOnTheWaybillAndItsLabels()
+        {
+            string wb = Waybill();
+            var dp = new Frm_CustPlan_DP();
+            dp.Show();
+            UiHelper.Field<TextBox>(dp, "TextBox_BK_WB_NO").Text = wb;
+            object shownWb = null;
+            int labels = -1;
+            Drive<Frm_CustPlan_Dtl_D>(() => Click(dp, "btn_New_Click", "btn_New_D"), d =>
+            {
+                var ds = UiHelper.Field<Services.MODEL.OrderBill.DataSet_CustPlan_Lable>(d, "dataSet_M");
+                shownWb = ds.TB_CustBookingInfo.Rows[0]["BK_WB_NO"];
+                labels = ds.TB_LabelList.Rows.Count;
+            });
+            dp.Close();
+            Assert.Equal(wb, shownWb);
+            Assert.Equal(2, labels);
+        }
+
         /// <summary>Runs the action answering message boxes with Yes/OK; returns their texts.</summary>
         private static List<string> Boxes(Action action)
         {
