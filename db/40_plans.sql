@@ -57,10 +57,8 @@ CREATE TABLE IF NOT EXISTS TB_StockInOut (
 
 -- Receivable charges entered for a dispatch (checked before a booking is deleted).
 CREATE TABLE IF NOT EXISTS TB_CustBookingChargeForManual (PC_NO citext, BK_WB_NO citext, Recorder citext, RecordDate timestamp DEFAULT getdate());
-CREATE TABLE IF NOT EXISTS TB_CustBookingChargeForConfirm (PC_NO citext, BK_WB_NO citext, Recorder citext, RecordDate timestamp DEFAULT getdate());
-
--- Vehicle types (InitComboxList_CarType).
-CREATE TABLE IF NOT EXISTS T_baseTrans_Type (Trans_Model citext, Trans_Style citext);
+CREATE TABLE TB_CustBookingChargeForConfirm (PC_NO citext, BK_WB_NO citext, BK_NO citext, AR_SIGN_DATE timestamp, Recorder citext,
+    RecordDate timestamp DEFAULT getdate());
 
 CREATE VIEW V_CustPlan_TruckDetail_RPT AS
 SELECT d.*, b.BK_RPT_STATUS, b.BK_RPT_TOTAL_PLT, b.BK_RPT_TOTAL_CTN, b.BK_RPT_TOTAL_PCS, b.BK_RPT_TOTAL_VOL,
@@ -71,13 +69,6 @@ CREATE VIEW V_TransTruckDet_RPT AS
 SELECT d.*, b.BK_RPT_STATUS, b.BK_RPT_TOTAL_PLT, b.BK_RPT_TOTAL_CTN, b.BK_RPT_TOTAL_PCS, b.BK_RPT_TOTAL_VOL,
     b.BK_RPT_TOTAL_VOL_WT, b.BK_RPT_TOTAL_WT
 FROM TB_TransTruckDet d LEFT JOIN TB_CustBookingInfo b ON b.BK_WB_NO = d.PC_WB_NO;
-
-INSERT INTO T_baseTrans_Type (Trans_Model, Trans_Style) SELECT v.m, v.s FROM (VALUES ('5T-5吨厢车', '1'), ('10T-10吨厢车', '2')) v(m, s)
-    WHERE NOT EXISTS (SELECT 1 FROM T_baseTrans_Type);
-
--- (also in 30_booking.sql: remove on merge) the address table the plan screens look the Hong Kong flag up in.
-CREATE TABLE IF NOT EXISTS TB_BaseAddressInfo (Addr_Code citext PRIMARY KEY, Addr_Name citext NOT NULL DEFAULT '', City_CodeName citext,
-    CityName citext, AdminCode citext, NUM_CODE citext, STK_Code citext, LevelNumber int NOT NULL DEFAULT 2, Sort_Num int NOT NULL DEFAULT 0, BussinArea citext);
 
 -- Attachments kept by the web service's file calls (UploadFileM / DeleteFileM), listed by the screens' attachment columns (入仓登记).
 CREATE TABLE IF NOT EXISTS TB_AttachFileInfo (F_Class citext, F_Key citext, F_Key2 citext, F_Name citext, F_Type citext, Recorder citext,

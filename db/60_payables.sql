@@ -104,11 +104,7 @@ CREATE TABLE TB_BillReceiptForTruck (
     TINS_AMT numeric(18,4) DEFAULT 0
 );
 
--- 客服录入的费用（运费审核前比对录入日期）
-CREATE TABLE TB_CustBookingChargeForConfirm (
-    BK_NO citext,
-    AR_SIGN_DATE timestamp
-);
+-- 客服录入的费用（运费审核前比对录入日期）：TB_CustBookingChargeForConfirm, in 40_plans.sql
 
 -- 结算客户与财务人员：User_Name 为空的客户人人可见
 CREATE FUNCTION F_TB_CustBookingInfo_AR() RETURNS trigger LANGUAGE plpgsql AS $$

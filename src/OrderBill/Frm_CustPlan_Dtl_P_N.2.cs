@@ -133,7 +133,7 @@ namespace Services.UI.OrderBill
             Services.PUBLIC.DBMethod.DtForEach(dataSet_M.TB_CustBookingInfo,(DataRow dr)=>{
                 
                 var dt_book=Convert.ToDateTime(dr["BK_OrderCreateDate"]);
-                if (dt_book  >= dt.Date.AddDays(-2)){
+                if (dt_book.Date > dt.Date.AddDays(2)){
                     Services.PUBLIC.MsgMethod.Alert("要求发车时间:" + Services.PUBLIC.DateTimeMethod.GetShortStr(dt) + ",必须大于等于下单日期(不可为下单日期的前两天)。");
                     ck = false;
                 }

@@ -183,6 +183,7 @@ namespace Services.DAL.OrderBill
             bk["BK_WB_NO"] = wbNo;
             CheckSplitCharge(bk, wbNo);
             if (string.IsNullOrEmpty(Convert.ToString(bk["BK_STATUS"]))) bk["BK_STATUS"] = "N";
+            if (bk["BK_OrderCreateDate"] == DBNull.Value) bk["BK_OrderCreateDate"] = DateTime.Now;
             object ordNo = ds.ExtendedProperties["BK_OrdNo"];
             if (ordNo != null) bk["BK_OrdNo"] = ordNo;
             CommonClass.UseCommonSeqWithDate("HK", Convert.ToString(bk["BK_OrdNo"]));
