@@ -132,6 +132,19 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             Assert.Contains(texts, t => t.Contains("提货安排成功") && t.Contains(tc));
         }
 
+        [Fact]
+        public void PickupPlan_ForAWaybillEnteredOnTheWaybillScreen_IsSaved()
+        {
+            var list = WaybillTests.OpenList();
+            string wb;
+            try { wb = WaybillTests.NewWaybill(list); }
+            finally { list.Close(); }
+            Frm_CustPlan_Dtl_P_N p = NewPickup(wb);
+            var texts = Boxes(() => UiHelper.Call(p, "btn_Save_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("提货安排成功"));
+            Assert.NotNull(One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb));
+        }
+
         /// <summary>A plan (TC, 出库计划) or a booking (PC, 订车) made through 订车管理's detail screen; returns its number.</summary>
         private static string Booking(Tc_Type kind, string type, params string[] wbs)
         {
