@@ -111,6 +111,7 @@ namespace Services.UI.CommonFunction
         /// </summary>
         public static bool SaveExcelWithMerge(GridView gv, ExportExcelSteup es)
         {
+            es.ShowSaveDialog = true; // 未指定保存路径时选择保存位置
             return Save(es, ws => MakeSheetByGridView(gv, ws, es));
         }
 

@@ -23,8 +23,10 @@ namespace DevExpress.XtraCharts
         public NumericOptions ValueNumericOptions { get; private set; }
     }
 
-    public class SeriesLabelBase
+    public class SeriesLabelBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string HiddenSerializableString { get; set; }
         public Color TextColor { get; set; }
         public bool Visible { get; set; } = true;
@@ -46,8 +48,10 @@ namespace DevExpress.XtraCharts
         protected override void SetItem(int index, string item) { base.SetItem(index, item); if (Changed != null) Changed(); }
     }
 
-    public class SeriesBase
+    public class SeriesBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         object dataSource;
         string argumentDataMember;
         internal Control Chart;
@@ -120,7 +124,11 @@ namespace DevExpress.XtraCharts
         public Axis() { Range = new AxisRange(); }
         public AxisRange Range { get; private set; }
     }
-    public class Diagram { }
+    public class Diagram : ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
     public class XYDiagram : Diagram
     {
         public XYDiagram() { AxisX = new Axis(); AxisY = new Axis(); }
