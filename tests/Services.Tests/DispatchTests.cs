@@ -323,6 +323,7 @@ namespace Services.Tests
             SqlDb.Execute("INSERT INTO TB_InvitTruck_Quote (PC_NO, QcompanyCode, Qcompany, Qmoney, Qstatus) VALUES (@p0, 'V001', '顺达运输', 880, '报价')", pcNo);
             SqlDb.Execute("UPDATE TB_InvitTruckInfo SET PC_STATUS='1' WHERE PC_NO=@p0", pcNo);
 
+            Focus(list, pcNo);
             WithDialog<Frm_TransTruckInfo_Invite>(() => UiHelper.Call(list, "btn_Invite_Click", null, null), inv =>
             {
                 Assert.True(UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(inv, "btn_Confm").Enabled);
@@ -346,7 +347,8 @@ namespace Services.Tests
             Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
             string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
             Focus(list, pcNo);
-            Action<string> click = handler => WithDialog<Frm_TransTruckInfo_Invite>(() => UiHelper.Call(list, "btn_Invite_Click", null, null),
+            // the list queries again after each dialog: focus the order each time
+            Action<string> click = handler => WithDialog<Frm_TransTruckInfo_Invite>(() => { Focus(list, pcNo); UiHelper.Call(list, "btn_Invite_Click", null, null); },
                 inv => UiHelper.Call(inv, handler, null, null));
             Publish(list);
             click("btn_Invalid_ItemClick");
