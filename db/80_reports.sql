@@ -1,20 +1,8 @@
 -- Reports (日报查询, 报表分析): the views the report screens read, built on the waybills, dispatch orders and receivables
--- that the other screens write, the city tree's addresses and the D-term customers' stock fee rates (no screen fills them).
+-- that the other screens write, the city tree's provinces and cities and the D-term customers' stock fee rates (no screen fills them).
 
 -- 城市树：地址代码-名称（与运单起止城市 BK_BeginCity_Name 同形）
 ALTER TABLE TB_BaseAddressInfo ADD COLUMN IF NOT EXISTS Addr_CodeName citext GENERATED ALWAYS AS (Addr_Code::text || '-' || Addr_Name::text) STORED;
--- 业务区域用报表的全称（华南 -> 华南地区，香港 -> 台港澳地区），直属国家的城市归入其区域的第一个省
-CREATE FUNCTION F_TB_BaseAddressInfo_Area() RETURNS trigger LANGUAGE plpgsql AS $$
-BEGIN
-    NEW.BussinArea := CASE NEW.BussinArea WHEN '华南' THEN '华南地区' WHEN '华东' THEN '华东地区' WHEN '西南' THEN '西南地区'
-        WHEN '东盟' THEN '东盟地区' WHEN '香港' THEN '台港澳地区' ELSE NEW.BussinArea END;
-    IF NEW.LevelNumber = 2 AND NEW.AdminCode IN ('CN', 'HK') THEN
-        NEW.AdminCode := isnull((SELECT p.Addr_Code FROM TB_BaseAddressInfo p WHERE p.LevelNumber = 1 AND p.BussinArea = NEW.BussinArea
-            ORDER BY p.Sort_Num LIMIT 1), NEW.AdminCode);
-    END IF;
-    RETURN NEW;
-END $$;
-CREATE TRIGGER T_TB_BaseAddressInfo_Area BEFORE INSERT ON TB_BaseAddressInfo FOR EACH ROW EXECUTE FUNCTION F_TB_BaseAddressInfo_Area();
 INSERT INTO TB_BaseAddressInfo (Addr_Code, Addr_Name, City_CodeName, CityName, AdminCode, LevelNumber, Sort_Num, BussinArea) VALUES
     ('GD', '广东省', NULL, NULL, 'CN', 1, 1, '华南地区'),
     ('DGN', '东莞', 'DGN-东莞', '东莞', 'GD', 2, 2, '华南地区'),

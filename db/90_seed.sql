@@ -29,8 +29,8 @@ INSERT INTO T_custExisting_Linkman VALUES
     ('C0002', '陈小姐', '852-23450002', '香港九龙观塘道2号');
 INSERT INTO T_BalanceCustRelation VALUES ('C0001', 'admin'), ('C0001', 'user01');
 INSERT INTO TB_BaseAddressInfo (Addr_Code, Addr_Name, City_CodeName, CityName, AdminCode, NUM_CODE, STK_Code, LevelNumber, Sort_Num, BussinArea) VALUES
-    ('SZX', '深圳', 'SZX-深圳', '深圳', 'CN', '0755', 'SZ01', 2, 1, '华南'),
-    ('HKG', '香港', 'HKG-香港', '香港', 'HK', '852', 'HKWH', 2, 2, '香港');
+    ('SZX', '深圳', 'SZX-深圳', '深圳', 'GD', '0755', 'SZ01', 2, 1, '华南地区'),
+    ('HKG', '香港', 'HKG-香港', '香港', 'HK', '852', 'HKWH', 2, 2, '台港澳地区');
 INSERT INTO TB_BaseUOM VALUES ('Kg', 'R', 1), ('CBM', 'R', 2), ('车', 'R', 3), ('票', 'R', 4);
 INSERT INTO T_baseTrans_Type VALUES ('3T', 1), ('5T', 2), ('10T', 3);
 INSERT INTO T_baseBalanceExchange_Rate VALUES ('港币', '人民币', '2020-01', 0.92), ('美元', '人民币', '2020-01', 7.10);
