@@ -265,10 +265,10 @@ namespace Services.Tests
             try
             {
                 Mdl_CustPlanVehicleCity before = PlanCity(frm, "华南地区", "深圳");
+                string p1 = NewOrder("粤" + _id + "P", "900", "深圳", "上海"), p2 = NewOrder("粤" + _id + "Q", "900", "深圳", "上海");
                 // the planned start/arrival and car type of a booked truck come from the car-booking screens (issue 8, not here yet): SQL
-                SqlDb.Execute("INSERT INTO TB_TransTruckInfo (PC_NO, PC_DATE, PC_TRUCK_TYPE, PC_BeginName, PC_EndName, PC_PLAN_CarType, PC_Plan_StartDateTime, PC_Plan_ArriveDateTime) VALUES "
-                    + "(@p0, getdate(), 'CN-国内车', '深圳', '上海', '5T', getdate(), getdate() + interval '1 day'), "
-                    + "(@p1, getdate(), 'CN-国内车', '深圳', '上海', '40HQ', getdate() + interval '2 day', getdate() + interval '3 day')", _id + "P1", _id + "P2");
+                SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_PLAN_CarType='5T', PC_Plan_StartDateTime=getdate(), PC_Plan_ArriveDateTime=getdate() + interval '1 day' WHERE PC_NO=@p0", p1);
+                SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_PLAN_CarType='40HQ', PC_Plan_StartDateTime=getdate() + interval '2 day', PC_Plan_ArriveDateTime=getdate() + interval '3 day' WHERE PC_NO=@p0", p2);
                 Mdl_CustPlanVehicleCity after = PlanCity(frm, "华南地区", "深圳");
                 Assert.Equal(1m, after.bgsumT1 - before.bgsumT1);
                 Assert.Equal(1m, after.bgsumC3 - before.bgsumC3);
