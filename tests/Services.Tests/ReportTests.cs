@@ -112,6 +112,28 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Menu_ReportItems_OpenTheirReports()
+        {
+            typeof(DispatchTests).GetMethod("Settings", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            FrmMain main = new FrmMain();
+            main.Show();
+            try
+            {
+                Assert.True(UiHelper.WaitFor(() => UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread") != null
+                    && !UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread").IsAlive));
+                UiHelper.AnswerMessageBoxes(() =>
+                {
+                    foreach (string item in new[] { "203", "155", "159", "165", "200", "204", "139", "117", "118", "120" })
+                        UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem" + item).PerformClick();
+                });
+                Assert.Equal(new[] { "Frm_SeaBusiness", "Frm_VechileOutputValueAnalyze", "Frm_VechileOutputValueAnalyze_BySupplier", "V_RptCustPlanVehicleInf",
+                    "V_RptGoodsSummary_Base", "FrmRptCustGoodsInStockFee_Dorsalix", "Frm_TrafficCostsByLine", "FrmAttemperVehicleAnalysisByCar",
+                    "FrmAttemperVehicleAnalysisBySupplier", "FrmHuaDongCarTimes" }, main.MdiChildren.Select(f => f.GetType().Name));
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
         public void SeaBusiness_MonthRange_ShowsCountsRevenueCostProfitAndRate()
         {
             string cust = "海运客户" + _id;
