@@ -156,6 +156,9 @@ namespace Services.Tests
                 Assert.Equal(1m, air["rate_Sum"]);
                 Assert.Equal(2, ds.Tables["M"].Rows.Count);
                 Assert.Equal(2, UiHelper.Field<DevExpress.XtraCharts.ChartControl>(frm, "chartControl1").Series.Count);
+                string xls = TempXls("sea");
+                WithFileDialog(xls, () => UiHelper.Call(frm, "btn_Export_ItemClick", null, null));
+                Assert.True(File.Exists(xls));
             }
             finally { frm.Close(); }
         }
@@ -296,6 +299,9 @@ namespace Services.Tests
                 Assert.Equal(1m, after.bgsumC3 - before.bgsumC3);
                 Assert.Equal(DateTime.Today.ToString("MM-dd"), UiHelper.Field<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(frm, "gridBand__1").Caption);
                 Assert.True(PlanCity(frm, "华东地区", "上海").arrSumT2 >= 1);
+                string xls = TempXls("plan");
+                WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));
+                Assert.True(File.Exists(xls));
             }
             finally { frm.Close(); }
         }
