@@ -126,7 +126,8 @@ namespace Services.UI.CommonFunction
             cols.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
             List<string> fields = cols.ConvertAll(c => c.FieldName);
             Func<int, string, object> value = es.GetRowCellValue ?? ((r, f) => gv.GetRowCellValue(r, f));
-            Func<int, int, int, bool> merge = null;
+            // 未给合并规则时，同列相邻的相同值合并
+            Func<int, int, int, bool> merge = (r1, r2, c) => value(r1, fields[c]) != null && Equals(value(r1, fields[c]), value(r2, fields[c]));
             if (es.gridView_CellMerge != null)
                 merge = (r1, r2, c) =>
                 {

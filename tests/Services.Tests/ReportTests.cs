@@ -344,13 +344,15 @@ namespace Services.Tests
             finally { list.Close(); }
             // the goods came into the warehouse ten days ago (a waybill entered today cannot be dated back on its screen): SQL
             SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_Date=BK_Date - interval '10 day' WHERE BK_WB_NO=@p0", wb);
+            // a second goods line of the waybill, as the waybill screen's goods grid adds it (driven in WaybillTests): SQL
+            SqlDb.Execute("INSERT INTO TB_CustBookingDetail (BK_WB_NO, BK_LINENO, BK_INV_NO, BK_ITM_NO, BK_ITM_QTY) VALUES (@p0, 2, 'INV2', 'PART2', 40)", wb);
 
             FrmRptCustGoodsInStockFee_Dorsalix frm = Show(new FrmRptCustGoodsInStockFee_Dorsalix());
             try
             {
                 UiHelper.Type(frm, "txtWbNO", wb);
                 UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
-                DataRow r = UiHelper.Field<Services.MODEL.Reports.DataSetV_Rpts>(frm, "dataSet_Main").V_RptCustGoodsInStockFee_Dorsalix.Rows.Cast<DataRow>().Single();
+                DataRow r = UiHelper.Field<Services.MODEL.Reports.DataSetV_Rpts>(frm, "dataSet_Main").V_RptCustGoodsInStockFee_Dorsalix.Select("SN=1").Single();
                 Assert.Equal(10, r["BK_InStockDays"]);
                 Assert.Equal(3, r["BK_Chge_Days"]); // 7 free days (TB_CustStockFeeRate of C0001)
                 Assert.Equal(15m, r["Stock_Fee"]);   // 3 days x 1 pallet x 5
@@ -359,6 +361,8 @@ namespace Services.Tests
                 string xls = TempXls("dorsalix");
                 WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));
                 Assert.True(File.Exists(xls));
+                using (FileStream fs = File.OpenRead(xls))
+                    Assert.True(new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0).NumMergedRegions > 0); // the waybill's cells of its two lines
             }
             finally { frm.Close(); }
         }
