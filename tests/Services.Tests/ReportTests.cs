@@ -112,6 +112,28 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Menu_ReportItems_OpenTheirReports()
+        {
+            typeof(DispatchTests).GetMethod("Settings", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            FrmMain main = new FrmMain();
+            main.Show();
+            try
+            {
+                Assert.True(UiHelper.WaitFor(() => UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread") != null
+                    && !UiHelper.Field<System.Threading.Thread>(main, "_shortCutMenuThread").IsAlive));
+                UiHelper.AnswerMessageBoxes(() =>
+                {
+                    foreach (string item in new[] { "203", "155", "159", "165", "200", "204", "139", "117", "118", "120" })
+                        UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem" + item).PerformClick();
+                });
+                Assert.Equal(new[] { "Frm_SeaBusiness", "Frm_VechileOutputValueAnalyze", "Frm_VechileOutputValueAnalyze_BySupplier", "V_RptCustPlanVehicleInf",
+                    "V_RptGoodsSummary_Base", "FrmRptCustGoodsInStockFee_Dorsalix", "Frm_TrafficCostsByLine", "FrmAttemperVehicleAnalysisByCar",
+                    "FrmAttemperVehicleAnalysisBySupplier", "FrmHuaDongCarTimes" }, main.MdiChildren.Select(f => f.GetType().Name));
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
         public void SeaBusiness_MonthRange_ShowsCountsRevenueCostProfitAndRate()
         {
             string cust = "海运客户" + _id;
@@ -134,6 +156,9 @@ namespace Services.Tests
                 Assert.Equal(1m, air["rate_Sum"]);
                 Assert.Equal(2, ds.Tables["M"].Rows.Count);
                 Assert.Equal(2, UiHelper.Field<DevExpress.XtraCharts.ChartControl>(frm, "chartControl1").Series.Count);
+                string xls = TempXls("sea");
+                WithFileDialog(xls, () => UiHelper.Call(frm, "btn_Export_ItemClick", null, null));
+                Assert.True(File.Exists(xls));
             }
             finally { frm.Close(); }
         }
@@ -265,15 +290,18 @@ namespace Services.Tests
             try
             {
                 Mdl_CustPlanVehicleCity before = PlanCity(frm, "华南地区", "深圳");
+                string p1 = NewOrder("粤" + _id + "P", "900", "深圳", "上海"), p2 = NewOrder("粤" + _id + "Q", "900", "深圳", "上海");
                 // the planned start/arrival and car type of a booked truck come from the car-booking screens (issue 8, not here yet): SQL
-                SqlDb.Execute("INSERT INTO TB_TransTruckInfo (PC_NO, PC_DATE, PC_TRUCK_TYPE, PC_BeginName, PC_EndName, PC_PLAN_CarType, PC_Plan_StartDateTime, PC_Plan_ArriveDateTime) VALUES "
-                    + "(@p0, getdate(), 'CN-国内车', '深圳', '上海', '5T', getdate(), getdate() + interval '1 day'), "
-                    + "(@p1, getdate(), 'CN-国内车', '深圳', '上海', '40HQ', getdate() + interval '2 day', getdate() + interval '3 day')", _id + "P1", _id + "P2");
+                SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_PLAN_CarType='5T', PC_Plan_StartDateTime=getdate(), PC_Plan_ArriveDateTime=getdate() + interval '1 day' WHERE PC_NO=@p0", p1);
+                SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_PLAN_CarType='40HQ', PC_Plan_StartDateTime=getdate() + interval '2 day', PC_Plan_ArriveDateTime=getdate() + interval '3 day' WHERE PC_NO=@p0", p2);
                 Mdl_CustPlanVehicleCity after = PlanCity(frm, "华南地区", "深圳");
                 Assert.Equal(1m, after.bgsumT1 - before.bgsumT1);
                 Assert.Equal(1m, after.bgsumC3 - before.bgsumC3);
                 Assert.Equal(DateTime.Today.ToString("MM-dd"), UiHelper.Field<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(frm, "gridBand__1").Caption);
                 Assert.True(PlanCity(frm, "华东地区", "上海").arrSumT2 >= 1);
+                string xls = TempXls("plan");
+                WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));
+                Assert.True(File.Exists(xls));
             }
             finally { frm.Close(); }
         }
@@ -316,13 +344,15 @@ namespace Services.Tests
             finally { list.Close(); }
             // the goods came into the warehouse ten days ago (a waybill entered today cannot be dated back on its screen): SQL
             SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_Date=BK_Date - interval '10 day' WHERE BK_WB_NO=@p0", wb);
+            // a second goods line of the waybill, as the waybill screen's goods grid adds it (driven in WaybillTests): SQL
+            SqlDb.Execute("INSERT INTO TB_CustBookingDetail (BK_WB_NO, BK_LINENO, BK_INV_NO, BK_ITM_NO, BK_ITM_QTY) VALUES (@p0, 2, 'INV2', 'PART2', 40)", wb);
 
             FrmRptCustGoodsInStockFee_Dorsalix frm = Show(new FrmRptCustGoodsInStockFee_Dorsalix());
             try
             {
                 UiHelper.Type(frm, "txtWbNO", wb);
                 UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
-                DataRow r = UiHelper.Field<Services.MODEL.Reports.DataSetV_Rpts>(frm, "dataSet_Main").V_RptCustGoodsInStockFee_Dorsalix.Rows.Cast<DataRow>().Single();
+                DataRow r = UiHelper.Field<Services.MODEL.Reports.DataSetV_Rpts>(frm, "dataSet_Main").V_RptCustGoodsInStockFee_Dorsalix.Select("SN=1").Single();
                 Assert.Equal(10, r["BK_InStockDays"]);
                 Assert.Equal(3, r["BK_Chge_Days"]); // 7 free days (TB_CustStockFeeRate of C0001)
                 Assert.Equal(15m, r["Stock_Fee"]);   // 3 days x 1 pallet x 5
@@ -331,6 +361,8 @@ namespace Services.Tests
                 string xls = TempXls("dorsalix");
                 WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));
                 Assert.True(File.Exists(xls));
+                using (FileStream fs = File.OpenRead(xls))
+                    Assert.True(new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0).NumMergedRegions > 0); // the waybill's cells of its two lines
             }
             finally { frm.Close(); }
         }
