@@ -129,5 +129,17 @@ namespace Services.DAL
                 + " WHERE " + string.Join(" AND ", keys.Select((k, i) => k + "=@p" + (sets.Count + i)));
             return SqlDb.Execute(sql, sets.Select(c => row[c]).Concat(keys.Select(k => row[k])).ToArray());
         }
+
+        /// <summary>
+        /// 写入一行：取行与表共有、有值的列（空值取表的缺省值）；key 为空时插入（不写自增 ID），否则按 key 插入或更新
+        /// </summary>
+        public static int Upsert(string table, DataRow row, string key)
+        {
+            List<DataColumn> cols = CommonColumns(table, row).Where(c => row[c] != DBNull.Value && (c.ColumnName != "ID" || key == "ID")).ToList();
+            string sql = "INSERT INTO " + table + " (" + string.Join(", ", cols.Select(c => c.ColumnName)) + ") VALUES ("
+                + string.Join(", ", cols.Select((c, i) => "@p" + i)) + ")";
+            if (!string.IsNullOrEmpty(key)) sql += " ON CONFLICT (" + key + ") DO UPDATE SET " + string.Join(", ", cols.Select(c => c.ColumnName + "=EXCLUDED." + c.ColumnName));
+            return SqlDb.Execute(sql, cols.Select(c => row[c]).ToArray());
+        }
     }
 }

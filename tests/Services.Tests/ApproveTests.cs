@@ -26,15 +26,6 @@ namespace Services.Tests
     [Collection("UI")]
     public class ApproveTests
     {
-        private static void Login(string user, string password)
-        {
-            FrmLogin login = new FrmLogin();
-            UiHelper.Field<TextEdit>(login, "text_User").Text = user;
-            UiHelper.Field<TextEdit>(login, "text_PW").Text = password;
-            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
-            Assert.Equal(DialogResult.Yes, login.DialogResult);
-        }
-
         /// <summary>A dispatch note 已派车 (PC_STATUS '1'), inserted with SQL (its screens come with the dispatch issue).</summary>
         private static string SeedDispatchNote()
         {
@@ -150,7 +141,7 @@ namespace Services.Tests
         [Fact]
         public void NewApproval_PicksDispatchNoteAndUploadsAttachmentUnderNewCode()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             string pcNo = SeedDispatchNote();
             string code = NewRequest(pcNo, TempFile("运费说明.txt", 100));
 
@@ -164,13 +155,13 @@ namespace Services.Tests
         [Fact]
         public void ApproveList_OperatorsApproveStepByStepUntilArchived()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             string code = NewRequest(SeedDispatchNote(), null);
-            Login("user01", "user123");
+            UiHelper.Login("user01", "user123");
             ApproveThroughList(code, "批准");
             Assert.Equal("审批中", SqlDb.Scalar("SELECT ApproveStatus FROM TB_ApproveMain WHERE ApproveCode=@p0", code));
             Assert.Equal("user01-张三", SqlDb.Scalar("SELECT Modifier FROM TB_ApproveDetail WHERE ApproveCode=@p0 AND AN_Sn=1", code));
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             ApproveThroughList(code, "批准");
             Assert.Equal("归档", SqlDb.Scalar("SELECT ApproveStatus FROM TB_ApproveMain WHERE ApproveCode=@p0", code));
             Assert.NotNull(SqlDb.Scalar("SELECT ApproveCompDate FROM TB_ApproveMain WHERE ApproveCode=@p0", code));
@@ -179,7 +170,7 @@ namespace Services.Tests
         [Fact]
         public void ViewApproval_SavesAttachmentAsLocalFile()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             string src = TempFile("view.txt", 300);
             string code = NewRequest(SeedDispatchNote(), src);
             Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.View, code));
@@ -194,10 +185,10 @@ namespace Services.Tests
         [Fact]
         public void ApproveRule_OnlyTheCurrentStepsOperatorMayApprove()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             string code = NewRequest(SeedDispatchNote(), null);
             // user01 is the operator of step 1 only: on the screen step 2 stays locked, and the server refuses it.
-            Login("user01", "user123");
+            UiHelper.Login("user01", "user123");
             Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.Edit, code, 2));
             Assert.DoesNotContain(AllControls(frm).OfType<ComboBoxEdit>(), c => c.Name.StartsWith("ApproveResult_V") && c.Enabled);
             frm.Close();
@@ -217,7 +208,7 @@ namespace Services.Tests
         [Fact]
         public void AttachmentRule_FilesOver5MBAreRefused()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
             string big = TempFile("big.bin", 5 * 1024 * 1024 + 1);
             var boxes = UiHelper.AnswerMessageBoxes(() => WithFileDialog(big, () => UiHelper.Call(frm, "btn_AddAttach_Click", null, null)));
@@ -229,7 +220,7 @@ namespace Services.Tests
         [Fact]
         public void UploadRule_AttachmentsGoUpOnlyAfterTheRequestIsSaved()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             // 薪资单审批 has no nodes seeded: the save is refused, so nothing is uploaded and the screen stays open.
             Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
             UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType").Text = "薪资单审批";
@@ -245,7 +236,7 @@ namespace Services.Tests
         [Fact]
         public void NetworkTest_ThreadsCallDelayOneSecondOnceAndRepeatedlyUntilStopped()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             Frm_TestWebService frm = new Frm_TestWebService();
             frm.Show();
             // The list methods the other checks call come with the waybill, dispatch and receivable work: only DelayOneSecond here.
@@ -274,9 +265,9 @@ namespace Services.Tests
         [Fact]
         public void MyMessages_PanelShowsPendingApprovalsAndClosingStopsPolling()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             string code = NewRequest(SeedDispatchNote(), null);
-            Login("user01", "user123");
+            UiHelper.Login("user01", "user123");
             // The helper is static: one left by an earlier main window (its panel gone) would keep the new one from starting.
             if (FrmMain._msgControlHelper != null) FrmMain._msgControlHelper.StopMsg();
             FrmMain._msgControlHelper = null;
@@ -307,7 +298,7 @@ namespace Services.Tests
         [Fact]
         public void Complaint_RecordedWithAttachmentUploadedToTheFileStore()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             CustExceptionManagement list = new CustExceptionManagement();
             list.Show();
             string wbNo = "WB" + DateTime.Now.ToString("HHmmssfff");
@@ -321,7 +312,7 @@ namespace Services.Tests
         [Fact]
         public void Complaint_AttachmentDownloadedAndDeletedThroughTheEditWindow()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             CustExceptionManagement list = new CustExceptionManagement();
             list.Show();
             string src = TempFile("签收单.txt", 80);
@@ -346,7 +337,7 @@ namespace Services.Tests
         [Fact]
         public void CunTianExchange_UploadsTheKeptFilesOfTheListedWaybillsAndReceipts()
         {
-            Login("admin", "admin123");
+            UiHelper.Login("admin", "admin123");
             string wb = "WB" + DateTime.Now.ToString("HHmmssfff"), rt = "RT" + DateTime.Now.ToString("HHmmssfff");
             ServiceFactory.getInstance().MainWebService.UploadFile(new byte[] { 1, 2 }, "pod.pdf", wb);
             ServiceFactory.getInstance().MainWebService.UploadFile(new byte[] { 3 }, "receipt.pdf", rt);

@@ -16,35 +16,9 @@ namespace Services.Tests
     [Collection("UI")]
     public class DispatchTests
     {
-        static DispatchTests()
-        {
-            // Seeds and checks go to the database of the tests' config ("SqlServer"), the one the web service uses.
-            Settings();
-            SqlDb.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["SqlServer"] ?? SqlDb.ConnectionString;
-        }
-
-        /// <summary>
-        /// Under the test host ConfigurationManager's settings of the tests' config can come back empty after a while:
-        /// put the missing ones back (SalesWebService is read by the maker's screens on each call).
-        /// </summary>
-        private static void Settings()
-        {
-            System.Xml.XmlDocument config = new System.Xml.XmlDocument();
-            config.Load(typeof(DispatchTests).Assembly.Location + ".config");
-            System.Collections.Specialized.NameValueCollection settings = System.Configuration.ConfigurationManager.AppSettings;
-            typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly",
-                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(settings, false);
-            foreach (System.Xml.XmlElement add in config.SelectNodes("//appSettings/add"))
-                if (settings[add.GetAttribute("key")] == null) settings[add.GetAttribute("key")] = add.GetAttribute("value");
-        }
-
         public DispatchTests()
         {
-            FrmLogin login = new FrmLogin();
-            UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
-            UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";
-            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
-            Assert.Equal(DialogResult.Yes, login.DialogResult);
+            UiHelper.Login("admin", "admin123");
         }
 
         /// <summary>
@@ -222,7 +196,6 @@ namespace Services.Tests
         [Fact]
         public void Menu_DispatchPlanVehicleAndRepairItems_OpenTheirScreens()
         {
-            Settings();
             FrmMain main = new FrmMain();
             main.Show();
             try
@@ -445,7 +418,6 @@ namespace Services.Tests
         [Fact]
         public void OwnVehicles_ListedByTab_AttachmentUploaded()
         {
-            Settings();
             FrmVehicleHave_Info form = Show(new FrmVehicleHave_Info("1"));
             DataGridView grid = UiHelper.Field<DataGridView>(form, "gridVehicle");
             Assert.True(UiHelper.WaitFor(() => grid.Rows.Count > 0), string.Join(";", UiHelper.Errors) + " " + (grid.DataSource == null ? "no source" : ((DataTable)grid.DataSource).Rows.Count.ToString()));

@@ -27,10 +27,7 @@ namespace Services.Tests
         {
             if (CommonData.UserName != "admin")
             {
-                FrmLogin login = new FrmLogin();
-                UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
-                UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";
-                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
+                UiHelper.Login("admin", "admin123");
             }
         }
 

@@ -17,13 +17,7 @@ namespace Services.Tests
     {
         static PlanTests()
         {
-            // The test host does not read Services.Tests.dll.config for SqlDb: take the database from it as the client's config gives it.
-            var own = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(PlanTests).Assembly.Location).AppSettings.Settings;
-            if (own["SqlServer"] != null) SqlDb.ConnectionString = own["SqlServer"].Value;
-            FrmLogin login = new FrmLogin();
-            UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
-            UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";
-            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
+            UiHelper.Login("admin", "admin123");
         }
 
         /// <summary>A waybill with two labels. Waybills belong to the waybill screens (another issue, not here yet): seeded with SQL.</summary>

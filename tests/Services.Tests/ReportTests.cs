@@ -29,11 +29,7 @@ namespace Services.Tests
 
         public ReportTests()
         {
-            FrmLogin login = new FrmLogin();
-            UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
-            UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";
-            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
-            Assert.Equal(DialogResult.Yes, login.DialogResult);
+            UiHelper.Login("admin", "admin123");
         }
 
         private static object Scalar(string sql, params object[] args) { return SqlDb.Scalar(sql, args); }
@@ -114,7 +110,6 @@ namespace Services.Tests
         [Fact]
         public void Menu_ReportItems_OpenTheirReports()
         {
-            typeof(DispatchTests).GetMethod("Settings", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             FrmMain main = new FrmMain();
             main.Show();
             try

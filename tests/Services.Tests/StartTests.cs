@@ -14,15 +14,6 @@ namespace Services.Tests
     [Collection("UI")]
     public class StartTests
     {
-        private static void Login(string user, string password)
-        {
-            FrmLogin login = new FrmLogin();
-            UiHelper.Field<TextEdit>(login, "text_User").Text = user;
-            UiHelper.Field<TextEdit>(login, "text_PW").Text = password;
-            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
-            Assert.Equal(DialogResult.Yes, login.DialogResult);
-        }
-
         private static FrmMain ShowMain()
         {
             FrmMain main = new FrmMain();
@@ -92,7 +83,7 @@ namespace Services.Tests
         [Fact]
         public void MenuRights_NonSuperUserSeesOnlyGrantedItems()
         {
-            Login("user01", "user123");
+            UiHelper.Login("user01", "user123");
             FrmMain main = ShowMain();
             try
             {
@@ -106,7 +97,7 @@ namespace Services.Tests
         [Fact]
         public void RefreshRights_ShowsAnItemGrantedAfterLogin()
         {
-            Login("user01", "user123");
+            UiHelper.Login("user01", "user123");
             FrmMain main = ShowMain();
             try
             {
@@ -133,7 +124,7 @@ namespace Services.Tests
             try
             {
                 string log = Path.Combine(dir, "OpenFormLog.dat");
-                Login("admin", "admin123");
+                UiHelper.Login("admin", "admin123");
                 FrmMain first = ShowMain();
                 UiHelper.Field<BarButtonItem>(first, "barButtonItem4").PerformClick();
                 UiHelper.WaitFor(() => false, 500);
@@ -167,12 +158,12 @@ namespace Services.Tests
         [Fact]
         public void ChangePassword_NeedsTheOldPassword_AndTheNewOneLogsIn()
         {
-            Login("user01", "user123");
+            UiHelper.Login("user01", "user123");
             Assert.False(ChangePassword("wrong", "user456"));
             Assert.True(ChangePassword("user123", "user456"));
             try
             {
-                Login("user01", "user456");
+                UiHelper.Login("user01", "user456");
             }
             finally { Assert.True(ChangePassword("user456", "user123")); }
         }

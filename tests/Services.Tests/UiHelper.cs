@@ -24,6 +24,16 @@ namespace Services.Tests
             }
         }, null, 1000, 1000);
 
+        /// <summary>Logs in through the login window as a user would; the window closes with Yes.</summary>
+        public static void Login(string user, string password)
+        {
+            Services.UI.FrmLogin login = new Services.UI.FrmLogin();
+            Field<DevExpress.XtraEditors.TextEdit>(login, "text_User").Text = user;
+            Field<DevExpress.XtraEditors.TextEdit>(login, "text_PW").Text = password;
+            AnswerMessageBoxes(() => Call(login, "btn_OK_Click", null, null));
+            Xunit.Assert.Equal(DialogResult.Yes, login.DialogResult);
+        }
+
         public static T Field<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)

@@ -18,10 +18,7 @@ namespace Services.Tests
     {
         static WaybillTests()
         {
-            FrmLogin login = new FrmLogin();
-            UiHelper.Field<TextEdit>(login, "text_User").Text = "admin";
-            UiHelper.Field<TextEdit>(login, "text_PW").Text = "admin123";
-            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(login, "btn_OK_Click", null, null));
+            UiHelper.Login("admin", "admin123");
         }
 
         /// <summary>Waits for a detail screen's delayed second part of loading.</summary>

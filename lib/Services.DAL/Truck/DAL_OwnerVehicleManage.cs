@@ -17,14 +17,14 @@ namespace Services.DAL.Truck
         /// <summary>新增维修记录</summary>
         public object SaveTB_transVehicleRepair(DataSetOwnerVehicleManage ds)
         {
-            DAL_TB_TransTruckInfo.Upsert("TB_transVehicleRepair", ds.TB_transVehicleRepair.Rows[0], null);
+            CommonClass.Upsert("TB_transVehicleRepair", ds.TB_transVehicleRepair.Rows[0], null);
             return new ReturnValuesClass(true, "保存成功。").Serialize();
         }
 
         /// <summary>修改维修记录（按 ID）</summary>
         public object UpdateTB_transVehicleRepair(DataSetOwnerVehicleManage ds)
         {
-            DAL_TB_TransTruckInfo.Upsert("TB_transVehicleRepair", ds.TB_transVehicleRepair.Rows[0], "ID");
+            CommonClass.Upsert("TB_transVehicleRepair", ds.TB_transVehicleRepair.Rows[0], "ID");
             return new ReturnValuesClass(true, "修改成功。").Serialize();
         }
     }

@@ -84,7 +84,7 @@ ON CONFLICT (Seq_Prefix, Seq_Date) DO UPDATE SET Seq_No = T_CommonSeq.Seq_No + 1
             string status = m["PC_STATUS"].ToString();
             if (status == "" || status == "0" || status == "1")
                 m["PC_STATUS"] = string.IsNullOrEmpty(m["PC_CAR_NO"].ToString()) ? "0" : "1";
-            Upsert("TB_TransTruckInfo", m, "PC_NO");
+            CommonClass.Upsert("TB_TransTruckInfo", m, "PC_NO");
             SetTotals(pcNo);
             SqlDb.Execute("DELETE FROM TB_TransTruckDet WHERE PC_NO=@p0", pcNo);
             foreach (DataRow r in ds.TB_CustPlan_TruckDetail.Rows)
@@ -153,7 +153,7 @@ WHERE isnull(m.TC_PC_NO,'')='' AND NOT EXISTS (SELECT 1 FROM TB_TransTruckDet t 
             if (!"0".Equals(CommonClass.getSingleStringFrmSqlQry(string.Format("SELECT PC_STATUS FROM TB_TransTruckInfo WHERE PC_NO='{0}'", r["PC_NO"].ToString().Replace("'", "''")))))
                 return new ReturnValuesClass(false, "派车单已派车，不能询价。").Serialize();
             r["PC_STATUS"] = "0";
-            Upsert("TB_InvitTruckInfo", r, null);
+            CommonClass.Upsert("TB_InvitTruckInfo", r, null);
             SqlDb.Execute("UPDATE TB_TransTruckInfo SET VisitedState='Y' WHERE PC_NO=@p0", r["PC_NO"].ToString());
             return new ReturnValuesClass(true, "询价已发布。").Serialize();
         }
@@ -164,7 +164,7 @@ WHERE isnull(m.TC_PC_NO,'')='' AND NOT EXISTS (SELECT 1 FROM TB_TransTruckDet t 
             DataRow r = ds.TB_InvitTruckInfo.Rows[0];
             if (!"0".Equals(CommonClass.getSingleStringFrmSqlQry("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE ID=" + Convert.ToInt32(r["ID"]))))
                 return new ReturnValuesClass(false, "询价已有报价或已成交、作废，不能修改。").Serialize();
-            Upsert("TB_InvitTruckInfo", r, "ID");
+            CommonClass.Upsert("TB_InvitTruckInfo", r, "ID");
             return new ReturnValuesClass(true, "询价已修改。").Serialize();
         }
 
@@ -227,34 +227,9 @@ WHERE isnull(m.TC_PC_NO,'')='' AND NOT EXISTS (SELECT 1 FROM TB_TransTruckDet t 
             {
                 if (r.RowState == DataRowState.Deleted) continue;
                 r["PC_NO"] = pcNo;
-                Upsert("TB_TransTruck_Cost", r, null);
+                CommonClass.Upsert("TB_TransTruck_Cost", r, null);
             }
         }
         #endregion
-
-        /// <summary>
-        /// 写入一行：取行与表共有、有值的列（空值取表的缺省值）；key 为空时插入（不写自增 ID），否则按 key 插入或更新
-        /// </summary>
-        internal static void Upsert(string table, DataRow r, string key)
-        {
-            DataTable cols = SqlDb.Query("SELECT column_name FROM information_schema.columns WHERE table_schema='dbo' AND table_name=lower(@p0)", null, table).Tables[0];
-            List<string> names = new List<string>();
-            List<object> args = new List<object>();
-            foreach (DataColumn c in r.Table.Columns)
-            {
-                if (cols.Select("column_name='" + c.ColumnName.ToLower() + "'").Length == 0 || (c.ColumnName == "ID" && key != "ID") || r[c] == DBNull.Value) continue;
-                names.Add(c.ColumnName);
-                args.Add(r[c]);
-            }
-            List<string> ps = new List<string>(), sets = new List<string>();
-            for (int i = 0; i < names.Count; i++)
-            {
-                ps.Add("@p" + i);
-                sets.Add(names[i] + "=EXCLUDED." + names[i]);
-            }
-            string sql = "INSERT INTO " + table + " (" + string.Join(",", names) + ") VALUES (" + string.Join(",", ps) + ")";
-            if (!string.IsNullOrEmpty(key)) sql += " ON CONFLICT (" + key + ") DO UPDATE SET " + string.Join(",", sets);
-            SqlDb.Execute(sql, args.ToArray());
-        }
     }
 }

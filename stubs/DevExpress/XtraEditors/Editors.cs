@@ -95,26 +95,8 @@ namespace DevExpress.XtraEditors
             }
             editValue = ch.NewValue;
             IsModified = true;
-            PostBinding();
             if (updateText) RefreshText();
             OnEditValueChanged();
-        }
-
-        /// <summary>
-        /// Posts a changed EditValue to its bound field at once: the client calls BindingSource.EndEdit() expecting the
-        /// editors' values in the row (.NET's EndEdit pulls them from the controls; Mono's does not).
-        /// </summary>
-        void PostBinding()
-        {
-            foreach (Binding b in DataBindings)
-            {
-                BindingManagerBase bm = b.BindingManagerBase;
-                if (b.PropertyName != "EditValue" || bm == null || bm.Position < 0 || bm.Count == 0) continue;
-                PropertyDescriptor pd = bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
-                if (pd == null || Convert.ToString(pd.GetValue(bm.Current)) == Convert.ToString(editValue)) continue;
-                try { b.WriteValue(); }
-                catch (FormatException) { }
-            }
         }
 
         static bool SameValue(object a, object b)
