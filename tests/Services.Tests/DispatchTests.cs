@@ -376,6 +376,30 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Cost_AmountTypedInTheGrid_IsTotalled()
+        {
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
+            Focus(list, pcNo);
+            UiHelper.Field<ComboBoxEdit>(list, "Combox_CostType").SelectedIndex = 0;
+            WithDialog<FrmTB_TransTruck_Cost>(() => UiHelper.Call(list, "btn_Cost_Click", null, null), cost =>
+            {
+                // 费用金额 of the first item: F2, type 150, Return
+                var view = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(cost, "gridView1");
+                DevExpress.XtraGrid.GridControl grid = view.GridControl;
+                grid.CurrentCell = grid.Rows[0].Cells[view.Columns["COST_AMT"].VisibleIndex];
+                UiHelper.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.F2));
+                grid.EditingControl.Text = "150";
+                UiHelper.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Return));
+                UiHelper.WaitFor(() => UiHelper.Field<Control>(cost, "label_Total").Text.Contains("150"), 2000);
+                Assert.Equal(150m, view.GetDataRow(0)["COST_AMT"]);
+                UiHelper.Call(cost, "btn_Save_ItemClick", null, null);
+            });
+            Assert.Equal(150m, Scalar("SELECT SUM(COST_AMT) FROM TB_TransTruck_Cost WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
         public void Cost_OpenedWithCallersDataSet_WritesBackUntilTheOrderIsSaved()
         {
             Frm_TransTruckInfo_Dtl_CnHK dtl = Show(new Frm_TransTruckInfo_Dtl_CnHK(Services.UI.CommonFunction.WinOperateType.New, ""));

@@ -144,6 +144,45 @@ namespace Services.Tests
             finally { frm.Close(); }
         }
 
+        /// <summary>Clicks a cell of the grid as the mouse would: down and up at the middle of the cell.</summary>
+        internal static void ClickCell(DevExpress.XtraGrid.GridControl grid, int row, DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == column.Caption && c.Visible).Index;
+            System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(col, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            UiHelper.Call(grid, "OnMouseDown", e);
+            UiHelper.Call(grid, "OnMouseUp", e);
+            UiHelper.Call(grid, "OnMouseClick", e);
+            UiHelper.WaitFor(() => false, 300);
+        }
+
+        /// <summary>The text the grid shows in a cell under the header.</summary>
+        internal static string CellText(DevExpress.XtraGrid.GridControl grid, int row, string header)
+        {
+            return Convert.ToString(grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index].FormattedValue);
+        }
+
+        [Fact]
+        public void PayForFee_OrdersWithoutCosts_ShowTheirValuesAndTicksAreAudited()
+        {
+            string pc1 = Dispatch("K1", "000100", "外请车", "粤K" + _id, 1000, 0), pc2 = Dispatch("K2", "000100", "外请车", "粤L" + _id, 800, 0);
+            SqlDb.Execute("DELETE FROM TB_TransTruck_Cost WHERE PC_NO IN (@p0,@p1)", pc1, pc2);
+            Frm_PayForFee frm = OpenPayForFee(_id + "K");
+            try
+            {
+                var gv = UiHelper.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(frm, "gridView_M");
+                Assert.Equal(pc1, CellText(gv.GridControl, 0, "派车单号"));
+                ClickCell(gv.GridControl, 0, gv.Columns["Selected"]);
+                ClickCell(gv.GridControl, 1, gv.Columns["Selected"]);
+                var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_audit_ItemClick", null, null));
+                Assert.DoesNotContain("请先选择运费信息。", boxes);
+                Assert.Equal("Y", Value("SELECT AP_SIGN_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc2));
+                // 审核 queried again: the columns are looked up in the new table
+                Assert.Equal(false, gv.GetRowCellValue(1, gv.Columns["Selected"]));
+            }
+            finally { frm.Close(); }
+        }
+
         /// <summary>Drives the modal statement window opened by 生成对账单 (or saves nothing when drive returns false).</summary>
         private static List<string> WithStatementWindow(Action open, Func<Frm_MakeBill_ForTraffic_ST, bool> drive)
         {

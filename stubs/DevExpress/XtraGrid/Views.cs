@@ -65,6 +65,12 @@ namespace DevExpress.XtraGrid.Views.Base
         int prevFocused = GridControl.InvalidRowHandle;
         GridColumn prevFocusedColumn;
         bool syncing, syncPending;
+        // The list that props describe, the manager whose list changes are watched, and the fields of the list that
+        // Mono's DataGridView matched its columns to: it matches a column to its field by position only when the
+        // column is added or the grid bound, so a new list whose fields stand elsewhere needs the columns added again.
+        object propsOf;
+        CurrencyManager hookedManager;
+        string mappedNames;
         string appliedSort, appliedFilter, activeFilter = "";
         int updateCount;
         BaseEdit activeEditor;
@@ -182,6 +188,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.SelectionChanged -= Grid_SelectionChanged;
             g.HandleCreated -= Grid_HandleCreated;
             g.Scroll -= Grid_Scroll;
+            if (hookedManager != null) hookedManager.ListChanged -= Manager_ListChanged;
+            hookedManager = null;
             g.Columns.Clear();
             foreach (GridColumn c in Columns) c.GridCol = null;
             grid = null;
@@ -203,10 +211,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 bs.DataSourceChanged += (s, e) => Bind();
                 bs.DataMemberChanged += (s, e) => Bind();
             }
-            props = ItemProperties(ResolveList(ds, dm));
+            IList list = ResolveList(ds, dm);
+            props = ItemProperties(list);
+            propsOf = list is BindingSource inner ? inner.List : list;
             if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             SyncColumns();
             try { grid.SetGridBinding(ds, dm); } catch (ArgumentException) { grid.SetGridBinding(null, ""); }
+            HookManager();
+            if (BoundNames() != mappedNames) SyncColumns();
             appliedSort = null;
             ApplySortAndFilter();
             CheckFocusedRow();
@@ -232,13 +244,51 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal PropertyDescriptor FindProperty(string fieldName)
         {
-            if (props == null || string.IsNullOrEmpty(fieldName)) return null;
+            if (string.IsNullOrEmpty(fieldName)) return null;
+            // A BindingSource handed a new table describes new fields (the grid may paint before DataSourceChanged).
+            IList list = GetList();
+            object inner = list is BindingSource bs ? bs.List : list;
+            if (list != null && inner != propsOf) { props = ItemProperties(list); propsOf = inner; }
+            if (props == null) return null;
             return props.Find(fieldName, false) ?? props.Find(fieldName, true);
         }
 
         internal int NextVisibleIndex() { return Columns.Cast<GridColumn>().Count(c => c.Visible); }
 
         internal void OnColumnsChanged() { RequestSync(); }
+
+        /// <summary>A column left the view: its grid column goes at once (Mono would read its old field position).</summary>
+        internal void OnColumnRemoved(GridColumn c)
+        {
+            if (grid != null && c.GridCol != null && c.GridCol.DataGridView == grid) grid.Columns.Remove(c.GridCol);
+            c.GridCol = null;
+        }
+
+        void HookManager()
+        {
+            CurrencyManager cm = Manager;
+            if (cm == hookedManager) return;
+            if (hookedManager != null) hookedManager.ListChanged -= Manager_ListChanged;
+            hookedManager = cm;
+            if (cm != null) cm.ListChanged += Manager_ListChanged;
+        }
+
+        /// <summary>The list took other fields (a new table, columns added): read them again, and match the columns anew.</summary>
+        void Manager_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.Reset && e.ListChangedType < ListChangedType.PropertyDescriptorAdded) return;
+            propsOf = null;
+            if (BoundNames() != mappedNames) RequestSync();
+        }
+
+        /// <summary>The field names of the bound list, in the order the grid's manager gives them.</summary>
+        string BoundNames()
+        {
+            CurrencyManager cm = Manager;
+            if (cm == null) return null;
+            try { return string.Join("\n", cm.GetItemProperties().Cast<PropertyDescriptor>().Select(p => p.Name)); }
+            catch (Exception) { return null; }
+        }
         internal void OnColumnChanged(GridColumn c) { RequestSync(); }
 
         /// <summary>A column moved to a new VisibleIndex: the other visible columns keep their order around it.</summary>
@@ -275,6 +325,7 @@ namespace DevExpress.XtraGrid.Views.Base
             syncPending = false;
             if (!CanLayout || syncing) return;
             syncing = true;
+            bool remap = false;
             try
             {
                 foreach (GridColumn gc in Columns)
@@ -282,11 +333,15 @@ namespace DevExpress.XtraGrid.Views.Base
                     bool check = WantsCheckBox(gc);
                     if (gc.GridCol != null && (gc.GridCol is DataGridViewCheckBoxColumn) != check) gc.GridCol = null;
                     if (gc.GridCol == null) gc.GridCol = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    PropertyDescriptor pd = FindProperty(gc.FieldName);
+                    string field = pd != null ? pd.Name : props == null ? gc.FieldName : "";
+                    if (gc.GridCol.DataPropertyName != field) { gc.GridCol.DataPropertyName = field; remap = true; }
                 }
+                string names = BoundNames();
                 List<GridColumn> shown = GetVisibleColumns();
                 List<GridColumn> order = shown.Concat(Columns.Cast<GridColumn>().Where(c => !shown.Contains(c))).ToList();
                 // The DataGridView columns are kept in display order (Index = DisplayIndex); re-added only when that order changes.
-                bool same = grid.Columns.Count == order.Count;
+                bool same = !remap && names == mappedNames && grid.Columns.Count == order.Count;
                 for (int i = 0; same && i < order.Count; i++) same = grid.Columns[i] == order[i].GridCol && order[i].GridCol.DisplayIndex == i;
                 grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 if (!same)
@@ -296,6 +351,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.Columns.AddRange(order.Select(c => c.GridCol).ToArray());
                     if (focused >= 0 && focused < grid.RowCount) FocusedRowHandle = focused;
                 }
+                mappedNames = names;
                 foreach (GridColumn gc in Columns) ApplyColumn(gc, shown.Contains(gc));
                 foreach (DataGridViewColumn c in grid.Columns) c.Frozen = false;
                 GridColumn lastFixed = shown.LastOrDefault(c => c.Fixed == FixedStyle.Left);
@@ -331,8 +387,6 @@ namespace DevExpress.XtraGrid.Views.Base
             c.Name = gc.Name ?? "";
             c.HeaderText = gc.OptionsColumn.ShowCaption ? gc.Caption : "";
             c.ToolTipText = gc.ToolTip;
-            PropertyDescriptor pd = FindProperty(gc.FieldName);
-            c.DataPropertyName = pd != null ? pd.Name : props == null ? gc.FieldName : "";
             c.Visible = shown;
             c.MinimumWidth = Math.Max(2, Math.Min(gc.MinWidth, gc.Width));
             c.Width = Math.Max(gc.Width, c.MinimumWidth);
@@ -884,8 +938,16 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn gc = ColumnOf(grid.Columns[e.ColumnIndex]);
             if (gc == null) return;
             object v = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, gc, v));
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, gc, v));
+            int row = e.RowIndex;
+            Action raise = () =>
+            {
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, gc, v));
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, gc, v));
+            };
+            // A typed value is posted while the grid ends its edit: the handlers run once the editor has closed (a
+            // CloseEditor of theirs would post it again, and a list reset of theirs would pull the cell from under the edit).
+            if (grid.IsCurrentCellInEditMode) grid.BeginInvoke(raise);
+            else raise();
         }
 
         void Grid_CurrentCellDirtyStateChanged(object sender, EventArgs e)
