@@ -174,11 +174,24 @@ namespace DevExpress.XtraBars
             if (sep != null) { link.Item.Separators[v] = sep; sep.Available = v.Available; }
         }
 
+        /// <summary>Whether a picture shows nothing: every pixel the same.</summary>
+        static bool IsBlank(Image image)
+        {
+            var bmp = image as Bitmap;
+            if (bmp == null) return false;
+            Color first = bmp.GetPixel(0, 0);
+            for (int y = 0; y < bmp.Height; y++)
+                for (int x = 0; x < bmp.Width; x++)
+                    if (bmp.GetPixel(x, y) != first) return false;
+            return true;
+        }
+
         internal virtual void RefreshView(ToolStripItem v, LinkPersistInfo link)
         {
             bool menu = v.OwnerItem != null || v is ToolStripMenuItem;
             var style = link.PaintStyle;
             var image = (link.UserDefine & BarLinkUserDefines.Glyph) != 0 && link.UserGlyph != null ? link.UserGlyph : GetImage();
+            if (IsBlank(image)) image = null;     // a placeholder for missing art: the caption shows instead
             v.Text = link.Caption;
             v.Image = image;
             if (image == null || menu || style == BarItemPaintStyle.CaptionGlyph || style == BarItemPaintStyle.Caption)

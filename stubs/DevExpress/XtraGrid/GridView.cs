@@ -396,6 +396,58 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             return result;
         }
 
+        /// <summary>The bands over a column, outermost first.</summary>
+        static List<GridBand> BandsOf(GridColumn c)
+        {
+            List<GridBand> chain = new List<GridBand>();
+            for (GridBand b = (c as BandedGridColumn)?.band; b != null; b = b.parent) chain.Insert(0, b);
+            return chain;
+        }
+
+        internal override int BandLevels(List<GridColumn> shown) { return shown.Count == 0 ? 0 : shown.Max(c => BandsOf(c).Count); }
+
+        /// <summary>Draws the bands over the column's header (each band spans its shown columns), then the caption below them.</summary>
+        internal override void PaintHeader(DataGridViewCellPaintingEventArgs e)
+        {
+            GridColumn gc = ColumnOf(Grid.Columns[e.ColumnIndex]);
+            List<GridBand> chain = gc == null ? new List<GridBand>() : BandsOf(gc);
+            int levels = BandLevels(GetVisibleColumns());
+            if (chain.Count == 0 || levels <= 0) return;
+            Rectangle cell = e.CellBounds;
+            e.PaintBackground(e.ClipBounds, false);
+            Graphics g = e.Graphics;
+            g.SetClip(cell);
+            for (int l = 0; l < chain.Count; l++)
+            {
+                // the band's extent: the widths of its shown columns before and from this one
+                int before = 0, width = 0;
+                bool seen = false;
+                foreach (DataGridViewColumn dc in Grid.Columns)
+                {
+                    if (!dc.Visible) continue;
+                    GridColumn other = ColumnOf(dc);
+                    if (other == null || !BandsOf(other).Contains(chain[l])) continue;
+                    if (dc == Grid.Columns[e.ColumnIndex]) seen = true;
+                    else if (!seen) before += dc.Width;
+                    width += dc.Width;
+                }
+                int rows = l == chain.Count - 1 ? levels - l : 1;
+                Rectangle r = new Rectangle(cell.Left - before, cell.Top + l * HeaderRowHeight, width, rows * HeaderRowHeight);
+                g.FillRectangle(SystemBrushes.Control, r);
+                g.DrawRectangle(SystemPens.ControlDark, r.Left, r.Top, r.Width - 1, r.Height - 1);
+                if (chain[l].OptionsBand.ShowCaption)
+                    TextRenderer.DrawText(g, chain[l].Caption, e.CellStyle.Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+            Rectangle cap = new Rectangle(cell.Left, cell.Top + levels * HeaderRowHeight, cell.Width, cell.Height - levels * HeaderRowHeight);
+            if (cap.Height > 0)
+            {
+                g.DrawRectangle(SystemPens.ControlDark, cap.Left, cap.Top, cap.Width - 1, cap.Height - 1);
+                TextRenderer.DrawText(g, Convert.ToString(e.FormattedValue), e.CellStyle.Font, cap, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+            g.ResetClip();
+            e.Handled = true;
+        }
+
         void AddBandColumns(GridBand band, List<GridColumn> result)
         {
             if (!band.IsShown) return;

@@ -188,6 +188,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.SelectionChanged -= Grid_SelectionChanged;
             g.HandleCreated -= Grid_HandleCreated;
             g.Scroll -= Grid_Scroll;
+            CollapseDetail();
             if (hookedManager != null) hookedManager.ListChanged -= Manager_ListChanged;
             hookedManager = null;
             g.Columns.Clear();
@@ -202,6 +203,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!CanLayout) return;
             CloseEditor();
+            CollapseDetail();
             object ds = grid.DataSource;
             string dm = grid.DataMember;
             // A BindingSource given a new DataSource or DataMember hands the grid a new list: bind again.
@@ -357,7 +359,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridColumn lastFixed = shown.LastOrDefault(c => c.Fixed == FixedStyle.Left);
                 if (lastFixed != null && !OptionsView.ColumnAutoWidth) lastFixed.GridCol.Frozen = true;
 
-                grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+                int bandRows = BandLevels(shown), headerRows = bandRows + (OptionsView.ShowColumnHeaders ? 1 : 0);
+                grid.ColumnHeadersVisible = headerRows > 0;
+                if (headerRows > 0) grid.ColumnHeadersHeight = HeaderRowHeight * headerRows;
                 grid.RowHeadersVisible = OptionsView.ShowIndicator;
                 if (indicatorWidth > 0) grid.RowHeadersWidth = Math.Max(indicatorWidth, 4);
                 grid.MultiSelect = OptionsSelection.MultiSelect;
@@ -373,6 +377,14 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { syncing = false; }
         }
+
+        internal const int HeaderRowHeight = 22;
+
+        /// <summary>Rows of band headers over the column headers (none in a plain view).</summary>
+        internal virtual int BandLevels(List<GridColumn> shown) { return 0; }
+
+        /// <summary>Paints a column header cell; a banded view paints its bands above the caption.</summary>
+        internal virtual void PaintHeader(DataGridViewCellPaintingEventArgs e) { }
 
         bool WantsCheckBox(GridColumn gc)
         {
@@ -498,7 +510,86 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.Invalidate();
         }
 
-        public void CollapseAllDetails() { }
+        public void CollapseAllDetails() { CollapseDetail(); }
+
+        #region master-detail
+        GridControl detailGrid;
+        int expandedRow = -1, detailHeight;
+
+        /// <summary>The detail level of the main view: the grid's first LevelTree node with a view and a relation.</summary>
+        GridLevelNode DetailLevel
+        {
+            get
+            {
+                if (grid == null || grid.MainView != this || !OptionsDetail.EnableMasterViewMode || grid.LevelTree.Nodes.Count == 0) return null;
+                GridLevelNode n = grid.LevelTree.Nodes[0];
+                return n.LevelTemplate is ColumnView && !string.IsNullOrEmpty(n.RelationName) ? n : null;
+            }
+        }
+
+        /// <summary>The detail rows of a master row: the DataRelation's child rows, or the list the row holds under the relation's name.</summary>
+        object DetailRows(int row, string relation)
+        {
+            object item = GetRow(row);
+            if (item is DataRowView drv) return drv.Row.Table.ChildRelations.Contains(relation) ? drv.CreateChildView(relation) : null;
+            PropertyDescriptor pd = item == null ? null : TypeDescriptor.GetProperties(item).Find(relation, true);
+            return pd?.GetValue(item);
+        }
+
+        /// <summary>The row header's box opens the row's detail below it (one detail open at a time), or closes it.</summary>
+        void ToggleDetail(int row)
+        {
+            GridLevelNode level = DetailLevel;
+            if (level == null || row < 0) return;
+            bool open = expandedRow == row;
+            CollapseDetail();
+            if (open) return;
+            MasterRowCanExpandEventArgs ce = new MasterRowCanExpandEventArgs(row, 0);
+            MasterRowExpanding?.Invoke(this, ce);
+            object rows = DetailRows(row, level.RelationName);
+            if (!ce.Allow || rows == null) return;
+            expandedRow = row;
+            detailGrid = new GridControl();
+            detailGrid.MainView = level.LevelTemplate;
+            detailGrid.DataSource = rows;
+            int count = (detailGrid.MainView as ColumnView)?.DataRowCount ?? 0;
+            // the master row grows by the detail's height, its cells keep to the top part
+            detailHeight = Math.Min(200, (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + Math.Max(count, 1) * detailGrid.RowTemplate.Height + 20);
+            DataGridViewRow master = grid.Rows[expandedRow];
+            master.DefaultCellStyle.Padding = new Padding(0, 0, 0, detailHeight);
+            master.Height += detailHeight;
+            grid.Controls.Add(detailGrid);
+            PlaceDetail();
+            MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(expandedRow, 0));
+        }
+
+        void CollapseDetail()
+        {
+            if (detailGrid == null) return;
+            GridControl d = detailGrid;
+            detailGrid = null;
+            if (grid != null && expandedRow >= 0 && expandedRow < grid.Rows.Count)
+            {
+                grid.Rows[expandedRow].DefaultCellStyle.Padding = Padding.Empty;
+                grid.Rows[expandedRow].Height -= detailHeight;
+            }
+            expandedRow = -1;
+            d.MainView = null;
+            d.Parent?.Controls.Remove(d);
+            d.Dispose();
+            grid?.Invalidate();
+        }
+
+        /// <summary>Lays the open detail over its master row's divider (hidden while the row is scrolled away).</summary>
+        void PlaceDetail()
+        {
+            if (detailGrid == null || grid == null) return;
+            Rectangle r = expandedRow < grid.Rows.Count ? grid.GetRowDisplayRectangle(expandedRow, false) : Rectangle.Empty;
+            int h = detailHeight;
+            detailGrid.Visible = r.Height > h;
+            detailGrid.Bounds = new Rectangle(r.Left + grid.RowHeadersWidth, r.Bottom - h, Math.Max(0, grid.ClientSize.Width - grid.RowHeadersWidth - 20), h - 2);
+        }
+        #endregion
         #endregion
 
         #region data access
@@ -836,7 +927,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0)
+            {
+                if (e.ColumnIndex >= 0) PaintHeader(e);
+                return;
+            }
+            if (e.ColumnIndex < 0 && DetailLevel != null)
+            {
+                // the master row's expand box
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
+                Rectangle box = new Rectangle(e.CellBounds.Left + (e.CellBounds.Width - 9) / 2, e.CellBounds.Top + (e.CellBounds.Height - (e.RowIndex == expandedRow ? detailHeight : 0) - 9) / 2, 9, 9);
+                e.Graphics.FillRectangle(SystemBrushes.Window, box);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, box);
+                e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
+                if (expandedRow != e.RowIndex) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
+                e.Handled = true;
+                return;
+            }
             if (e.ColumnIndex < 0)
             {
                 if (CustomDrawRowIndicator == null) return;
@@ -930,7 +1037,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Grid_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e) { CheckFocusedRow(); }
 
-        void Grid_Scroll(object sender, ScrollEventArgs e) { RemoveEditor(true); }
+        void Grid_Scroll(object sender, ScrollEventArgs e) { RemoveEditor(true); PlaceDetail(); }
 
         void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -1036,7 +1143,12 @@ namespace DevExpress.XtraGrid.Views.Base
         void Grid_KeyDown(object sender, KeyEventArgs e) { RaiseKeyDown(e); }
         void Grid_KeyUp(object sender, KeyEventArgs e) { RaiseKeyUp(e); }
         void Grid_KeyPress(object sender, KeyPressEventArgs e) { RaiseKeyPress(e); }
-        void Grid_MouseDown(object sender, MouseEventArgs e) { RaiseMouseDown(e); }
+        void Grid_MouseDown(object sender, MouseEventArgs e)
+        {
+            RaiseMouseDown(e);
+            DataGridView.HitTestInfo h = grid.HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Left && h.Type == DataGridViewHitTestType.RowHeader) ToggleDetail(h.RowIndex);
+        }
         void Grid_MouseMove(object sender, MouseEventArgs e) { RaiseMouseMove(e); }
         void Grid_SelectionChanged(object sender, EventArgs e) { SelectionChanged?.Invoke(this, e); }
         #endregion
