@@ -359,9 +359,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridColumn lastFixed = shown.LastOrDefault(c => c.Fixed == FixedStyle.Left);
                 if (lastFixed != null && !OptionsView.ColumnAutoWidth) lastFixed.GridCol.Frozen = true;
 
-                int bandRows = BandLevels(shown), headerRows = bandRows + (OptionsView.ShowColumnHeaders ? 1 : 0);
-                grid.ColumnHeadersVisible = headerRows > 0;
-                if (headerRows > 0) grid.ColumnHeadersHeight = HeaderRowHeight * headerRows;
                 grid.RowHeadersVisible = OptionsView.ShowIndicator;
                 if (indicatorWidth > 0) grid.RowHeadersWidth = Math.Max(indicatorWidth, 4);
                 grid.MultiSelect = OptionsSelection.MultiSelect;
@@ -373,12 +370,26 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Appearance.Row.Options.UseFont && Appearance.Row.Font != null) grid.DefaultCellStyle.Font = Appearance.Row.Font;
                 if (Appearance.Row.Options.UseForeColor) grid.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
                 if (Appearance.HeaderPanel.Options.UseFont && Appearance.HeaderPanel.Font != null) grid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
+                // Rows and headers as high as their font's lines (Mono draws no text in a cell lower than its line)
+                HeaderRowHeight = Math.Max(22, LineHeight(grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font) + 5);
+                int bandRows = BandLevels(shown), headerRows = bandRows + (OptionsView.ShowColumnHeaders ? 1 : 0);
+                grid.ColumnHeadersVisible = headerRows > 0;
+                if (headerRows > 0) grid.ColumnHeadersHeight = HeaderRowHeight * headerRows;
+                int rowHeight = Math.Max(20, LineHeight(grid.DefaultCellStyle.Font ?? grid.Font) + 4);
+                if (grid.RowTemplate.Height != rowHeight)
+                {
+                    grid.RowTemplate.Height = rowHeight;
+                    foreach (DataGridViewRow r in grid.Rows) r.Height = rowHeight + (r.Index == expandedRow ? detailHeight : 0);
+                }
                 grid.ScrollBars = HorzScrollVisibility == ScrollVisibility.Never ? ScrollBars.Vertical : ScrollBars.Both;
             }
             finally { syncing = false; }
         }
 
-        internal const int HeaderRowHeight = 22;
+        internal int HeaderRowHeight { get; private set; } = 22;
+
+        /// <summary>The height of a line of Chinese and Latin text in the font.</summary>
+        static int LineHeight(Font font) { return TextRenderer.MeasureText("测Ag", font).Height; }
 
         /// <summary>Rows of band headers over the column headers (none in a plain view).</summary>
         internal virtual int BandLevels(List<GridColumn> shown) { return 0; }
