@@ -163,10 +163,10 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void PayForFee_OrdersWithoutCosts_ShowTheirValuesAndTicksAreAudited()
+        public void PayForFee_TicksAreAudited_AndARequeryWithoutCostsShowsItsValues()
         {
             string pc1 = Dispatch("K1", "000100", "外请车", "粤K" + _id, 1000, 0), pc2 = Dispatch("K2", "000100", "外请车", "粤L" + _id, 800, 0);
-            SqlDb.Execute("DELETE FROM TB_TransTruck_Cost WHERE PC_NO IN (@p0,@p1)", pc1, pc2);
+            SqlDb.Execute("DELETE FROM TB_TransTruck_Cost WHERE PC_NO=@p0", pc2);
             Frm_PayForFee frm = OpenPayForFee(_id + "K");
             try
             {
@@ -179,6 +179,11 @@ namespace Services.Tests
                 Assert.Equal("Y", Value("SELECT AP_SIGN_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc2));
                 // 审核 queried again: the columns are looked up in the new table
                 Assert.Equal(false, gv.GetRowCellValue(1, gv.Columns["Selected"]));
+                // 查询 of the order without costs alone: no cost column
+                UiHelper.Field<TextBox>(frm, "TextBox_PC_NO").Text = pc2;
+                UiHelper.Call(frm, "btn_query_ItemClick", null, null);
+                UiHelper.WaitFor(() => false, 300);
+                Assert.Equal(pc2, CellText(gv.GridControl, 0, "派车单号"));
             }
             finally { frm.Close(); }
         }

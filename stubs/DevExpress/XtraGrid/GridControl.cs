@@ -80,8 +80,40 @@ namespace DevExpress.XtraGrid
         /// <summary>Binds the DataGridView itself (used by the view).</summary>
         internal void SetGridBinding(object source, string member)
         {
+            WatchManager(source, member);
             if (base.DataSource != source) base.DataSource = source;
             if (base.DataMember != member) base.DataMember = member;
+        }
+
+        CurrencyManager watched;
+        static readonly System.Reflection.FieldInfo ListPosition = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        /// <summary>
+        /// Watches the list manager ahead of the DataGridView: when the list is replaced Mono's grid moves to the manager's
+        /// old position before the manager brings it within the new list (a shorter list failed with an out-of-range row).
+        /// </summary>
+        void WatchManager(object source, string member)
+        {
+            CurrencyManager cm = null;
+            try { if (source != null && BindingContext != null) cm = BindingContext[source, member ?? ""] as CurrencyManager; }
+            catch (ArgumentException) { }
+            if (cm == watched) return;
+            if (watched != null) watched.ListChanged -= Watched_ListChanged;
+            watched = cm;
+            if (cm != null) cm.ListChanged += Watched_ListChanged;
+        }
+
+        void Watched_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            CurrencyManager cm = (CurrencyManager)sender;
+            // (its Position setter would first end the edit of the old, now missing row)
+            if (cm.Count > 0 && cm.Position >= cm.Count) ListPosition.SetValue(cm, cm.Count - 1);
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            WatchManager(base.DataSource, base.DataMember);
+            base.OnBindingContextChanged(e);
         }
 
         public void BeginUpdate() { updateCount++; }
