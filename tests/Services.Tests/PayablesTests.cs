@@ -163,27 +163,30 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void PayForFee_TicksAreAudited_AndARequeryWithoutCostsShowsItsValues()
+        public void PayForFee_TickIsAudited_AndRequeriesShowTheirOwnTable()
         {
             string pc1 = Dispatch("K1", "000100", "外请车", "粤K" + _id, 1000, 0), pc2 = Dispatch("K2", "000100", "外请车", "粤L" + _id, 800, 0);
             SqlDb.Execute("DELETE FROM TB_TransTruck_Cost WHERE PC_NO=@p0", pc2);
-            Frm_PayForFee frm = OpenPayForFee(_id + "K");
+            Frm_PayForFee frm = OpenPayForFee(pc2);
             try
             {
                 var gv = UiHelper.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(frm, "gridView_M");
-                Assert.Equal(pc1, CellText(gv.GridControl, 0, "派车单号"));
-                ClickCell(gv.GridControl, 0, gv.Columns["Selected"]);
-                ClickCell(gv.GridControl, 1, gv.Columns["Selected"]);
+                DevExpress.XtraGrid.GridControl grid = gv.GridControl;
+                // no cost column: each value under its own header
+                Assert.Equal(pc2, CellText(grid, 0, "派车单号"));
+                ClickCell(grid, 0, gv.Columns["Selected"]);
                 var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_audit_ItemClick", null, null));
                 Assert.DoesNotContain("请先选择运费信息。", boxes);
                 Assert.Equal("Y", Value("SELECT AP_SIGN_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc2));
-                // 审核 queried again: the columns are looked up in the new table
-                Assert.Equal(false, gv.GetRowCellValue(1, gv.Columns["Selected"]));
-                // 查询 of the order without costs alone: no cost column
+                // 审核 queried again; 查询 both orders (a cost column), the second row clicked, then 查询 the one without costs
+                UiHelper.Field<TextBox>(frm, "TextBox_PC_NO").Text = _id + "K";
+                UiHelper.Call(frm, "btn_query_ItemClick", null, null);
+                ClickCell(grid, 1, gv.Columns["Selected"]);
                 UiHelper.Field<TextBox>(frm, "TextBox_PC_NO").Text = pc2;
                 UiHelper.Call(frm, "btn_query_ItemClick", null, null);
                 UiHelper.WaitFor(() => false, 300);
-                Assert.Equal(pc2, CellText(gv.GridControl, 0, "派车单号"));
+                Assert.Equal(false, gv.GetRowCellValue(0, gv.Columns["Selected"]));
+                Assert.Equal(pc2, CellText(grid, 0, "派车单号"));
             }
             finally { frm.Close(); }
         }

@@ -182,14 +182,13 @@ namespace DevExpress.XtraGrid.Columns
 
         protected override void OnRemoveComplete(int index, object value)
         {
-            view.OnColumnRemoved((GridColumn)value);
             ((GridColumn)value).view = null;
             view.OnColumnsChanged();
         }
 
         protected override void OnClear()
         {
-            foreach (GridColumn c in List) { view.OnColumnRemoved(c); c.view = null; }
+            foreach (GridColumn c in List) c.view = null;
         }
 
         protected override void OnClearComplete() { view.OnColumnsChanged(); }

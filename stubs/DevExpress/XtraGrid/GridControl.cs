@@ -110,6 +110,13 @@ namespace DevExpress.XtraGrid
             if (cm.Count > 0 && cm.Position >= cm.Count) ListPosition.SetValue(cm, cm.Count - 1);
         }
 
+        /// <summary>Mono's grid leaves its current cell only after making the rows of a new list: a cell gone with them has nothing to leave.</summary>
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            try { base.OnCellLeave(e); }
+            catch (ArgumentOutOfRangeException) { }
+        }
+
         protected override void OnBindingContextChanged(EventArgs e)
         {
             WatchManager(base.DataSource, base.DataMember);

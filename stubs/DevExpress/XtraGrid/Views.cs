@@ -259,13 +259,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnsChanged() { RequestSync(); }
 
-        /// <summary>A column left the view: its grid column goes at once (Mono would read its old field position).</summary>
-        internal void OnColumnRemoved(GridColumn c)
-        {
-            if (grid != null && c.GridCol != null && c.GridCol.DataGridView == grid) grid.Columns.Remove(c.GridCol);
-            c.GridCol = null;
-        }
-
         void HookManager()
         {
             CurrencyManager cm = Manager;
