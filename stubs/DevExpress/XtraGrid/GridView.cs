@@ -374,7 +374,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBand Band { get; }
     }
 
-    /// <summary>A grid view whose columns sit under bands: shown in band order; the band caption heads each column's tooltip.</summary>
+    /// <summary>A grid view whose columns sit under bands: shown in band order, the bands drawn over their column headers.</summary>
     public class BandedGridView : GridView
     {
         public BandedGridView() { Bands = new GridBandCollection(this, null); }
