@@ -65,6 +65,12 @@ namespace DevExpress.XtraGrid.Views.Base
         int prevFocused = GridControl.InvalidRowHandle;
         GridColumn prevFocusedColumn;
         bool syncing, syncPending;
+        // The list that props describe, the manager whose list changes are watched, and the fields of the list that
+        // Mono's DataGridView matched its columns to: it matches a column to its field by position only when the
+        // column is added or the grid bound, so a new list whose fields stand elsewhere needs the columns added again.
+        object propsOf;
+        CurrencyManager hookedManager;
+        string mappedNames;
         string appliedSort, appliedFilter, activeFilter = "";
         int updateCount;
         BaseEdit activeEditor;
@@ -182,6 +188,9 @@ namespace DevExpress.XtraGrid.Views.Base
             g.SelectionChanged -= Grid_SelectionChanged;
             g.HandleCreated -= Grid_HandleCreated;
             g.Scroll -= Grid_Scroll;
+            CollapseDetail();
+            if (hookedManager != null) hookedManager.ListChanged -= Manager_ListChanged;
+            hookedManager = null;
             g.Columns.Clear();
             foreach (GridColumn c in Columns) c.GridCol = null;
             grid = null;
@@ -194,6 +203,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!CanLayout) return;
             CloseEditor();
+            CollapseDetail();
             object ds = grid.DataSource;
             string dm = grid.DataMember;
             // A BindingSource given a new DataSource or DataMember hands the grid a new list: bind again.
@@ -203,10 +213,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 bs.DataSourceChanged += (s, e) => Bind();
                 bs.DataMemberChanged += (s, e) => Bind();
             }
-            props = ItemProperties(ResolveList(ds, dm));
+            IList list = ResolveList(ds, dm);
+            props = ItemProperties(list);
+            propsOf = list is BindingSource inner ? inner.List : list;
             if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             SyncColumns();
             try { grid.SetGridBinding(ds, dm); } catch (ArgumentException) { grid.SetGridBinding(null, ""); }
+            HookManager();
+            if (BoundNames() != mappedNames) SyncColumns();
             appliedSort = null;
             ApplySortAndFilter();
             CheckFocusedRow();
@@ -232,13 +246,44 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal PropertyDescriptor FindProperty(string fieldName)
         {
-            if (props == null || string.IsNullOrEmpty(fieldName)) return null;
+            if (string.IsNullOrEmpty(fieldName)) return null;
+            // A BindingSource handed a new table describes new fields (the grid may paint before DataSourceChanged).
+            IList list = GetList();
+            object inner = list is BindingSource bs ? bs.List : list;
+            if (list != null && inner != propsOf) { props = ItemProperties(list); propsOf = inner; }
+            if (props == null) return null;
             return props.Find(fieldName, false) ?? props.Find(fieldName, true);
         }
 
         internal int NextVisibleIndex() { return Columns.Cast<GridColumn>().Count(c => c.Visible); }
 
         internal void OnColumnsChanged() { RequestSync(); }
+
+        void HookManager()
+        {
+            CurrencyManager cm = Manager;
+            if (cm == hookedManager) return;
+            if (hookedManager != null) hookedManager.ListChanged -= Manager_ListChanged;
+            hookedManager = cm;
+            if (cm != null) cm.ListChanged += Manager_ListChanged;
+        }
+
+        /// <summary>The list took other fields (a new table, columns added): read them again, and match the columns anew.</summary>
+        void Manager_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.Reset && e.ListChangedType < ListChangedType.PropertyDescriptorAdded) return;
+            propsOf = null;
+            if (BoundNames() != mappedNames) RequestSync();
+        }
+
+        /// <summary>The field names of the bound list, in the order the grid's manager gives them.</summary>
+        string BoundNames()
+        {
+            CurrencyManager cm = Manager;
+            if (cm == null) return null;
+            try { return string.Join("\n", cm.GetItemProperties().Cast<PropertyDescriptor>().Select(p => p.Name)); }
+            catch (Exception) { return null; }
+        }
         internal void OnColumnChanged(GridColumn c) { RequestSync(); }
 
         /// <summary>A column moved to a new VisibleIndex: the other visible columns keep their order around it.</summary>
@@ -275,6 +320,7 @@ namespace DevExpress.XtraGrid.Views.Base
             syncPending = false;
             if (!CanLayout || syncing) return;
             syncing = true;
+            bool remap = false;
             try
             {
                 foreach (GridColumn gc in Columns)
@@ -282,11 +328,15 @@ namespace DevExpress.XtraGrid.Views.Base
                     bool check = WantsCheckBox(gc);
                     if (gc.GridCol != null && (gc.GridCol is DataGridViewCheckBoxColumn) != check) gc.GridCol = null;
                     if (gc.GridCol == null) gc.GridCol = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    PropertyDescriptor pd = FindProperty(gc.FieldName);
+                    string field = pd != null ? pd.Name : props == null ? gc.FieldName : "";
+                    if (gc.GridCol.DataPropertyName != field) { gc.GridCol.DataPropertyName = field; remap = true; }
                 }
+                string names = BoundNames();
                 List<GridColumn> shown = GetVisibleColumns();
                 List<GridColumn> order = shown.Concat(Columns.Cast<GridColumn>().Where(c => !shown.Contains(c))).ToList();
                 // The DataGridView columns are kept in display order (Index = DisplayIndex); re-added only when that order changes.
-                bool same = grid.Columns.Count == order.Count;
+                bool same = !remap && names == mappedNames && grid.Columns.Count == order.Count;
                 for (int i = 0; same && i < order.Count; i++) same = grid.Columns[i] == order[i].GridCol && order[i].GridCol.DisplayIndex == i;
                 grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 if (!same)
@@ -296,12 +346,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.Columns.AddRange(order.Select(c => c.GridCol).ToArray());
                     if (focused >= 0 && focused < grid.RowCount) FocusedRowHandle = focused;
                 }
+                mappedNames = names;
                 foreach (GridColumn gc in Columns) ApplyColumn(gc, shown.Contains(gc));
                 foreach (DataGridViewColumn c in grid.Columns) c.Frozen = false;
                 GridColumn lastFixed = shown.LastOrDefault(c => c.Fixed == FixedStyle.Left);
                 if (lastFixed != null && !OptionsView.ColumnAutoWidth) lastFixed.GridCol.Frozen = true;
 
-                grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
                 grid.RowHeadersVisible = OptionsView.ShowIndicator;
                 if (indicatorWidth > 0) grid.RowHeadersWidth = Math.Max(indicatorWidth, 4);
                 grid.MultiSelect = OptionsSelection.MultiSelect;
@@ -313,10 +363,32 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Appearance.Row.Options.UseFont && Appearance.Row.Font != null) grid.DefaultCellStyle.Font = Appearance.Row.Font;
                 if (Appearance.Row.Options.UseForeColor) grid.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
                 if (Appearance.HeaderPanel.Options.UseFont && Appearance.HeaderPanel.Font != null) grid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
+                // Rows and headers as high as their font's lines (Mono draws no text in a cell lower than its line)
+                HeaderRowHeight = Math.Max(22, LineHeight(grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font) + 5);
+                int bandRows = BandLevels(shown), headerRows = bandRows + (OptionsView.ShowColumnHeaders ? 1 : 0);
+                grid.ColumnHeadersVisible = headerRows > 0;
+                if (headerRows > 0) grid.ColumnHeadersHeight = HeaderRowHeight * headerRows;
+                int rowHeight = Math.Max(20, LineHeight(grid.DefaultCellStyle.Font ?? grid.Font) + 4);
+                if (grid.RowTemplate.Height != rowHeight)
+                {
+                    grid.RowTemplate.Height = rowHeight;
+                    foreach (DataGridViewRow r in grid.Rows) r.Height = rowHeight + (r.Index == expandedRow ? detailHeight : 0);
+                }
                 grid.ScrollBars = HorzScrollVisibility == ScrollVisibility.Never ? ScrollBars.Vertical : ScrollBars.Both;
             }
             finally { syncing = false; }
         }
+
+        internal int HeaderRowHeight { get; private set; } = 22;
+
+        /// <summary>The height of a line of Chinese and Latin text in the font.</summary>
+        static int LineHeight(Font font) { return TextRenderer.MeasureText("测Ag", font).Height; }
+
+        /// <summary>Rows of band headers over the column headers (none in a plain view).</summary>
+        internal virtual int BandLevels(List<GridColumn> shown) { return 0; }
+
+        /// <summary>Paints a column header cell; a banded view paints its bands above the caption.</summary>
+        internal virtual void PaintHeader(DataGridViewCellPaintingEventArgs e) { }
 
         bool WantsCheckBox(GridColumn gc)
         {
@@ -331,8 +403,6 @@ namespace DevExpress.XtraGrid.Views.Base
             c.Name = gc.Name ?? "";
             c.HeaderText = gc.OptionsColumn.ShowCaption ? gc.Caption : "";
             c.ToolTipText = gc.ToolTip;
-            PropertyDescriptor pd = FindProperty(gc.FieldName);
-            c.DataPropertyName = pd != null ? pd.Name : props == null ? gc.FieldName : "";
             c.Visible = shown;
             c.MinimumWidth = Math.Max(2, Math.Min(gc.MinWidth, gc.Width));
             c.Width = Math.Max(gc.Width, c.MinimumWidth);
@@ -444,7 +514,86 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.Invalidate();
         }
 
-        public void CollapseAllDetails() { }
+        public void CollapseAllDetails() { CollapseDetail(); }
+
+        #region master-detail
+        GridControl detailGrid;
+        int expandedRow = -1, detailHeight;
+
+        /// <summary>The detail level of the main view: the grid's first LevelTree node with a view and a relation.</summary>
+        GridLevelNode DetailLevel
+        {
+            get
+            {
+                if (grid == null || grid.MainView != this || !OptionsDetail.EnableMasterViewMode || grid.LevelTree.Nodes.Count == 0) return null;
+                GridLevelNode n = grid.LevelTree.Nodes[0];
+                return n.LevelTemplate is ColumnView && !string.IsNullOrEmpty(n.RelationName) ? n : null;
+            }
+        }
+
+        /// <summary>The detail rows of a master row: the DataRelation's child rows, or the list the row holds under the relation's name.</summary>
+        object DetailRows(int row, string relation)
+        {
+            object item = GetRow(row);
+            if (item is DataRowView drv) return drv.Row.Table.ChildRelations.Contains(relation) ? drv.CreateChildView(relation) : null;
+            PropertyDescriptor pd = item == null ? null : TypeDescriptor.GetProperties(item).Find(relation, true);
+            return pd?.GetValue(item);
+        }
+
+        /// <summary>The row header's box opens the row's detail below it (one detail open at a time), or closes it.</summary>
+        void ToggleDetail(int row)
+        {
+            GridLevelNode level = DetailLevel;
+            if (level == null || row < 0) return;
+            bool open = expandedRow == row;
+            CollapseDetail();
+            if (open) return;
+            MasterRowCanExpandEventArgs ce = new MasterRowCanExpandEventArgs(row, 0);
+            MasterRowExpanding?.Invoke(this, ce);
+            object rows = DetailRows(row, level.RelationName);
+            if (!ce.Allow || rows == null) return;
+            expandedRow = row;
+            detailGrid = new GridControl();
+            detailGrid.MainView = level.LevelTemplate;
+            detailGrid.DataSource = rows;
+            int count = (detailGrid.MainView as ColumnView)?.DataRowCount ?? 0;
+            // the master row grows by the detail's height, its cells keep to the top part
+            detailHeight = Math.Min(200, (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + Math.Max(count, 1) * detailGrid.RowTemplate.Height + 20);
+            DataGridViewRow master = grid.Rows[expandedRow];
+            master.DefaultCellStyle.Padding = new Padding(0, 0, 0, detailHeight);
+            master.Height += detailHeight;
+            grid.Controls.Add(detailGrid);
+            PlaceDetail();
+            MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(expandedRow, 0));
+        }
+
+        void CollapseDetail()
+        {
+            if (detailGrid == null) return;
+            GridControl d = detailGrid;
+            detailGrid = null;
+            if (grid != null && expandedRow >= 0 && expandedRow < grid.Rows.Count)
+            {
+                grid.Rows[expandedRow].DefaultCellStyle.Padding = Padding.Empty;
+                grid.Rows[expandedRow].Height -= detailHeight;
+            }
+            expandedRow = -1;
+            d.MainView = null;
+            d.Parent?.Controls.Remove(d);
+            d.Dispose();
+            grid?.Invalidate();
+        }
+
+        /// <summary>Lays the open detail over its master row's divider (hidden while the row is scrolled away).</summary>
+        void PlaceDetail()
+        {
+            if (detailGrid == null || grid == null) return;
+            Rectangle r = expandedRow < grid.Rows.Count ? grid.GetRowDisplayRectangle(expandedRow, false) : Rectangle.Empty;
+            int h = detailHeight;
+            detailGrid.Visible = r.Height > h;
+            detailGrid.Bounds = new Rectangle(r.Left + grid.RowHeadersWidth, r.Bottom - h, Math.Max(0, grid.ClientSize.Width - grid.RowHeadersWidth - 20), h - 2);
+        }
+        #endregion
         #endregion
 
         #region data access
@@ -782,7 +931,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0)
+            {
+                if (e.ColumnIndex >= 0) PaintHeader(e);
+                return;
+            }
+            if (e.ColumnIndex < 0 && DetailLevel != null)
+            {
+                // the master row's expand box
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
+                Rectangle box = new Rectangle(e.CellBounds.Left + (e.CellBounds.Width - 9) / 2, e.CellBounds.Top + (e.CellBounds.Height - (e.RowIndex == expandedRow ? detailHeight : 0) - 9) / 2, 9, 9);
+                e.Graphics.FillRectangle(SystemBrushes.Window, box);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, box);
+                e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
+                if (expandedRow != e.RowIndex) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
+                e.Handled = true;
+                return;
+            }
             if (e.ColumnIndex < 0)
             {
                 if (CustomDrawRowIndicator == null) return;
@@ -876,7 +1041,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Grid_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e) { CheckFocusedRow(); }
 
-        void Grid_Scroll(object sender, ScrollEventArgs e) { RemoveEditor(true); }
+        void Grid_Scroll(object sender, ScrollEventArgs e) { RemoveEditor(true); PlaceDetail(); }
 
         void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -884,8 +1049,16 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn gc = ColumnOf(grid.Columns[e.ColumnIndex]);
             if (gc == null) return;
             object v = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, gc, v));
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, gc, v));
+            int row = e.RowIndex;
+            Action raise = () =>
+            {
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, gc, v));
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, gc, v));
+            };
+            // A typed value is posted while the grid ends its edit: the handlers run once the editor has closed (a
+            // CloseEditor of theirs would post it again, and a list reset of theirs would pull the cell from under the edit).
+            if (grid.IsCurrentCellInEditMode) grid.BeginInvoke(raise);
+            else raise();
         }
 
         void Grid_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -974,7 +1147,12 @@ namespace DevExpress.XtraGrid.Views.Base
         void Grid_KeyDown(object sender, KeyEventArgs e) { RaiseKeyDown(e); }
         void Grid_KeyUp(object sender, KeyEventArgs e) { RaiseKeyUp(e); }
         void Grid_KeyPress(object sender, KeyPressEventArgs e) { RaiseKeyPress(e); }
-        void Grid_MouseDown(object sender, MouseEventArgs e) { RaiseMouseDown(e); }
+        void Grid_MouseDown(object sender, MouseEventArgs e)
+        {
+            RaiseMouseDown(e);
+            DataGridView.HitTestInfo h = grid.HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Left && h.Type == DataGridViewHitTestType.RowHeader) ToggleDetail(h.RowIndex);
+        }
         void Grid_MouseMove(object sender, MouseEventArgs e) { RaiseMouseMove(e); }
         void Grid_SelectionChanged(object sender, EventArgs e) { SelectionChanged?.Invoke(this, e); }
         #endregion
