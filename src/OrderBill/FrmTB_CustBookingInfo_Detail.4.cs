@@ -285,6 +285,7 @@ namespace Services.UI.OrderBill
                 {
                     a["BK_LINENO"] = ++itm;
                 });
+                dataSetTB_Main.TB_CustBookingDetail.Merge(ds.TB_CustBookingDetail);
 
                 string curr = "USD", unit = "个", packType = "CT 纸板箱";
                 // The first existing row's currency, unit and pack type are copied onto every
@@ -309,7 +310,7 @@ namespace Services.UI.OrderBill
                 foreach (DataRow dr1 in ds.TB_CustBookingDetail.Rows)
                 {
                     Mdl_CustBookingDetail mdl = DBMethod.LoadModeValue<Mdl_CustBookingDetail>(dr1);
-                    _stockGoodsList.ForEach(c2 => { if (c2.BK_WBNO == mdl.BK_WBNO && c2.BK_LINENO == mdl.BK_LINENO) _stockGoodsList.Remove(c2); });
+                    _stockGoodsList.RemoveAll(c2 => c2.BK_WBNO == mdl.BK_WBNO && c2.BK_LINENO == mdl.BK_LINENO);
                     _stockGoodsList.Add(mdl);
                 }
             }

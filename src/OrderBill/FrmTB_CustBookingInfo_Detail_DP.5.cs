@@ -233,6 +233,7 @@ namespace Services.UI.OrderBill
                         itm++;
                         r["BK_ITM_SEQ"] = itm;
                     });
+                dataSetTB_Main.TB_CustBookingDetail.Merge(ds.TB_CustBookingDetail);
                 // These are the defaults when there are no existing rows. Otherwise the first
                 // existing row's currency, unit and pack type are pushed onto every existing row.
                 String ccy = "USD", unit = "个", pkTp = "CT 纸板箱";

@@ -1,6 +1,7 @@
 // Missing from the first commit: the 查库存 lookup of the booking screens: lists the goods in stock of the waybill's bill
 // customer and warehouse (DAL GetGoodsInfoFromStock_2; with _ByWb, those of the given waybill), and 确定 adds the ticked
-// lines to the caller's TB_CustBookingDetail, with BK_OLD_NO/BK_OLD_LINE pointing at the stock waybill line.
+// lines to the TB_CustBookingDetail of the data set handed in (the caller takes them into its goods), with BK_OLD_NO/BK_OLD_LINE
+// pointing at the stock waybill line.
 using System;
 using System.Data;
 using System.Linq;

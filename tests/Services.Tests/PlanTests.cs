@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Services.UI;
@@ -147,6 +148,7 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             UiHelper.Field<ComboBoxEdit>(dtl, "Combox_OPT_TYPE").EditValue = type;
             UiHelper.Field<ComboBoxEdit>(dtl, "Combox_BeginName").EditValue = "SZ-深圳";
             UiHelper.Field<ComboBoxEdit>(dtl, "Combox_EndName").EditValue = "GZ-广州";
+            UiHelper.Field<ComboBoxEdit>(dtl, "Combox_OUT_STOCK").EditValue = "SZ01-深圳一号仓";
             foreach (string wb in wbs)
             {
                 UiHelper.Field<TextBox>(dtl, "TextBox_WB_NO").Text = wb;
@@ -190,6 +192,26 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             UiHelper.Call(f, "gridView_dc_m_FocusedRowChanged", null, null);
             Assert.Equal(wb, UiHelper.Field<Services.MODEL.Truck.DataSet_TransTruckInfo>(f, "dataSet_Truck").V_TransTruckDet_RPT.Rows[0]["PC_WB_NO"]);
             f.Close();
+        }
+
+        [Fact]
+        public void Booking_PlanLinesAreFoundByLoadPlanningsFind()
+        {
+            string wb = Waybill();
+            string tc = Booking(Tc_Type.TC, "TC", wb);
+            // 配载管理's 查找, with all the warehouses ticked
+            var find = new Services.UI.Truck.Frm_ScheduleTruck_Cn_Find(new Services.MODEL.Truck.DataSetTB_TransTruckInfo(), "");
+            find.Show();
+            try
+            {
+                CheckedListBoxControl clb = UiHelper.Field<CheckedListBoxControl>(find, "CLB_Out");
+                for (int i = 0; i < clb.ItemCount; i++) clb.SetItemChecked(i, true);
+                UiHelper.Field<TextBox>(find, "TextBox_TC_NO_Out").Text = tc;
+                UiHelper.Call(find, "btn_Query_ItemClick", null, null);
+                DataTable lines = UiHelper.Field<Services.MODEL.Truck.DataSetTB_TransTruckInfo>(find, "dataSet_Out").TB_CustPlan_TruckDetail;
+                Assert.Equal(new object[] { wb }, lines.Rows.Cast<DataRow>().Select(r => r["TC_WB_NO"]).ToArray());
+            }
+            finally { find.Close(); }
         }
 
         [Fact]
@@ -421,6 +443,47 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             dp.Close();
             Assert.Equal(wb, shownWb);
             Assert.Equal(2, labels);
+        }
+
+        [Fact]
+        public void InStockRegist_ListsTheAttachmentsKeptForTheWaybillAndDownloadsOne()
+        {
+            string wb = Waybill(), dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "regist-" + wb);
+            System.IO.Directory.CreateDirectory(dir);
+            string file = System.IO.Path.Combine(dir, "入仓单.txt"), saved = System.IO.Path.Combine(dir, "saved.txt");
+            System.IO.File.WriteAllText(file, "inbound " + wb);
+            Assert.Equal("", FileUpload.upload(file, new Services.MODEL.Models.Mdl_AttachFileInfo { F_Class = "Order", F_Key = wb, F_Key2 = "I", Recorder = "admin" }));
+            var f = new Frm_InStockRegist();
+            f.Show();
+            try
+            {
+                var gv = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView2");
+                Assert.True(UiHelper.WaitFor(() => gv.DataRowCount > 0, 5000));
+                int row = 0;
+                while (!wb.Equals(gv.GetRowCellValue(row, "BK_WB_NO"))) row++;
+                Assert.Equal("入仓单.txt", gv.GetRowCellValue(row, UiHelper.Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "gridColumn40")));
+                // a click on the 附件 cell, then on its text, opens the list of the waybill's files
+                var cell = ClickCell(UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "附件", row) as PopupContainerEdit;
+                UiHelper.Call(cell, "OnClick", EventArgs.Empty);
+                var files = (DevExpress.XtraGrid.GridControl)cell.Properties.PopupControl.Controls[0];
+                Assert.True(UiHelper.WaitFor(() => files.Rows.Count == 1, 3000));
+                var buttons = (ButtonEdit)ClickCell(files, "操作", 0);
+                UiHelper.AnswerFileDialog("保存", saved, () => buttons.PerformClick(buttons.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>()
+                    .First(b => DGV_AttaFile_ButtonsType.BTN_DOWN.Equals(b.Tag))));
+                Assert.Equal("inbound " + wb, System.IO.File.ReadAllText(saved));
+            }
+            finally { f.Close(); System.IO.Directory.Delete(dir, true); }
+        }
+
+        /// <summary>A click on a grid cell as the mouse gives it; returns the editor the grid opens over the cell.</summary>
+        private static BaseEdit ClickCell(DevExpress.XtraGrid.GridControl grid, string caption, int row)
+        {
+            int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == caption).Index;
+            grid.CurrentCell = grid[col, row];
+            UiHelper.Call(grid, "OnCellClick", new DataGridViewCellEventArgs(col, row));
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            Assert.True(UiHelper.WaitFor(() => view.ActiveEditor != null, 3000));
+            return view.ActiveEditor;
         }
 
         /// <summary>Runs the action answering message boxes with Yes/OK; returns their texts.</summary>

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Services.PUBLIC;
 using Services.UI;
+using Services.UI.CommonFunction;
 using Services.UI.OrderBill;
 using SqlServer;
 using Xunit;
@@ -202,6 +203,49 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Split_TakesTheStockLinesPickedInTheGoodsFinder()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                // the warehouse's own system records the waybill's line in stock
+                SqlDb.Execute("INSERT INTO TB_StockMBA (BK_STOCK_CODE, BK_WB_NO, BK_LINENO, BK_CUST_CODE) VALUES ('SZ01', @p0, 1, 'C0001')", wbNo);
+                Find(list, wbNo);
+                List<string> boxes = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btns_split_ItemClick", null, null),
+                    d => boxes = UiHelper.AnswerMessageBoxes(() =>
+                    {
+                        WaitLoaded(d);
+                        UiHelper.Type(d, "Com_Stock", "SZ01-深圳一号仓");
+                        PickStock(d);
+                        UiHelper.Call(d, "CmdSubDelete_Click", null, null);
+                        PickStock(d);
+                        UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
+                    }));
+                Assert.Empty(UiHelper.Errors);
+                Assert.Contains("拆单成功，运单号：" + wbNo + "-1", boxes);
+                Assert.Equal(100m, Scalar("SELECT BK_ITM_QTY FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0 AND BK_OLD_NO=@p1", wbNo + "-1", wbNo));
+            }
+            finally { list.Close(); }
+        }
+
+        /// <summary>查货物: 查询, a click on the first line's tick box, 确定.</summary>
+        static void PickStock(Form d)
+        {
+            UiHelper.PickInDialog<Frm_CustBookingInfo_FindWB_N>(() => UiHelper.Call(d, "CmdSubFindWB_Click", null, null), f =>
+            {
+                UiHelper.Call(f, "btn_Query_Click", null, null);
+                var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+                Assert.True(UiHelper.WaitFor(() => grid.Rows.Count > 0, 3000));
+                int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Selected").Index;
+                grid.CurrentCell = grid[col, 0];
+                UiHelper.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(col, 0));
+                UiHelper.Call(f, "btn_OK_Click", null, null);
+            });
+        }
+
+        [Fact]
         public void CancelFreeChargeWeightAndUnionFree_UpdateTheWaybill()
         {
             var list = OpenList();
@@ -240,9 +284,29 @@ namespace Services.Tests
                 Assert.True(UiHelper.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Text.Contains(wbNo)), 3000));
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Text.Contains(wbNo)).ToList()) f.Close();
 
+                // an attachment of 入仓登记, as the web service keeps it
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "入仓单" + wbNo + ".txt");
+                System.IO.File.WriteAllText(file, wbNo);
+                Assert.Equal("", FileUpload.upload(file, new Services.MODEL.Models.Mdl_AttachFileInfo { F_Class = "Order", F_Key = wbNo, F_Key2 = "I" }));
+                System.IO.File.Delete(file);
                 var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItem7").PerformClick());
                 Assert.Empty(UiHelper.Errors);
-                Assert.Equal("已上传0个文件。没有文件：" + wbNo, boxes.Single());
+                Assert.Equal("已上传1个文件。", boxes.Single());
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
+        public void PrintedWaybill_ShowsTheWaybillsPiecesAndPalletsCartons()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                // the report 打印/预览 prints for the focused waybill
+                var cells = UiHelper.Field<DevExpress.XtraReports.UI.XRTable>(new Services.UI.Reports.OrderBill.XtraReportWB_ViewDaYin(wbNo), "xrTable_Main").Rows
+                    .Cast<DevExpress.XtraReports.UI.XRTableRow>().SelectMany(r => r.Cells.Cast<DevExpress.XtraReports.UI.XRTableCell>()).Select(c => c.Text).ToList();
+                Assert.Equal(new[] { "1", "1/10" }, new[] { cells[cells.IndexOf("件数") + 1], cells[cells.IndexOf("板/箱") + 1] });
             }
             finally { list.Close(); }
         }

@@ -17,7 +17,7 @@ namespace Services.DAL.Common
         }
 
         /// <summary>
-        /// 村田数据交换：把 Web 服务为各运单（files/运单号/）与回单（files/回单号/）保存的文件，复制到交换目录
+        /// 村田数据交换：把 Web 服务为各运单与回单保存的入仓登记附件（files/Order/单号/），复制到交换目录
         /// files/CunTian/，文件名为 上传类型_付款方_单号_原名；列表为 JSON（'"' 换成 '^'）。返回界面显示的提示。
         /// </summary>
         public object CunTianUploadFiles(string Payer, string LstWB, string LstRt, string uType)
@@ -31,7 +31,7 @@ namespace Services.DAL.Common
             nos.AddRange(JSonMethod.Deserialize<List<string>>((LstRt ?? "[]").Replace('^', '"')) ?? new List<string>());
             foreach (string no in nos)
             {
-                string dir = Path.Combine(files, Path.GetFileName(no ?? ""));
+                string dir = Path.Combine(files, "Order", Path.GetFileName(no ?? ""));
                 if (string.IsNullOrEmpty(no) || !Directory.Exists(dir) || Directory.GetFiles(dir).Length == 0) { missing.Add(no); continue; }
                 foreach (string f in Directory.GetFiles(dir))
                 {

@@ -97,7 +97,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
         }
 
         /// <summary>
-        /// 订车详细保存：表头 TB_CustPlan_TruckInfo 或 TB_TransTruckInfo（单号空为新增），运单行 TB_CustPlan_TruckDetail / TB_TransTruckDet；
+        /// 订车详细保存：表头 TB_CustPlan_TruckInfo 或 TB_TransTruckInfo（单号空为新增），运单行 TB_CustPlan_TruckDetail / TB_TransTruckDet（发货仓库取表头的出仓）；
         /// 表头列 PrevNo 有值时新单为该单的下一程。返回单号。
         /// </summary>
         public object SavePlan(DataSet ds)
@@ -119,7 +119,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             if (ds.Tables.Contains(det))
                 foreach (DataRow r in ds.Tables[det].Rows)
                     if (r.RowState != DataRowState.Deleted)
-                        SqlDb.Execute("INSERT INTO " + det + " (" + p + "_NO, " + p + "_WB_NO) VALUES (@p0, @p1)", no, r[p + "_WB_NO"].ToString());
+                        SqlDb.Execute("INSERT INTO " + det + " (" + p + "_NO, " + p + "_WB_NO, " + p + "_OUT_STOCK) VALUES (@p0, @p1, @p2)", no, r[p + "_WB_NO"].ToString(), m[p + "_OUT_STOCK"]);
             if (tc) RefreshTc(no); else RefreshPc(no);
             return new ReturnValuesClass(true, no).Serialize();
         }

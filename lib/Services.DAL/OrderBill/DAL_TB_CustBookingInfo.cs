@@ -113,11 +113,14 @@ namespace Services.DAL.OrderBill
         }
 
         /// <summary>
-        /// 出库导入：客户在某仓库的库存（BK_WB_NO 不为空时只取该运单的）；stockCodeName 为“编码-名称”
+        /// 出库导入、查库存：客户在某仓库的库存（BK_WB_NO 不为空时只取该运单的），带入库运单该行的货物数量、单位、件箱、重量、体积与金额；
+        /// stockCodeName 为“编码-名称”
         /// </summary>
         public DataSet GetGoodsInfoFromStock_2(string custCode, string stockCodeName, string BK_WB_NO)
         {
-            return SqlDb.Query("SELECT * FROM TB_StockMBA WHERE BK_CUST_CODE=@p0 AND BK_STOCK_CODE=@p1 AND (@p2='' OR BK_WB_NO=@p2) ORDER BY BK_IN_DateTime, BK_WB_NO, BK_LINENO",
+            return SqlDb.Query("SELECT s.*, d.BK_ITM_QTY, d.BK_ITM_QTY_UNIT, d.BK_ITM_PCS, d.BK_ITM_CTN, d.BK_ITM_WT, d.BK_ITM_NT, d.BK_ITM_VOL, d.BK_ITM_PRICE, d.BK_ITM_AMT, "
+                + "d.BK_ITM_CcyCode, d.BK_PACKTYPE FROM TB_StockMBA s LEFT JOIN TB_CustBookingDetail d ON d.BK_WB_NO=s.BK_WB_NO AND d.BK_LINENO=s.BK_LINENO "
+                + "WHERE s.BK_CUST_CODE=@p0 AND s.BK_STOCK_CODE=@p1 AND (@p2='' OR s.BK_WB_NO=@p2) ORDER BY s.BK_IN_DateTime, s.BK_WB_NO, s.BK_LINENO",
                 "TB_StockMBA", custCode, (stockCodeName ?? "").Split('-')[0], BK_WB_NO ?? "");
         }
         #endregion

@@ -4,6 +4,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Services.DAL.OrderBill;
@@ -25,7 +26,7 @@ namespace Services.UI.Reports.OrderBill
             new string[] { "电话", "BK_ShipperTel", "电话", "BK_ConsigneeTel" },
             new string[] { "提货地址", "BK_PickAddrInfo", "送货地址", "BK_DeliAddrInfo" },
             new string[] { "货物名称", "BK_SUM_ITM_NAME", "发票号", "BK_InvNo_List" },
-            new string[] { "件数", "BK_TOT_QTY", "板/箱", "BK_TOT_PLT" },
+            new string[] { "件数", "BK_TOT_PCS", "板/箱", "BK_TOT_PLT/BK_TOT_CTN" },
             new string[] { "毛重(Kg)", "BK_ToT_WT", "体积(CBM)", "BK_ToT_VOL" },
             new string[] { "计费重量", "BK_ToT_CHG_WT", "货值", "BK_ToT_Value" },
             new string[] { "备注", "BK_Rmk", "付款方式", "BK_PAYMENT" }
@@ -39,11 +40,11 @@ namespace Services.UI.Reports.OrderBill
             DataRow row = main != null && main.Rows.Count > 0 ? main.Rows[0] : null;
             foreach (XRTableRow r in xrTable_Main.Rows)
                 for (int i = 1; i < r.Cells.Count; i += 2)
-                {
-                    string col = (string)r.Cells[i].Tag;
-                    object v = row != null && row.Table.Columns.Contains(col) ? row[col] : null;
-                    r.Cells[i].Text = v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd") : v is decimal ? ((decimal)v).ToString("0.###") : Convert.ToString(v);
-                }
+                    r.Cells[i].Text = string.Join("/", ((string)r.Cells[i].Tag).Split('/').Select(col =>
+                    {
+                        object v = row != null && row.Table.Columns.Contains(col) ? row[col] : null;
+                        return v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd") : v is decimal ? ((decimal)v).ToString("0.###") : Convert.ToString(v);
+                    }));
             Name = "运单-" + wbNo;
         }
 

@@ -360,7 +360,7 @@ namespace DevExpress.XtraEditors
             if (content.Parent != null && !(content.Parent is ToolStripDropDown)) content.Parent.Controls.Remove(content);
             content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = BindingContext };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) =>
             {
@@ -543,9 +543,10 @@ namespace DevExpress.XtraEditors
         public new void Show()
         {
             if (OwnerEdit != null && OwnerEdit.IsPopupOpen) return;
+            BindingContext bc = BindingContext;
             if (Parent != null && !(Parent is ToolStripDropDown)) Parent.Controls.Remove(this);
             base.Visible = true;
-            ToolStripDropDown dd = new ToolStripDropDown { Padding = Padding.Empty };
+            ToolStripDropDown dd = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = bc };
             dd.Items.Add(new ToolStripControlHost(this) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = Size });
             dd.Show(Control.MousePosition);
         }

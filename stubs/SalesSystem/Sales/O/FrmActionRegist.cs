@@ -1,5 +1,6 @@
 // Stand-in for the maker's SalesSystem.Sales.O.FrmActionRegist (入仓登记): a grid of the waybills registered
-// into a warehouse, newest first; subclasses add an attachment column (gridColumn40) and hooks.
+// into a warehouse, newest first, with the names of their attachments (附件, gridColumn40, joined by ';');
+// subclasses hand in the hooks that list, open and download them.
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -33,10 +34,9 @@ namespace SalesSystem.Sales.O
                 new[] { "BK_ToT_WT", "重量" }, new[] { "BK_ToT_VOL", "体积" }
             };
             foreach (string[] c in cols)
-                gridView2.Columns.Add(new GridColumn { FieldName = c[0], Caption = c[1], Visible = true });
-            gridColumn40 = new GridColumn { Caption = "附件", Visible = true };
+                gridView2.Columns.Add(new GridColumn { FieldName = c[0], Caption = c[1], Visible = true, OptionsColumn = { AllowEdit = false } });
+            gridColumn40 = new GridColumn { Caption = "附件", FieldName = "AttachFiles", Visible = true };
             gridView2.Columns.Add(gridColumn40);
-            gridView2.OptionsBehavior.Editable = false;
             Controls.Add(gridControl1);
             Load += (s, e) => LoadInitData();
         }
@@ -45,7 +45,7 @@ namespace SalesSystem.Sales.O
         protected virtual void LoadInitData()
         {
             DataSet ds = VarAbstr.GetDataSetbysql("SELECT TOP 500 BK_WB_NO,BK_Date,BK_BillCustName,BK_INSTOCK_CODE,BK_TOT_CTN,BK_TOT_PLT,BK_ToT_WT,BK_ToT_VOL"
-                + " FROM TB_CustBookingInfo WHERE ISNULL(BK_INSTOCK_CODE,'')<>'' ORDER BY BK_Date DESC", "TB_CustBookingInfo");
+                + ",(SELECT STRING_AGG(F_Name,';') FROM TB_AttachFileInfo WHERE F_Key=BK_WB_NO) AS AttachFiles FROM TB_CustBookingInfo WHERE ISNULL(BK_INSTOCK_CODE,'')<>'' ORDER BY BK_Date DESC", "TB_CustBookingInfo");
             gridControl1.DataSource = ds.Tables[0];
             // The subclass's hook loads the attachments of the listed waybills.
             if (_gln != null)
