@@ -339,8 +339,9 @@ namespace Services.Tests
         {
             UiHelper.Login("admin", "admin123");
             string wb = "WB" + DateTime.Now.ToString("HHmmssfff"), rt = "RT" + DateTime.Now.ToString("HHmmssfff");
-            ServiceFactory.getInstance().MainWebService.UploadFile(new byte[] { 1, 2 }, "pod.pdf", wb);
-            ServiceFactory.getInstance().MainWebService.UploadFile(new byte[] { 3 }, "receipt.pdf", rt);
+            // 入仓登记's attachments, as the web service keeps them
+            ServiceFactory.getInstance().MainWebService.UploadFileM(new byte[] { 1, 2 }, JSonMethod.Serialize(new Services.MODEL.Models.Mdl_AttachFileInfo { F_Class = "Order", F_Key = wb, F_Name = "pod.pdf" }));
+            ServiceFactory.getInstance().MainWebService.UploadFileM(new byte[] { 3 }, JSonMethod.Serialize(new Services.MODEL.Models.Mdl_AttachFileInfo { F_Class = "Order", F_Key = rt, F_Name = "receipt.pdf" }));
             Services.UI.OrderBill.Frm_TrackInfoStatus frm = new Services.UI.OrderBill.Frm_TrackInfoStatus();
             frm.Show();
             UiHelper.Field<TextBox>(frm, "txtPayer").Text = "MURATA";
