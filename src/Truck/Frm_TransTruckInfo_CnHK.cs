@@ -2,6 +2,7 @@
 // load-plan list: the dispatch orders of its purpose and query fragment, with the screens that act on one order.
 using System;
 using System.Data;
+using System.Text.RegularExpressions;
 using Services.DAL.Truck;
 using Services.MODEL.Truck;
 using Services.PUBLIC;
@@ -92,7 +93,11 @@ namespace Services.UI.Truck
 
         private void btn_New_Click(object sender, EventArgs e)
         {
-            NewDetail(WinOperateType.New, "").ShowDialog();
+            Frm_TransTruckInfo_Dtl_CnHK dtl = NewDetail(WinOperateType.New, "");
+            // 调度组的列表（附加条件 PC_OperatTeam='…'）开的派车单属于该组
+            Match team = Regex.Match(_qryWhere, "PC_OperatTeam='([^']*)'");
+            if (team.Success) dtl.OperatTeam = team.Groups[1].Value;
+            dtl.ShowDialog();
             query();
         }
 

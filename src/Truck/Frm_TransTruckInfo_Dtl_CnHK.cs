@@ -35,8 +35,9 @@ namespace Services.UI.Truck
         private DevExpress.XtraEditors.ComboBoxEdit Combox_PC_TRUCK_TYPE;
         private DevExpress.XtraEditors.TextEdit TextBox_PC_BeginName;
         private DevExpress.XtraEditors.TextEdit TextBox_PC_EndName;
-        private DevExpress.XtraEditors.TextEdit TextBox_PC_VENNAME;
-        private DevExpress.XtraEditors.TextEdit TextBox_PC_CAR_NO;
+        private DevExpress.XtraEditors.ComboBoxEdit TextBox_PC_VENNAME;
+        private DevExpress.XtraEditors.TextEdit TextBox_PC_VENCODE;
+        private DevExpress.XtraEditors.ComboBoxEdit TextBox_PC_CAR_NO;
         private DevExpress.XtraEditors.TextEdit TextBox_PC_SJ_NAME;
         private DevExpress.XtraEditors.TextEdit TextBox_PC_AMT;
         private DevExpress.XtraEditors.ComboBoxEdit Combox_PC_AMT_CCY;
@@ -52,6 +53,8 @@ namespace Services.UI.Truck
             Text = "派车单明细-" + pcNo;
             Combox_CostType.SelectedIndex = 0;
             InitComboxList_TruckType(Combox_PC_TRUCK_TYPE);
+            InitComboxList_TransCompany(true, TextBox_PC_VENNAME, TextBox_PC_VENCODE);
+            InitComboxList_CarNo(true, TextBox_PC_CAR_NO, TextBox_PC_SJ_NAME, TextBox_PC_VENNAME, TextBox_PC_VENCODE);
             loadEntity();
             if (openType == WinOperateType.View)
             {
@@ -72,6 +75,12 @@ namespace Services.UI.Truck
             row["PC_AMT"] = quoteRow["Qmoney"];
             dataSet_Main.ExtendedProperties["InvitID"] = invitRow["ID"];
             Text += "  确认成交";
+        }
+
+        /// <summary>调度组：新派车单记下开单的调度组</summary>
+        public string OperatTeam
+        {
+            set { dataSet_Main.TB_TransTruckInfo.Rows[0]["PC_OperatTeam"] = value; }
         }
 
         private void loadEntity()
@@ -189,8 +198,9 @@ namespace Services.UI.Truck
             this.Combox_PC_TRUCK_TYPE = new DevExpress.XtraEditors.ComboBoxEdit();
             this.TextBox_PC_BeginName = new DevExpress.XtraEditors.TextEdit();
             this.TextBox_PC_EndName = new DevExpress.XtraEditors.TextEdit();
-            this.TextBox_PC_VENNAME = new DevExpress.XtraEditors.TextEdit();
-            this.TextBox_PC_CAR_NO = new DevExpress.XtraEditors.TextEdit();
+            this.TextBox_PC_VENNAME = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.TextBox_PC_VENCODE = new DevExpress.XtraEditors.TextEdit();
+            this.TextBox_PC_CAR_NO = new DevExpress.XtraEditors.ComboBoxEdit();
             this.TextBox_PC_SJ_NAME = new DevExpress.XtraEditors.TextEdit();
             this.TextBox_PC_AMT = new DevExpress.XtraEditors.TextEdit();
             this.Combox_PC_AMT_CCY = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -280,7 +290,14 @@ namespace Services.UI.Truck
             this.addField(this.TextBox_PC_AMT, "运费:", "PC_AMT", 240, 88);
             this.addField(this.Combox_PC_AMT_CCY, "币种:", "PC_AMT_CCY", 470, 88);
             this.addField(this.TextBox_PC_TOTAL_AMT_RMB, "总额(RMB):", "PC_TOTAL_AMT_RMB", 10, 118);
+            this.addField(this.TextBox_PC_VENCODE, "供应商代码:", "PC_VENCODE", 240, 118);
             this.TextBox_PC_NO.Properties.ReadOnly = true;
+            this.TextBox_PC_VENCODE.Properties.ReadOnly = true;
+            // 供应商、车辆（车辆档案）选择后填写的栏位
+            this.TextBox_PC_VENNAME.Tag = "Name";
+            this.TextBox_PC_VENCODE.Tag = "Code";
+            this.TextBox_PC_CAR_NO.Tag = "CarNumber";
+            this.TextBox_PC_SJ_NAME.Tag = "Driver_Name";
             this.TextBox_PC_TOTAL_AMT_RMB.Properties.ReadOnly = true;
             this.Combox_PC_AMT_CCY.Properties.Items.AddRange(new object[] { "RMB", "HKD", "USD" });
             // 

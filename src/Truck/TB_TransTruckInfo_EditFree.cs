@@ -16,6 +16,7 @@ namespace Services.UI.Truck
             // Shows the amount through free.ToString(), so a null free throws before the dialog
             // opens; the numeric currency mask on this editor governs how the text appears.
             TextBox_PC_AMT.Text = free.ToString();
+            groupControl_EditFree.Visible = true;
         }
 
         private void btn_EditFree_OK_Click(object sender, EventArgs e)
@@ -23,9 +24,9 @@ namespace Services.UI.Truck
             // Sends the editor text as the amount, with the batch number first, in the order
             // EditFree receives them.
             object[] paraValues = new object[] { this.PC_NO, this.TextBox_PC_AMT.Text };
-            WebService.WebServiceCommonMethodRtnObject(typeof(DAL_TB_TransTruckInfo), "EditFree", paraValues);
-            // Closes even when the call returns something, since its result is not read.
-            this.Close();
+            object obj = WebService.WebServiceCommonMethodRtnObject(typeof(DAL_TB_TransTruckInfo), "EditFree", paraValues);
+            if (Services.PUBLIC.ReturnValuesClass.Deserialize(obj).ShowMessage())
+                this.Close();
         }
 
         private void btn_EditFree_Cancel_Click(object sender, EventArgs e)

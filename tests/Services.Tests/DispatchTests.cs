@@ -230,16 +230,43 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Dispatch_VendorAndArchiveCarPicked_SaveWhatPayablesRead()
+        {
+            // An affiliated truck of the vehicle archive (the company's vehicle program fills it): SQL.
+            string car = "粤G" + Guid.NewGuid().ToString("N").Substring(0, 5).ToUpper();
+            SqlDb.Execute("INSERT INTO T_transVehicle_Info (Company_Code, Landmass_Mark, Vehicle_Manage_Type, Driver_Name, SystemState) VALUES ('V001', @p0, '挂靠车', '车主乙', 'Y')", car);
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = null;
+            WithDialog<Frm_TransTruckInfo_Dtl_CnHK>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
+            {
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CN-国内车";
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "1000";
+                // typed and picked with Enter, as the lookups' hints say
+                foreach (var typed in new[] { Tuple.Create("TextBox_PC_VENNAME", "顺达"), Tuple.Create("TextBox_PC_CAR_NO", car) })
+                {
+                    TextEdit box = UiHelper.Field<TextEdit>(dtl, typed.Item1);
+                    box.Text = typed.Item2;
+                    UiHelper.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                }
+                UiHelper.Call(dtl, "btn_Save_Click", null, null);
+                pcNo = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_NO").Text;
+            });
+            Assert.Equal("V001", Scalar("SELECT PC_VENCODE FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(car, Scalar("SELECT CarFirst FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal("国内挂靠车", Scalar("SELECT Vehicle_Manage_Type FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal("车主乙", Scalar("SELECT Veh_Owner_Name FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
         public void DispatchList_KeepsToItsPurposeAndGroup()
         {
             Frm_TransTruckInfo_CnHK hk = Show(new Frm_TransTruckInfo_CnHK());
             string hkNo = NewOrder(hk, "CH-中港车", "800", "", null);
             Frm_TransTruckInfo_CnHK group1 = Show(new Frm_TransTruckInfo_CnHK(Frm_TransTruckInfo_CnHK.Purpose.Cn, "AND PC_OperatTeam='一组'"));
             string cnNo = NewOrder(group1, "CN-国内车", "900", "", null);
-            Assert.Empty(ListRows(group1).Select("PC_NO='" + cnNo + "'"));
-            SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_OperatTeam='一组' WHERE PC_NO=@p0", cnNo);
-            UiHelper.Call(group1, "btn_Query_Click", null, null);
 
+            Assert.Equal("一组", Scalar("SELECT PC_OperatTeam FROM TB_TransTruckInfo WHERE PC_NO=@p0", cnNo));
             Assert.Single(ListRows(group1).Select("PC_NO='" + cnNo + "'"));
             Assert.Empty(ListRows(group1).Select("PC_NO='" + hkNo + "'"));
             Assert.Single(ListRows(hk).Select("PC_NO='" + hkNo + "'"));
@@ -400,13 +427,17 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void EditFree_ChangesTheFreight()
+        public void EditFree_ShowsTheFreight_KeepsTheWindowWhenRefused_ChangesIt()
         {
             Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
             string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
             Focus(list, pcNo);
             WithDialog<TB_TransTruckInfo_EditFree>(() => UiHelper.Call(list, "btn_EditFree_Click", null, null), ef =>
             {
+                Assert.True(UiHelper.Field<Control>(ef, "groupControl_EditFree").Visible);
+                UiHelper.Field<TextEdit>(ef, "TextBox_PC_AMT").Text = "abc";
+                UiHelper.Call(ef, "btn_EditFree_OK_Click", null, null);     // 运费不是数字。
+                Assert.True(ef.Visible);
                 UiHelper.Field<TextEdit>(ef, "TextBox_PC_AMT").Text = "1500";
                 UiHelper.Call(ef, "btn_EditFree_OK_Click", null, null);
             });

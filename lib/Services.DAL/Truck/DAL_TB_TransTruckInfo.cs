@@ -86,6 +86,13 @@ ON CONFLICT (Seq_Prefix, Seq_Date) DO UPDATE SET Seq_No = T_CommonSeq.Seq_No + 1
                 m["PC_STATUS"] = string.IsNullOrEmpty(m["PC_CAR_NO"].ToString()) ? "0" : "1";
             CommonClass.Upsert("TB_TransTruckInfo", m, "PC_NO");
             SetTotals(pcNo);
+            // 所派车辆在车辆档案中的资料：第一车牌、车主（档案的司机）；管理类型为车辆类型的地区（国内、中港…）加档案的
+            // 挂靠车或自营车（中港车即自营车），档案以外的车为外请车
+            SqlDb.Execute(@"UPDATE TB_TransTruckInfo t SET CarFirst=NULLIF(t.PC_CAR_NO,''), Veh_Owner_Name=v.Driver_Name,
+    Vehicle_Manage_Type=CASE WHEN isnull(t.PC_CAR_NO,'')='' THEN NULL ELSE replace(substring(isnull(t.PC_TRUCK_TYPE,'') from 4),'车','')
+        || CASE WHEN v.Vehicle_Manage_Type='挂靠车' THEN '挂靠车' WHEN v.Vehicle_Manage_Type IN ('自营车','中港车') THEN '自营车' ELSE '外请车' END END
+FROM TB_TransTruckInfo p LEFT JOIN LATERAL (SELECT * FROM T_transVehicle_Info i WHERE i.Landmass_Mark=p.PC_CAR_NO ORDER BY i.RowID LIMIT 1) v ON true
+WHERE t.PC_NO=@p0 AND p.PC_NO=t.PC_NO", pcNo);
             SqlDb.Execute("DELETE FROM TB_TransTruckDet WHERE PC_NO=@p0", pcNo);
             foreach (DataRow r in ds.TB_CustPlan_TruckDetail.Rows)
             {
