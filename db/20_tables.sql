@@ -428,6 +428,7 @@ CREATE TABLE TB_InvitTruckInfo (
     PC_TOT_WT numeric(18,4) DEFAULT 0,
     PC_TOT_VOL numeric(18,4) DEFAULT 0,
     PC_TOT_PLT numeric(18,4) DEFAULT 0,
+    PC_RMK citext,
     Recorder citext,
     RecordDate timestamp DEFAULT getdate(),
     Modifier citext,

@@ -517,6 +517,7 @@ namespace Services.UI.Truck
             // 
             // textBox1
             // 
+            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.binding_M, "PC_RMK", true));
             this.textBox1.Location = new System.Drawing.Point(96, 182);
             this.textBox1.Multiline = true;
             this.textBox1.Name = "textBox1";

@@ -342,6 +342,24 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Invite_SavesTheRemarkAndTheShownCurrency()
+        {
+            Frm_TransTruckInfo_CnHK list = Show(new Frm_TransTruckInfo_CnHK());
+            string pcNo = NewOrder(list, "CH-中港车", "800", "", null);
+            Focus(list, pcNo);
+            WithDialog<Frm_TransTruckInfo_Invite>(() => UiHelper.Call(list, "btn_Invite_Click", null, null), inv =>
+            {
+                Assert.Equal("HKD", UiHelper.Field<ComboBoxEdit>(inv, "Combox_PC_AMT_CCY").Text);
+                FillInquiry(inv);
+                UiHelper.Field<TextBox>(inv, "textBox1").Text = "尾板车";
+                UiHelper.Call(inv, "btn_Save_ItemClick", null, null);
+            });
+            Assert.Equal("HKD", Scalar("SELECT PC_AMT_CCY FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal("尾板车", Scalar("SELECT PC_RMK FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
         public void Invite_VoidRestoreAndDelete()
         {
             Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");

@@ -45,7 +45,7 @@ namespace Services.MODEL
             + "TC_Trans_STOCK";
         internal const string TB_InvitTruckInfo = "ID:i PC_NO PC_STATUS PC_InvType PC_TRUCK_TYPE PC_HIGH_TYPE PC_PLAN_CarType PC_BeginName PC_TransName PC_EndName "
             + "PC_IN_STOCK PC_OUT_STOCK PC_Plan_StartDateTime:d PC_Plan_ArriveDateTime:d PC_Infor_EndDateTime:d PC_RefMinAMT:m "
-            + "PC_RefMaxAMT:m PC_AMT_CCY PC_TOT_WT:m PC_TOT_VOL:m PC_TOT_PLT:m Recorder RecordDate:d Modifier ModifyDate:d";
+            + "PC_RefMaxAMT:m PC_AMT_CCY PC_TOT_WT:m PC_TOT_VOL:m PC_TOT_PLT:m PC_RMK Recorder RecordDate:d Modifier ModifyDate:d";
         internal const string TB_InvitTruck_Quote = "Selected:b ID:i PC_NO QcompanyCode Qcompany Qmoney:m Qstatus Recorder RecordDate:d Modifier ModifyDate:d";
         internal const string TB_LabelList = "Selected:b BK_WB_NO BK_PCS:m BK_PLT:m BK_CTN:m BK_WT:m BK_Vol:m BK_Vol_WT:m BK_CARGO_ID BK_PLT_NO BK_PLT_TYPE BK_ITM_NO "
             + "BK_INNER_CTN:m BK_LH:m BK_WH:m BK_HH:m BK_Label_Status";

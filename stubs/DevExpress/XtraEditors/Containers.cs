@@ -28,7 +28,7 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// Mono's BindingSource.EndEdit does not take the values of the bound controls as .NET's does; so that the screens'
         /// EndEdit finds what was typed or set, every binding of the form writes its value as soon as it changes
-        /// (text that does not parse leaves the value as it was); a value set while loading into an empty field is written too.
+        /// (text that does not parse leaves the value as it was); a value the screen set while loading is written too.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -51,11 +51,14 @@ namespace DevExpress.XtraEditors
                     c.TextChanged += write;
                     if (c is ComboBox) ((ComboBox)c).SelectedIndexChanged += write;
                 }
-                // a value the screen set while loading, before the binding wrote on change
+                // a value the screen set while loading, before the binding wrote on change: into an empty field, or an
+                // editor's value other than the field's (the binding shows the field's value itself as EditValue)
                 BindingManagerBase bm = b.BindingManagerBase;
                 System.Data.DataRowView cur = bm == null || bm.Count == 0 || bm.Position < 0 ? null : bm.Current as System.Data.DataRowView;
                 object shown = TypeDescriptor.GetProperties(c)[b.PropertyName]?.GetValue(c);
-                if (cur != null && !string.IsNullOrEmpty(Convert.ToString(shown)) && string.IsNullOrEmpty(Convert.ToString(cur[b.BindingMemberInfo.BindingField])))
+                object field = cur == null ? null : cur[b.BindingMemberInfo.BindingField];
+                if (cur != null && !string.IsNullOrEmpty(Convert.ToString(shown))
+                    && (string.IsNullOrEmpty(Convert.ToString(field)) || b.PropertyName == "EditValue" && !shown.Equals(field)))
                     b.WriteValue();
             }
             foreach (Control child in c.Controls) WriteOnChange(child);
