@@ -329,6 +329,7 @@ namespace Services.Tests
                 Assert.Equal(30m, Convert.ToDecimal(Value("SELECT ServiceAmt FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc)));
                 var shown = UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts")[0];
                 Assert.Equal("Y", shown.AuditState);
+                Assert.Equal(CommonData.UserIdName, UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").GetRowCellValue(0, "Auditor"));   // 审核人
 
                 shown.Selected = true;
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_UnAudit_ItemClick", null, null));
@@ -452,6 +453,24 @@ namespace Services.Tests
                 Assert.Equal(800m, ARRows(frm).Rows[0]["Add_F01_RMB_6.0000"]);
                 Assert.Equal(2m, ARRows(frm).Rows[0]["Add_F02_RMB_6.0000_Qty"]);
                 Assert.Equal("提货费_R6.0000", UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "_gv").Columns.ColumnByFieldName("Add_F02_RMB_6.0000").Caption);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void ARBase_EveryToolbarItem_HasItsHandler()
+        {
+            FrmARMenu_Base frm = new FrmARMenu_Base();
+            frm.Show();
+            try
+            {
+                var field = typeof(DevExpress.XtraBars.BarItem).GetField("ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                var links = new List<DevExpress.XtraBars.LinkPersistInfo>(UiHelper.Field<DevExpress.XtraBars.Bar>(frm, "bar2").LinksPersistInfo);
+                for (int i = 0; i < links.Count; i++)
+                {
+                    if (links[i].Item is DevExpress.XtraBars.BarSubItem) links.AddRange(((DevExpress.XtraBars.BarSubItem)links[i].Item).LinksPersistInfo);
+                    else Assert.True(field.GetValue(links[i].Item) != null, links[i].Item.Caption);
+                }
             }
             finally { frm.Close(); }
         }

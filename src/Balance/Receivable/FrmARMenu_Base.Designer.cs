@@ -18,11 +18,8 @@ namespace Services.UI.Balance.Receivable
             this.btnOPTSearch = new DevExpress.XtraBars.BarButtonItem();
             this.btnUpdate = new DevExpress.XtraBars.BarButtonItem();
             this.btnRefreight = new DevExpress.XtraBars.BarButtonItem();
-            this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
             this.btn_SaveGV = new DevExpress.XtraBars.BarButtonItem();
             this.btnExit = new DevExpress.XtraBars.BarButtonItem();
-            this.btn_Excel_Merge = new DevExpress.XtraBars.BarButtonItem();
-            this.btn_Excel_UnMerge = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -185,11 +182,8 @@ namespace Services.UI.Balance.Receivable
             this.btnOPTSearch,
             this.btnUpdate,
             this.btnRefreight,
-            this.barSubItem1,
             this.btn_SaveGV,
-            this.btnExit,
-            this.btn_Excel_Merge,
-            this.btn_Excel_UnMerge});
+            this.btnExit});
             this.barManager1.MaxItemId = 14;
             // 
             // bar2
@@ -208,7 +202,6 @@ namespace Services.UI.Balance.Receivable
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnOPTSearch, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnUpdate, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnRefreight, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
-            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barSubItem1, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btn_SaveGV, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.btnExit, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
             this.bar2.Text = "Tools";
@@ -285,16 +278,6 @@ namespace Services.UI.Balance.Receivable
             this.btnRefreight.Name = "btnRefreight";
             this.btnRefreight.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRefreight_ItemClick);
             // 
-            // barSubItem1
-            // 
-            this.barSubItem1.Caption = "导出";
-            this.barSubItem1.Id = 9;
-            this.barSubItem1.ImageIndex = 6;
-            this.barSubItem1.Name = "barSubItem1";
-            this.barSubItem1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.btn_Excel_Merge),
-            new DevExpress.XtraBars.LinkPersistInfo(this.btn_Excel_UnMerge)});
-            // 
             // btn_SaveGV
             // 
             this.btn_SaveGV.Caption = "保存网格设置";
@@ -310,18 +293,6 @@ namespace Services.UI.Balance.Receivable
             this.btnExit.ImageIndex = 0;
             this.btnExit.Name = "btnExit";
             this.btnExit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnExit_ItemClick);
-            // 
-            // btn_Excel_Merge
-            // 
-            this.btn_Excel_Merge.Caption = "导出(合并单元格)";
-            this.btn_Excel_Merge.Id = 12;
-            this.btn_Excel_Merge.Name = "btn_Excel_Merge";
-            // 
-            // btn_Excel_UnMerge
-            // 
-            this.btn_Excel_UnMerge.Caption = "导出";
-            this.btn_Excel_UnMerge.Id = 13;
-            this.btn_Excel_UnMerge.Name = "btn_Excel_UnMerge";
             // 
             // g1
             // 
