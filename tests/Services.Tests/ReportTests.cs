@@ -302,6 +302,23 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void CustPlanVehicleInf_TruckPlannedFiveDaysAhead_ShowsInTheLaterBand()
+        {
+            string pc = NewOrder("粤" + _id + "R", "900", "深圳", "上海");
+            // planned start (car-booking screens): SQL, as above
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_PLAN_CarType='5T', PC_Plan_StartDateTime=getdate() + interval '5 day' WHERE PC_NO=@p0", pc);
+            V_RptCustPlanVehicleInf frm = Show(new V_RptCustPlanVehicleInf());
+            try
+            {
+                Assert.True(PlanCity(frm, "华南地区", "深圳").bgsumTo >= 1);
+                var later = UiHelper.Field<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(frm, "gridBand__o");
+                Assert.True(later.Visible);
+                Assert.Equal(DateTime.Today.AddDays(3).ToString("MM-dd") + "以后", later.Caption);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
         public void GoodsSummary_NewWaybill_IsSummedOnItsPickupDay_AndTreeChoicesAreRestored()
         {
             FrmTB_CustBookingInfo list = WaybillTests.OpenList();

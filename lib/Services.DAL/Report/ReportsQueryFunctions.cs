@@ -81,8 +81,8 @@ FROM (SELECT 'bg' AS Kind, PC_Plan_StartDateTime AS Dt, PC_BeginName AS City, is
     JOIN TB_BaseAddressInfo a ON p.City IN (a.Addr_Name, a.Addr_CodeName)
 WHERE p.Dt >= getdate()::date " + where + " ORDER BY a.BussinArea, a.Sort_Num").Tables[0];
             List<Mdl_CustPlanVehicleSum> list = new List<Mdl_CustPlanVehicleSum>();
-            string[] dateTile = new string[4];
-            for (int i = 0; i < 4; i++) dateTile[i] = DateTime.Today.AddDays(i).ToString("MM-dd");
+            string[] dateTile = new string[5];
+            for (int i = 0; i < 5; i++) dateTile[i] = DateTime.Today.AddDays(i).ToString("MM-dd");
             foreach (DataRow r in dt.Rows)
             {
                 Mdl_CustPlanVehicleSum area = list.Find(a => a.bussinArea == r["BussinArea"].ToString());
