@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Services.PUBLIC;
 
@@ -103,11 +104,11 @@ namespace Services.UI.CommonFunction
             List<string> fields = new List<string>();
             foreach (DataColumn dc in table.Columns)
                 if (IsExported(dc.ColumnName, es)) fields.Add(dc.ColumnName);
-            return Save(es, ws => WriteSheet(ws, es, fields, f => f, table.Rows.Count, (r, f) => table.Rows[r][f], null));
+            return Save(es, ws => WriteSheet(ws, es, fields, c => fields[c], table.Rows.Count, (r, f) => table.Rows[r][f], null));
         }
 
         /// <summary>
-        /// 网格导出 Excel，按网格的合并规则合并单元格
+        /// 网格导出 Excel，按给出的合并规则（网格的 CellMerge）合并单元格
         /// </summary>
         public static bool SaveExcelWithMerge(GridView gv, ExportExcelSteup es)
         {
@@ -116,18 +117,17 @@ namespace Services.UI.CommonFunction
         }
 
         /// <summary>
-        /// 把网格的可见列和行写入工作表
+        /// 把网格显示的列（按显示顺序，带区标题在上，网格显示列标题时写列标题）和行写入工作表
         /// </summary>
         public static void MakeSheetByGridView(GridView gv, Aspose.Cells.Worksheet ws, ExportExcelSteup es)
         {
             List<GridColumn> cols = new List<GridColumn>();
-            foreach (GridColumn gc in gv.Columns)
-                if (gc.Visible && IsExported(gc.FieldName, es)) cols.Add(gc);
-            cols.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
+            foreach (GridColumn gc in gv.VisibleColumns)
+                if (IsExported(gc.FieldName, es)) cols.Add(gc);
             List<string> fields = cols.ConvertAll(c => c.FieldName);
             Func<int, string, object> value = es.GetRowCellValue ?? ((r, f) => gv.GetRowCellValue(r, f));
-            // 未给合并规则时，同列相邻的相同值合并
-            Func<int, int, int, bool> merge = (r1, r2, c) => value(r1, fields[c]) != null && Equals(value(r1, fields[c]), value(r2, fields[c]));
+            // 未给合并规则时不合并
+            Func<int, int, int, bool> merge = null;
             if (es.gridView_CellMerge != null)
                 merge = (r1, r2, c) =>
                 {
@@ -135,7 +135,36 @@ namespace Services.UI.CommonFunction
                     es.gridView_CellMerge(gv, e);
                     return e.Handled ? e.Merge : Equals(e.CellValue1, e.CellValue2);
                 };
-            WriteSheet(ws, es, fields, f => cols[fields.IndexOf(f)].Caption, gv.RowCount, value, merge);
+            int top = WriteBands(ws, es, cols);
+            WriteSheet(ws, es, fields, gv.OptionsView.ShowColumnHeaders ? c => cols[c].Caption : (Func<int, string>)null, gv.RowCount, value, merge, top);
+        }
+
+        /// <summary>
+        /// 带区标题：每层一行，带区横跨其下的列，没有下级带区的带区向下占到最后一层；返回层数
+        /// </summary>
+        private static int WriteBands(Aspose.Cells.Worksheet ws, ExportExcelSteup es, List<GridColumn> cols)
+        {
+            List<List<GridBand>> paths = cols.ConvertAll(c =>
+            {
+                List<GridBand> path = new List<GridBand>();
+                for (GridBand b = c is BandedGridColumn ? ((BandedGridColumn)c).OwnerBand : null; b != null; b = b.ParentBand) path.Insert(0, b);
+                return path;
+            });
+            Aspose.Cells.Style title = new Aspose.Cells.Style { ForegroundColor = es.TitleBackgroundColor, Pattern = Aspose.Cells.BackgroundType.Solid };
+            title.Font.IsBold = true;
+            int depth = 0;
+            foreach (List<GridBand> path in paths) depth = Math.Max(depth, path.Count);
+            for (int c = 0; c < cols.Count; c++)
+                for (int l = 0; l < paths[c].Count; l++)
+                {
+                    if (c > 0 && paths[c - 1].Count > l && paths[c - 1][l] == paths[c][l]) continue;
+                    int span = 1, height = l == paths[c].Count - 1 ? depth - l : 1;
+                    while (c + span < cols.Count && paths[c + span].Count > l && paths[c + span][l] == paths[c][l]) span++;
+                    ws.Cells[l, c].PutValue(paths[c][l].Caption);
+                    ws.Cells[l, c].SetStyle(title);
+                    if (span > 1 || height > 1) ws.Cells.Merge(l, c, height, span, true);
+                }
+            return depth;
         }
 
         private static bool IsExported(string field, ExportExcelSteup es)
@@ -144,28 +173,35 @@ namespace Services.UI.CommonFunction
             return es.ExportFields == null || es.ExportFields.Contains(field);
         }
 
-        private static void WriteSheet(Aspose.Cells.Worksheet ws, ExportExcelSteup es, List<string> fields, Func<string, string> caption,
-            int rows, Func<int, string, object> value, Func<int, int, int, bool> merge)
+        /// <summary>
+        /// 自第 top 行起写列标题（caption 为 null 时不写）和数据行
+        /// </summary>
+        private static void WriteSheet(Aspose.Cells.Worksheet ws, ExportExcelSteup es, List<string> fields, Func<int, string> caption,
+            int rows, Func<int, string, object> value, Func<int, int, int, bool> merge, int top = 0)
         {
             Aspose.Cells.Style title = new Aspose.Cells.Style { ForegroundColor = es.TitleBackgroundColor, Pattern = Aspose.Cells.BackgroundType.Solid };
             title.Font.IsBold = true;
+            int head = caption == null ? top : top + 1;
             for (int c = 0; c < fields.Count; c++)
             {
-                string text = es.ColumnCaption != null && es.ColumnCaption.ContainsKey(fields[c]) ? es.ColumnCaption[fields[c]] : caption(fields[c]);
-                ws.Cells[0, c].PutValue(text);
-                ws.Cells[0, c].SetStyle(title);
+                string text = caption == null ? "" : es.ColumnCaption != null && es.ColumnCaption.ContainsKey(fields[c]) ? es.ColumnCaption[fields[c]] : caption(c);
+                if (caption != null)
+                {
+                    ws.Cells[top, c].PutValue(text);
+                    ws.Cells[top, c].SetStyle(title);
+                }
                 for (int r = 0; r < rows; r++)
                 {
                     object v = value(r, fields[c]);
                     if (v == DBNull.Value || (!es.IsExportZero && v != null && !(v is string) && IsZero(v))) v = null;
-                    ws.Cells[r + 1, c].PutValue(v);
+                    ws.Cells[r + head, c].PutValue(v);
                 }
                 if (merge != null)
                 {
                     for (int first = 0, r = 1; r <= rows; r++)
                     {
                         if (r < rows && merge(r - 1, r, c)) continue;
-                        if (r - first > 1) ws.Cells.Merge(first + 1, c, r - first, 1, true);
+                        if (r - first > 1) ws.Cells.Merge(first + head, c, r - first, 1, true);
                         first = r;
                     }
                 }

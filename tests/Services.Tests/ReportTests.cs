@@ -88,6 +88,11 @@ namespace Services.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        private static NPOI.SS.UserModel.ISheet Sheet(string xls)
+        {
+            using (FileStream fs = File.OpenRead(xls)) return new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+        }
+
         private string TempXls(string name)
         {
             string path = Path.Combine(Path.GetTempPath(), "reporttests", _id + name + ".xls");
@@ -153,7 +158,9 @@ namespace Services.Tests
                 Assert.Equal(2, UiHelper.Field<DevExpress.XtraCharts.ChartControl>(frm, "chartControl1").Series.Count);
                 string xls = TempXls("sea");
                 WithFileDialog(xls, () => UiHelper.Call(frm, "btn_Export_ItemClick", null, null));
-                Assert.True(File.Exists(xls));
+                NPOI.SS.UserModel.IRow bands = Sheet(xls).GetRow(0); // the view shows bands only: the month over its figures
+                Assert.Equal("业务类型", bands.GetCell(0).StringCellValue);
+                Assert.Contains(DateTime.Today.ToString("yyyy-MM"), bands.Cells.Select(c => c.StringCellValue));
             }
             finally { frm.Close(); }
         }
@@ -226,7 +233,11 @@ namespace Services.Tests
 
                 string xls = TempXls("output");
                 WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));
-                Assert.True(File.Exists(xls));
+                // the shown columns in their order under their bands: 车辆资料 (5), this month (the only one with trips), 车次产值合计, 用油汇总
+                NPOI.SS.UserModel.ISheet sheet = Sheet(xls);
+                Assert.Equal(new[] { "车辆资料", DateTime.Today.Month + "月", "车次产值合计", "用油汇总" }, new[] { 0, 5, 8, 11 }.Select(c => sheet.GetRow(0).GetCell(c).StringCellValue));
+                Assert.Equal(new[] { "车牌号码", "车次", "产值", "排名" }, new[] { 0, 5, 6, 7 }.Select(c => sheet.GetRow(1).GetCell(c).StringCellValue));
+                Assert.Equal(14, sheet.GetRow(1).LastCellNum);
             }
             finally { frm.Close(); }
         }
@@ -296,7 +307,11 @@ namespace Services.Tests
                 Assert.True(PlanCity(frm, "华东地区", "上海").arrSumT2 >= 1);
                 string xls = TempXls("plan");
                 WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));
-                Assert.True(File.Exists(xls));
+                // the bands as headers (the view shows no column captions), and no data cells merged
+                NPOI.SS.UserModel.ISheet sheet = Sheet(xls);
+                Assert.Equal(new[] { "区域", DateTime.Today.ToString("MM-dd") }, new[] { sheet.GetRow(0).GetCell(0).StringCellValue, sheet.GetRow(0).GetCell(1).StringCellValue });
+                Assert.Equal(new[] { "发车", "吨车" }, new[] { sheet.GetRow(1).GetCell(1).StringCellValue, sheet.GetRow(2).GetCell(1).StringCellValue });
+                Assert.All(Enumerable.Range(0, sheet.NumMergedRegions), i => Assert.True(sheet.GetMergedRegion(i).LastRow < 3));
             }
             finally { frm.Close(); }
         }
@@ -348,7 +363,7 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void GoodsInStockFeeDorsalix_DTermWaybill_ChargesDaysPastTheFreeOnes_AndExportsMerged()
+        public void GoodsInStockFeeDorsalix_DTermWaybill_ChargesDaysPastTheFreeOnes_AndExportsUnmerged()
         {
             FrmTB_CustBookingInfo list = WaybillTests.OpenList();
             string wb;
@@ -373,8 +388,7 @@ namespace Services.Tests
                 string xls = TempXls("dorsalix");
                 WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));
                 Assert.True(File.Exists(xls));
-                using (FileStream fs = File.OpenRead(xls))
-                    Assert.True(new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0).NumMergedRegions > 0); // the waybill's cells of its two lines
+                Assert.Equal(0, Sheet(xls).NumMergedRegions); // the grid merges no cells
             }
             finally { frm.Close(); }
         }

@@ -272,6 +272,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         internal GridBand band;
         public int RowIndex { get; set; }
+        public GridBand OwnerBand => band;
     }
 
     public class BandedGridColumnCollection : GridColumnCollection
@@ -327,6 +328,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandColumnCollection Columns { get; }
         public GridBandCollection Children { get; }
         public BandedGridView View => view ?? parent?.View;
+        public GridBand ParentBand => parent;
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
 

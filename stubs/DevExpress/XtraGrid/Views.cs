@@ -262,6 +262,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Grid_HandleCreated(object sender, EventArgs e) { SyncColumns(); }
 
+        /// <summary>Visible columns in the order shown (those of hidden bands left out).</summary>
+        public List<GridColumn> VisibleColumns => GetVisibleColumns();
+
         /// <summary>Visible columns in the order shown.</summary>
         protected internal virtual List<GridColumn> GetVisibleColumns()
         {
@@ -1000,28 +1003,27 @@ namespace DevExpress.XtraGrid.Views.Base
             return hi;
         }
 
-        /// <summary>Writes the visible columns and rows, as shown, to an Excel workbook (.xls or .xlsx by extension).</summary>
+        /// <summary>Writes the visible columns (under their bands) and rows, as shown, to an Excel workbook (.xls or .xlsx by extension).</summary>
         public void ExportToXls(string filePath)
         {
-            string[] headers;
-            object[][] rows = ExportRows(out headers);
-            XlsWriter.Write(filePath, headers, rows);
+            List<GridColumn> cols;
+            object[][] rows = ExportRows(out cols);
+            XlsWriter.Write(filePath, cols, OptionsView.ShowColumnHeaders, rows);
         }
 
         /// <summary>The same as an .xls workbook written to the stream.</summary>
         public void ExportToXls(System.IO.Stream stream, DevExpress.XtraPrinting.XlsExportOptions options)
         {
-            string[] headers;
-            object[][] rows = ExportRows(out headers);
-            XlsWriter.Write(stream, false, headers, rows);
+            List<GridColumn> cols;
+            object[][] rows = ExportRows(out cols);
+            XlsWriter.Write(stream, false, cols, OptionsView.ShowColumnHeaders, rows);
         }
 
-        private object[][] ExportRows(out string[] headers)
+        private object[][] ExportRows(out List<GridColumn> cols)
         {
             CloseEditor();
-            List<GridColumn> cols = GetVisibleColumns();
+            cols = GetVisibleColumns();
             int n = DataRowCount;
-            headers = cols.Select(c => c.Caption).ToArray();
             object[][] rows = new object[n][];
             for (int r = 0; r < n; r++)
             {

@@ -1,31 +1,53 @@
 // Excel export of the grid views (GridView.ExportToXls), written with NPOI.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 
 namespace DevExpress.XtraGrid
 {
     static class XlsWriter
     {
-        /// <summary>One header row, then the rows; numbers stay numbers, everything else is text.</summary>
-        internal static void Write(string path, string[] headers, object[][] rows)
+        /// <summary>The header rows, then the rows; numbers stay numbers, everything else is text.</summary>
+        internal static void Write(string path, List<GridColumn> cols, bool captions, object[][] rows)
         {
             using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write))
-                Write(fs, path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase), headers, rows);
+                Write(fs, path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase), cols, captions, rows);
         }
 
-        /// <summary>The same, written to a stream (.xlsx when xlsx, else .xls); the stream stays open.</summary>
-        internal static void Write(Stream stream, bool xlsx, string[] headers, object[][] rows)
+        /// <summary>
+        /// The same, written to a stream (.xlsx when xlsx, else .xls); the stream stays open. The headers are the bands, one row
+        /// per level (a band spans its columns; one without child bands reaches down to the last level), then the column
+        /// captions when the view shows them.
+        /// </summary>
+        internal static void Write(Stream stream, bool xlsx, List<GridColumn> cols, bool captions, object[][] rows)
         {
             IWorkbook wb = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
             ISheet sheet = wb.CreateSheet("Sheet1");
-            IRow head = sheet.CreateRow(0);
-            for (int c = 0; c < headers.Length; c++) head.CreateCell(c).SetCellValue(headers[c]);
+            List<List<GridBand>> paths = cols.Select(BandPath).ToList();
+            int depth = paths.Count == 0 ? 0 : paths.Max(p => p.Count), top = depth + (captions ? 1 : 0);
+            for (int r = 0; r < top; r++) sheet.CreateRow(r);
+            for (int c = 0; c < cols.Count; c++)
+            {
+                for (int l = 0; l < paths[c].Count; l++)
+                {
+                    if (c > 0 && paths[c - 1].Count > l && paths[c - 1][l] == paths[c][l]) continue;
+                    int span = 1, height = l == paths[c].Count - 1 ? depth - l : 1;
+                    while (c + span < cols.Count && paths[c + span].Count > l && paths[c + span][l] == paths[c][l]) span++;
+                    sheet.GetRow(l).CreateCell(c).SetCellValue(paths[c][l].Caption);
+                    if (span > 1 || height > 1) sheet.AddMergedRegion(new CellRangeAddress(l, l + height - 1, c, c + span - 1));
+                }
+                if (captions) sheet.GetRow(depth).CreateCell(c).SetCellValue(cols[c].Caption);
+            }
             for (int r = 0; r < rows.Length; r++)
             {
-                IRow row = sheet.CreateRow(r + 1);
+                IRow row = sheet.CreateRow(r + top);
                 for (int c = 0; c < rows[r].Length; c++)
                 {
                     object v = rows[r][c];
@@ -35,6 +57,14 @@ namespace DevExpress.XtraGrid
                 }
             }
             wb.Write(stream, true);
+        }
+
+        /// <summary>The bands over a column, outermost first (none for a column of a plain view).</summary>
+        static List<GridBand> BandPath(GridColumn col)
+        {
+            List<GridBand> path = new List<GridBand>();
+            for (GridBand b = (col as BandedGridColumn)?.OwnerBand; b != null; b = b.ParentBand) path.Insert(0, b);
+            return path;
         }
     }
 }
