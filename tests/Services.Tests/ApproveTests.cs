@@ -263,6 +263,23 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void NetworkTest_DispatchListCheck_QueriesTheDispatchOrders()
+        {
+            UiHelper.Login("admin", "admin123");
+            Frm_TestWebService frm = new Frm_TestWebService();
+            frm.Show();
+            foreach (string check in new[] { "check_DelayOneSecond", "check_Wbs", "check_Tcs", "check_V_TB_AR_Info_Base", "check_V_TB_AR_Info_SQL" })
+                UiHelper.Field<CheckEdit>(frm, check).Checked = false;
+            UiHelper.Field<CheckEdit>(frm, "check_PC").Checked = true;
+            UiHelper.Field<SpinEdit>(frm, "spinEdit1").Value = 1;
+            TextBox log = UiHelper.Field<TextBox>(frm, "textBox1");
+            UiHelper.Call(frm, "btn_Begin_Click", null, null);
+            Assert.True(UiHelper.WaitFor(() => log.Text.Contains("结束"), 15000), log.Text);
+            Assert.Contains("线程1[查询派车表]结束", log.Text);
+            frm.Close();
+        }
+
+        [Fact]
         public void MyMessages_PanelShowsPendingApprovalsAndClosingStopsPolling()
         {
             UiHelper.Login("admin", "admin123");

@@ -46,6 +46,12 @@ namespace Services.DAL.Truck
             return new CommonClass().GetListByPage("TB_TransTruckInfo", where, page, rows, "PC_NO DESC", "*");
         }
 
+        /// <summary>派车单列表（分页，含询价状态 VisitedState）：网络测试的查询派车表</summary>
+        public DataSet GetVisitedListByPager(string strWhere, int pageNum, int rowCounts, string selectColumns)
+        {
+            return new CommonClass().GetListByPage("TB_TransTruckInfo", strWhere, pageNum, rowCounts, "PC_NO DESC", selectColumns);
+        }
+
         /// <summary>派车单</summary>
         public DataSet GetModelByKey(string PC_NO)
         {
