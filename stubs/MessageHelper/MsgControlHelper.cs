@@ -1,5 +1,5 @@
 // Stand-in for the maker's MessageHelper.MsgControlHelper: polls the message-centre URL for the user every
-// DoMsgInterval ms and shows the messages it returns in the host panel.
+// DoMsgInterval ms and shows the messages it last returned (none when the answer is empty) in the host panel.
 using System;
 using System.Net;
 using System.Text;
@@ -64,9 +64,9 @@ namespace MessageHelper
                     if (Log != null) Log("MsgControlHelper: " + ex.Message);
                 }
                 _busy = false;
-                if (string.IsNullOrEmpty(text) || text == _last || _txt.IsDisposed || !_txt.IsHandleCreated) return;
+                if (text == null || text == _last || _txt.IsDisposed || !_txt.IsHandleCreated) return;
                 _last = text;
-                _txt.BeginInvoke((Action)(() => _txt.AppendText("[" + DateTime.Now.ToString("HH:mm:ss") + "]" + Environment.NewLine + text + Environment.NewLine)));
+                _txt.BeginInvoke((Action)(() => _txt.Text = "[" + DateTime.Now.ToString("HH:mm:ss") + "]" + Environment.NewLine + text + Environment.NewLine));
             });
         }
     }

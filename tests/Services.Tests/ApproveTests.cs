@@ -280,7 +280,7 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void MyMessages_PanelShowsPendingApprovalsAndClosingStopsPolling()
+        public void MyMessages_PanelShowsPendingApprovalsUntilApprovedAndClosingStopsPolling()
         {
             UiHelper.Login("admin", "admin123");
             string code = NewRequest(SeedDispatchNote(), null);
@@ -293,6 +293,9 @@ namespace Services.Tests
             UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem196").PerformClick();
             var panel = UiHelper.Field<DevExpress.XtraBars.Docking.DockPanel>(main, "dockPanel_Main");
             Assert.True(UiHelper.WaitFor(() => AllControls(panel).OfType<TextBox>().Any(t => t.Text.Contains(code)), 15000));
+            // once user01 has approved step 1 nothing waits for him: the next answer is empty and the panel no longer lists it
+            ApproveThroughList(code, "批准");
+            Assert.True(UiHelper.WaitFor(() => !AllControls(panel).OfType<TextBox>().Any(t => t.Text.Contains(code)), 15000));
             UiHelper.Call(main, "dockPanel_Main_ClosedPanel", panel, null);
             Assert.Null(FrmMain._msgControlHelper);
             main.Close();
