@@ -507,10 +507,21 @@ namespace Services.Tests
                 Find(list, wbNo);
                 string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wbimg-" + Guid.NewGuid().ToString("N"));
                 System.IO.Directory.CreateDirectory(dir);
-                // what 批量导出 does once the folder is chosen in its folder dialog
-                var d = new db { path = dir + "/", noBalance = true };
-                UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(list, "dataSet_Main").TB_CustBookingInfo.DtForEach(d.adu);
-                Assert.Equal(1, d.tms);
+                // 批量导出派送单, the folder chosen in Mono's folder dialog and OK pressed
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    var tree = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Cast<Control>()).OfType<TreeView>().FirstOrDefault(t => t.Visible && t.GetType().Name == "FolderBrowserTreeView");
+                    if (tree == null) return;
+                    timer.Stop();
+                    var dlg = UiHelper.Field<FolderBrowserDialog>(tree, "parentDialog");
+                    dlg.SelectedPath = dir;
+                    UiHelper.Field<Button>(dlg, "okButton").PerformClick();
+                };
+                timer.Start();
+                var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItem5").PerformClick());
+                timer.Dispose();
+                Assert.Equal(new[] { "共1个图片,已全部保存在目录：" + dir + "\\" }, boxes);
                 Assert.True(new System.IO.FileInfo(System.IO.Path.Combine(dir, wbNo + ".jpeg")).Length > 0);
             }
             finally { list.Close(); }

@@ -294,7 +294,8 @@ namespace DevExpress.XtraReports.UI
                     g.Clear(Color.White);
                     for (int i = 0; i < pages.Count; i++) using (var p = RenderPage(i)) g.DrawImageUnscaled(p, 0, i * size.Height);
                 }
-                all.Save(path, format);
+                // Written through a managed FileStream, which MONO_IOMAP maps (the native image writer would take a Windows path literally).
+                using (var fs = System.IO.File.Create(path)) all.Save(fs, format);
             }
         }
 
