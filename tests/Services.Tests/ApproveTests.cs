@@ -263,7 +263,24 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void MyMessages_PanelShowsPendingApprovalsAndClosingStopsPolling()
+        public void NetworkTest_DispatchListCheck_QueriesTheDispatchOrders()
+        {
+            UiHelper.Login("admin", "admin123");
+            Frm_TestWebService frm = new Frm_TestWebService();
+            frm.Show();
+            foreach (string check in new[] { "check_DelayOneSecond", "check_Wbs", "check_Tcs", "check_V_TB_AR_Info_Base", "check_V_TB_AR_Info_SQL" })
+                UiHelper.Field<CheckEdit>(frm, check).Checked = false;
+            UiHelper.Field<CheckEdit>(frm, "check_PC").Checked = true;
+            UiHelper.Field<SpinEdit>(frm, "spinEdit1").Value = 1;
+            TextBox log = UiHelper.Field<TextBox>(frm, "textBox1");
+            UiHelper.Call(frm, "btn_Begin_Click", null, null);
+            Assert.True(UiHelper.WaitFor(() => log.Text.Contains("结束"), 15000), log.Text);
+            Assert.Contains("线程1[查询派车表]结束", log.Text);
+            frm.Close();
+        }
+
+        [Fact]
+        public void MyMessages_PanelShowsPendingApprovalsUntilApprovedAndClosingStopsPolling()
         {
             UiHelper.Login("admin", "admin123");
             string code = NewRequest(SeedDispatchNote(), null);
@@ -276,6 +293,9 @@ namespace Services.Tests
             UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem196").PerformClick();
             var panel = UiHelper.Field<DevExpress.XtraBars.Docking.DockPanel>(main, "dockPanel_Main");
             Assert.True(UiHelper.WaitFor(() => AllControls(panel).OfType<TextBox>().Any(t => t.Text.Contains(code)), 15000));
+            // once user01 has approved step 1 nothing waits for him: the next answer is empty and the panel no longer lists it
+            ApproveThroughList(code, "批准");
+            Assert.True(UiHelper.WaitFor(() => !AllControls(panel).OfType<TextBox>().Any(t => t.Text.Contains(code)), 15000));
             UiHelper.Call(main, "dockPanel_Main_ClosedPanel", panel, null);
             Assert.Null(FrmMain._msgControlHelper);
             main.Close();
