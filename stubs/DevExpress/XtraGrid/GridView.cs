@@ -399,7 +399,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
 
         /// <summary>The bands over a column, outermost first.</summary>
-        static List<GridBand> BandsOf(GridColumn c)
+        internal static List<GridBand> BandsOf(GridColumn c)
         {
             List<GridBand> chain = new List<GridBand>();
             for (GridBand b = (c as BandedGridColumn)?.band; b != null; b = b.parent) chain.Insert(0, b);

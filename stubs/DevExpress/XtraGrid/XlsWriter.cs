@@ -30,7 +30,7 @@ namespace DevExpress.XtraGrid
         {
             IWorkbook wb = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
             ISheet sheet = wb.CreateSheet("Sheet1");
-            List<List<GridBand>> paths = cols.Select(BandPath).ToList();
+            List<List<GridBand>> paths = cols.Select(BandedGridView.BandsOf).ToList();
             int depth = paths.Count == 0 ? 0 : paths.Max(p => p.Count), top = depth + (captions ? 1 : 0);
             for (int r = 0; r < top; r++) sheet.CreateRow(r);
             for (int c = 0; c < cols.Count; c++)
@@ -57,14 +57,6 @@ namespace DevExpress.XtraGrid
                 }
             }
             wb.Write(stream, true);
-        }
-
-        /// <summary>The bands over a column, outermost first (none for a column of a plain view).</summary>
-        static List<GridBand> BandPath(GridColumn col)
-        {
-            List<GridBand> path = new List<GridBand>();
-            for (GridBand b = (col as BandedGridColumn)?.OwnerBand; b != null; b = b.ParentBand) path.Insert(0, b);
-            return path;
         }
     }
 }
