@@ -1,13 +1,14 @@
 -- Waybills: the base data their screens pick from (customers, contacts, addresses, units, vehicle types, rates),
 -- the sales quotes behind V_SalesPriceLine, web orders, stock and the goods track view.
 
--- 客户
+-- 客户（Cust_BalanceType 客户类别：结算客户可在委托客户中选；Cust_PayType 付款方式，报价视图交给运单的付款类型）
 CREATE TABLE T_custExisting (
     Cust_Code citext PRIMARY KEY,
     Cust_Name citext NOT NULL DEFAULT '',
     Cust_Name_Eng citext NOT NULL DEFAULT '',
     Cust_Address citext NOT NULL DEFAULT '',
-    Cust_BalanceType citext NOT NULL DEFAULT '月结',
+    Cust_BalanceType citext NOT NULL DEFAULT '结算客户',
+    Cust_PayType citext NOT NULL DEFAULT '月结',
     IsDelete citext NOT NULL DEFAULT 'N',
     System_State citext NOT NULL DEFAULT 'Y',
     RepeatIsAuditing citext NOT NULL DEFAULT 'Y'
@@ -90,7 +91,7 @@ CREATE TABLE TB_SalesPriceLine (
 );
 
 CREATE VIEW V_SalesPriceLine AS
-SELECT m.RP_NO, m.RP_Cust_Code, c.Cust_Name AS RP_Cust_Name, c.Cust_Name_Eng, c.Cust_BalanceType,
+SELECT m.RP_NO, m.RP_Cust_Code, c.Cust_Name AS RP_Cust_Name, c.Cust_Name_Eng, c.Cust_PayType AS Cust_BalanceType,
     l.RP_Rec_Unit, l.RP_Rec_Code, l.RP_Rec_Name, l.RT_Code, l.RT_NAME, m.RP_Time, m.RP_OptSel, m.RP_BusinessType,
     m.RP_SalesName, m.RP_PickAll, m.RP_DeliAll, l.RP_HasHighFee, m.VolumeWeightRate
 FROM TB_SalesPriceMain m
