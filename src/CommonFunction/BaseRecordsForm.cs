@@ -36,6 +36,19 @@ namespace Services.UI.CommonFunction
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// 关闭按钮只隐藏窗口：BaseRecordsHandler 再次点击控件时还要显示它（随所在窗口释放）
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+            base.OnFormClosing(e);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -140,7 +153,10 @@ namespace Services.UI.CommonFunction
             // 
             // treeList1
             // 
+            this.treeList1.DataSource = this.bindingSource_data;
             this.treeList1.Dock = DockStyle.Fill;
+            this.treeList1.KeyFieldName = "Code";
+            this.treeList1.ParentFieldName = "AdminCode";
             this.treeList1.Name = "treeList1";
             // 
             // BaseRecordsForm

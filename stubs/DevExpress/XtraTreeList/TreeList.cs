@@ -1,7 +1,8 @@
-// Stand-in for DevExpress XtraTreeList: a TreeList on the WinForms TreeView showing one node per row of its DataSource (the row's values side by side);
-// selecting a node moves the source's current row.
+// Stand-in for DevExpress XtraTreeList: a TreeList on the WinForms TreeView showing one node per row of its DataSource (the row's values side by side),
+// under the node whose KeyFieldName value is the row's ParentFieldName value (else at the root); selecting a node moves the source's current row.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,6 +17,9 @@ namespace DevExpress.XtraTreeList
         bool filling;
 
         public TreeList() { HideSelection = false; FullRowSelect = true; }
+
+        public string KeyFieldName { get; set; }
+        public string ParentFieldName { get; set; }
 
         public object DataSource
         {
@@ -41,12 +45,26 @@ namespace DevExpress.XtraTreeList
                 Nodes.Clear();
                 var list = ListBindingHelper.GetList(dataSource) as IList;
                 if (list == null) return;
-                var props = ListBindingHelper.GetListItemProperties(dataSource).Cast<PropertyDescriptor>().ToList();
+                var pdc = ListBindingHelper.GetListItemProperties(dataSource);
+                var props = pdc.Cast<PropertyDescriptor>().ToList();
+                PropertyDescriptor key = KeyFieldName == null ? null : pdc.Find(KeyFieldName, true), parent = ParentFieldName == null ? null : pdc.Find(ParentFieldName, true);
+                var byKey = new Dictionary<string, TreeListNode>();
+                var nodes = new List<TreeListNode>();
                 for (int i = 0; i < list.Count; i++)
                 {
                     var row = list[i];
-                    Nodes.Add(new TreeListNode { Index = i, Text = string.Join("  ", props.Select(p => Convert.ToString(p.GetValue(row)))) });
+                    var node = new TreeListNode { Index = i, Text = string.Join("  ", props.Select(p => Convert.ToString(p.GetValue(row)))) };
+                    nodes.Add(node);
+                    string k = key == null ? null : Convert.ToString(key.GetValue(row));
+                    if (k != null && !byKey.ContainsKey(k)) byKey.Add(k, node);
                 }
+                foreach (var node in nodes)
+                {
+                    TreeListNode up;
+                    if (key != null && parent != null && byKey.TryGetValue(Convert.ToString(parent.GetValue(list[node.Index])), out up) && up != node) up.Nodes.Add(node);
+                    else Nodes.Add(node);
+                }
+                ExpandAll();
             }
             finally { EndUpdate(); filling = false; }
         }
