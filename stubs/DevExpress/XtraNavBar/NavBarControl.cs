@@ -39,7 +39,8 @@ namespace DevExpress.XtraNavBar
     {
         bool expanded, visible = true;
         string caption = "";
-        internal readonly Button Header = new Button { FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Height = 24, TabStop = false };
+        // a Label, not a Button: the screens switch every Button of a form on and off, never a group's header
+        internal readonly Label Header = new Label { BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleLeft, Height = 24, Cursor = Cursors.Hand };
 
         public NavBarGroup() { Header.Click += (s, e) => Expanded = !Expanded; }
 
