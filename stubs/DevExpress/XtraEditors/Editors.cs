@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
         static readonly ToolTip toolTips = new ToolTip();
         readonly RepositoryItem properties;
         object editValue;
-        bool settingText;
+        bool settingText, textChangedLater, textChangedPending;
         string toolTip;
 
         [ThreadStatic] static RepositoryItem pendingItem;
@@ -95,8 +95,16 @@ namespace DevExpress.XtraEditors
             }
             editValue = ch.NewValue;
             IsModified = true;
-            if (updateText) RefreshText();
+            // the text follows at once, but TextChanged is raised after EditValueChanged, so that its handlers find the value written
+            textChangedLater = true;
+            try { if (updateText) RefreshText(); }
+            finally { textChangedLater = false; }
             OnEditValueChanged();
+            if (textChangedPending)
+            {
+                textChangedPending = false;
+                base.OnTextChanged(EventArgs.Empty);
+            }
         }
 
         static bool SameValue(object a, object b)
@@ -142,7 +150,8 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e)
         {
             if (!settingText) SetEditValue(ParseEditText(base.Text), false);
-            base.OnTextChanged(e);
+            if (textChangedLater) textChangedPending = true;
+            else base.OnTextChanged(e);
         }
 
         protected override void OnClick(EventArgs e)
@@ -358,6 +367,7 @@ namespace DevExpress.XtraEditors
             Control content = CreatePopupControl();
             if (content == null || !IsHandleCreated) return;
             if (content.Parent != null && !(content.Parent is ToolStripDropDown)) content.Parent.Controls.Remove(content);
+            content.Location = Point.Empty;     // the host keeps a control where it stood: a panel from the form would sit at its designer place
             content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty };
@@ -464,11 +474,12 @@ namespace DevExpress.XtraEditors
             return base.FormatEditValue(value);
         }
 
+        /// <summary>A date typed in full; no text is no date; a date typed halfway keeps the value until it parses.</summary>
         protected override object ParseEditText(string text)
         {
             DateTime d;
             if (DateTime.TryParseExact(text, Properties.DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out d) || DateTime.TryParse(text, out d)) return d;
-            return null;
+            return text.Trim().Length == 0 ? null : EditValue;
         }
 
         protected override void OnLeave(EventArgs e)
@@ -544,6 +555,7 @@ namespace DevExpress.XtraEditors
         {
             if (OwnerEdit != null && OwnerEdit.IsPopupOpen) return;
             if (Parent != null && !(Parent is ToolStripDropDown)) Parent.Controls.Remove(this);
+            Location = Point.Empty;
             base.Visible = true;
             ToolStripDropDown dd = new ToolStripDropDown { Padding = Padding.Empty };
             dd.Items.Add(new ToolStripControlHost(this) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = Size });
