@@ -43,36 +43,60 @@ namespace DevExpress.XtraEditors
                 if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation) continue;
                 b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
                 b.Parse += SafeParse;
-                // a property without its own Changed event (a ComboBox's SelectedItem) writes when the text or selection changes
-                if (TypeDescriptor.GetEvents(c)[b.PropertyName + "Changed"] == null)
+                Binding bound = b;
+                EventHandler write = (s, e) => Write(bound);
+                EventDescriptor changed = TypeDescriptor.GetEvents(c)[b.PropertyName + "Changed"];
+                // a property without its own Changed event (a ComboBox's SelectedItem), and a ComboBox's Text (Mono raises no
+                // TextChanged when a list-only box takes an item), write when the text or selection changes
+                if (changed == null || c is ComboBox)
                 {
-                    Binding bound = b;
-                    EventHandler write = (s, e) => { if (bound.IsBinding) bound.WriteValue(); };
                     c.TextChanged += write;
                     if (c is ComboBox) ((ComboBox)c).SelectedIndexChanged += write;
                 }
+                // a hidden control is never created, so its binding stays idle: its changes are written here
+                else if (!c.Created) changed.AddEventHandler(c, write);
                 // a value the screen set while loading, before the binding wrote on change
-                BindingManagerBase bm = b.BindingManagerBase;
-                System.Data.DataRowView cur = bm == null || bm.Count == 0 || bm.Position < 0 ? null : bm.Current as System.Data.DataRowView;
+                object row;
+                PropertyDescriptor field = Field(b, out row);
                 object shown = TypeDescriptor.GetProperties(c)[b.PropertyName]?.GetValue(c);
-                if (cur != null && !string.IsNullOrEmpty(Convert.ToString(shown)) && string.IsNullOrEmpty(Convert.ToString(cur[b.BindingMemberInfo.BindingField])))
-                    b.WriteValue();
+                if (field != null && !string.IsNullOrEmpty(Convert.ToString(shown)) && string.IsNullOrEmpty(Convert.ToString(field.GetValue(row))))
+                    Write(b);
             }
             foreach (Control child in c.Controls) WriteOnChange(child);
         }
 
+        /// <summary>The bound field of the binding's current item (a DataRowView or an object); null when there is none.</summary>
+        static PropertyDescriptor Field(Binding b, out object row)
+        {
+            BindingManagerBase bm = b.BindingManagerBase;
+            row = bm == null || bm.Count == 0 || bm.Position < 0 ? null : bm.Current;
+            return row == null ? null : bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+        }
+
+        /// <summary>Writes the control's value through its binding, or straight into the current item when the control was never created.</summary>
+        static void Write(Binding b)
+        {
+            if (b.IsBinding) { b.WriteValue(); return; }
+            object row;
+            PropertyDescriptor field = Field(b, out row);
+            if (field == null || ((Control)b.BindableComponent).Created) return;
+            ConvertEventArgs e = new ConvertEventArgs(TypeDescriptor.GetProperties(b.BindableComponent)[b.PropertyName].GetValue(b.BindableComponent), field.PropertyType);
+            typeof(Binding).GetMethod("OnParse", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(b, new object[] { e });   // the binding's own Parse handlers
+            field.SetValue(row, e.Value);
+        }
+
         static void SafeParse(object sender, ConvertEventArgs e)
         {
-            if (e.DesiredType == null || e.Value == null || e.Value == DBNull.Value || e.DesiredType.IsInstanceOfType(e.Value)) return;
+            object row;
+            PropertyDescriptor field = Field((Binding)sender, out row);
+            // empty is DBNull in a row, null in an object's property (a DateTime? cannot take DBNull)
+            object empty = row == null || row is System.Data.DataRowView ? (object)DBNull.Value : null;
+            if (e.Value == null || e.Value == DBNull.Value) { e.Value = empty; return; }
+            if (e.DesiredType == null || e.DesiredType.IsInstanceOfType(e.Value)) return;
             Type t = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
             string s = Convert.ToString(e.Value);
-            try { e.Value = s.Trim() == "" ? (object)DBNull.Value : TypeDescriptor.GetConverter(t).ConvertFromString(s); }
-            catch (Exception)
-            {
-                BindingManagerBase bm = ((Binding)sender).BindingManagerBase;
-                System.Data.DataRowView cur = bm == null || bm.Count == 0 || bm.Position < 0 ? null : bm.Current as System.Data.DataRowView;
-                e.Value = cur == null ? DBNull.Value : cur[((Binding)sender).BindingMemberInfo.BindingField];
-            }
+            try { e.Value = s.Trim() == "" ? empty : TypeDescriptor.GetConverter(t).ConvertFromString(s); }
+            catch (Exception) { e.Value = field == null ? empty : field.GetValue(row); }
         }
     }
 
