@@ -90,7 +90,7 @@ namespace Services.Tests
         private static string NewRequest(string pcNo, string attachment)
         {
             Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
-            UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType").Text = "临时运费审批";
+            UiHelper.PickInList(UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType"), "临时运费审批");
             WithDialog<Frm_TransTruckInfo_ForFind>(find =>
             {
                 GridView view = UiHelper.Field<GridView>(find, "gridView1");

@@ -440,6 +440,12 @@ namespace Services.Tests
             string invoice = "INV" + Guid.NewGuid().ToString("N").Substring(0, 6);
             WithDialog<Frm_transVehicleRepair_Dtl>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
             {
+                // 第一车牌's arrow opens the vehicle list whole, at the top left of its pop-up
+                PopupContainerEdit car = UiHelper.Field<PopupContainerEdit>(dtl, "txtLandmass_Mark");
+                car.PerformClick(car.Properties.Buttons[0]);
+                PopupContainerControl popup = UiHelper.Field<PopupContainerControl>(dtl, "popupContainerControl1");
+                Assert.Equal(System.Drawing.Point.Empty, popup.Location);
+                Assert.True(popup.Parent.ClientRectangle.Contains(popup.Bounds));
                 UiHelper.Field<TextEdit>(dtl, "carnumber").Text = "粤B";
                 UiHelper.Call(dtl, "btnCarNumSelect_Click", null, null);
                 System.Windows.Forms.BindingSource cars = UiHelper.Field<System.Windows.Forms.BindingSource>(dtl, "bdCarNumber");

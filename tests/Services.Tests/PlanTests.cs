@@ -298,11 +298,20 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             string pc = Booking(Tc_Type.PC, "TS", wb1, wb2);
             var b = new Frm_CustPlan_Dtl_BatchD(Tc_Type.PC, pc);
             b.Show();
-            UiHelper.Field<DateEdit>(b, "Date_TC_Date").EditValue = DateTime.Today.AddDays(1);
-            UiHelper.Field<DateEdit>(b, "Date_TC_Plan_StartDateTime").DateTime = DateTime.Today.AddDays(1);
+            // the dates typed over, key by key (a date typed halfway is no date yet); the other fields keep what the screen shows
+            foreach (string name in new[] { "Date_TC_Date", "Date_TC_Plan_StartDateTime" })
+            {
+                DateEdit date = UiHelper.Field<DateEdit>(b, name);
+                date.SelectAll();
+                UiHelper.TypeKeys(date, DateTime.Today.AddDays(1).ToString(name == "Date_TC_Date" ? "yyyy-MM-dd" : "yyyy-MM-dd 09:00"));
+            }
             var texts = Boxes(() => UiHelper.Call(b, "btn_save_ItemClick", null, null));
+            Assert.Empty(UiHelper.Errors);
             Assert.Contains(texts, t => t.Contains("批量派送成功"));
             Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckDetail d JOIN TB_CustPlan_TruckInfo m ON m.TC_NO=d.TC_NO WHERE m.TC_OPT_TYPE='DS' AND d.TC_WB_NO IN (@p0, @p1)", wb1, wb2));
+            DataRow plan = SqlDb.Query("SELECT m.* FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0", null, wb1).Tables[0].Rows[0];
+            Assert.Equal(new object[] { DateTime.Today.AddDays(1), "SZ01-深圳一号仓", "SZX-深圳公司" }, new[] { plan["TC_Date"], plan["TC_OUT_STOCK"], plan["TC_OPT_CODE"] });
+            Assert.Equal(DateTime.Today.AddDays(1).AddHours(9), plan["TC_Plan_StartDateTime"]);
             Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckLabel WHERE BK_WB_NO=@p0", wb1));
 
             var again = new Frm_CustPlan_Dtl_BatchD(Tc_Type.PC, pc);

@@ -121,6 +121,22 @@ namespace Services.Tests
             }
         }
 
+        /// <summary>Types the text into a control key by key (WM_CHAR through its window procedure), as the keyboard would.</summary>
+        public static void TypeKeys(Control c, string text)
+        {
+            MethodInfo wndProc = c.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Message).MakeByRefType() }, null);
+            foreach (char ch in text) wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x0102, (IntPtr)ch, IntPtr.Zero) });
+        }
+
+        /// <summary>Opens the drop-down list of a ComboBoxEdit (as its arrow does) and picks the item with Enter.</summary>
+        public static void PickInList(DevExpress.XtraEditors.ComboBoxEdit box, object item)
+        {
+            box.PerformClick(box.Properties.Buttons[0]);
+            ListBox list = (ListBox)((ToolStripControlHost)Field<ToolStripDropDown>(box, "dropDown").Items[0]).Control;
+            list.SelectedIndex = list.Items.IndexOf(item);
+            Call(list, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
         /// <summary>Runs the action and answers the file dialog it opens (found by its title) with path, as a user typing the name and pressing Open.</summary>
         public static void AnswerFileDialog(string title, string path, Action action)
         {

@@ -28,16 +28,36 @@ namespace Services.Tests
             UiHelper.WaitFor(() => false, 300);
         }
 
+        /// <summary>Clicks a lookup field (or its arrow) and types the search into its 基础资料 window, then Enter; returns the window.</summary>
+        internal static Services.UI.CommonFunction.BaseRecordsForm OpenLookup(Form f, string field, string search)
+        {
+            // a box one types into opens its lookup with its arrow, the others with a click
+            Control c = UiHelper.Field<Control>(f, field);
+            if (c is PopupBaseEdit) ((PopupBaseEdit)c).PerformClick(((PopupBaseEdit)c).Properties.Buttons[0]);
+            else UiHelper.Call(c, "OnClick", EventArgs.Empty);
+            var w = Application.OpenForms.OfType<Services.UI.CommonFunction.BaseRecordsForm>().Last(x => x.Visible);
+            UiHelper.TypeKeys(w.textEdit1, search);
+            UiHelper.Call(w.textEdit1, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            return w;
+        }
+
+        /// <summary>Picks the first row that a lookup field's search finds, with a double-click.</summary>
+        internal static void Lookup(Form f, string field, string search)
+        {
+            UiHelper.Call(OpenLookup(f, field, search).gridControl3, "OnDoubleClick", EventArgs.Empty);
+        }
+
         /// <summary>Fills a new land waybill as a user would: customer, quote of route 1 from the picker, parties, dates, one goods line.</summary>
         internal static void FillNewWaybill(Form f, params object[] moreGoods)
         {
             WaitLoaded(f);
-            UiHelper.Type(f, "Com_BillCustName", "华南电子有限公司", "txt_BillCustCode", "C0001");
+            Lookup(f, "Com_BillCustName", "C0001");
             UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(f, "comboBoxEdit3_QueryPopUp", null, null),
                 q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
             DateTime day = DateTime.Today.AddDays(1);
-            UiHelper.Type(f, "Com_ShipperName", "华南电子有限公司", "txt_ShipperCode", "C0001", "Com_ConsigneeName", "香港贸易有限公司", "txt_ConSigneeCode", "C0002",
-                "Com_AcctCompyCode", "DS-德萨物流", "date_BK_PickDateTime", day.AddHours(9), "date_BK_DeliDateTime", day.AddHours(17), "Com_Stock", "SZ01-深圳一号仓",
+            Lookup(f, "Com_ShipperName", "C0001");
+            Lookup(f, "Com_ConsigneeName", "C0002");
+            UiHelper.Type(f, "Com_AcctCompyCode", "DS-德萨物流", "date_BK_PickDateTime", day.AddHours(9), "date_BK_DeliDateTime", day.AddHours(17), "Com_Stock", "SZ01-深圳一号仓",
                 "txt_BK_ITM_QTY", "100", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_PLT", "1", "txt_BK_ITM_CTN", "10", "txt_BK_ITM_WT", "50", "txt_BK_ITM_PCS", "1", "txt_BK_ITM_VOL", "0.5");
             UiHelper.Type(f, moreGoods);
             UiHelper.Call(f, "CmdSubAdd_Click", null, null);
@@ -88,6 +108,8 @@ namespace Services.Tests
                 DataRow row = Find(list, wbNo);
                 Assert.NotNull(row);
                 Assert.Equal("RP0001", row["BK_RP_NO"]);
+                Assert.Equal(new object[] { "C0001", "C0001", "C0002", "月结", "B05-中港", "S" },
+                    new[] { row["BK_BillCustCode"], row["BK_ShipperCode"], row["BK_ConsigneeCode"], row["BK_PriceType"], row["BK_BusinessType"], row["BK_BROKER_SEL"] });
                 Assert.Equal(wbNo, row["BK_CHG_WB_NO"]);
                 Assert.Equal("N", row["BK_STATUS"]);
                 UiHelper.Call(list, "gridView1_FocusedRowChanged", null, null);
@@ -260,8 +282,12 @@ namespace Services.Tests
                     {
                         WaitLoaded(d);
                         UiHelper.Type(d, "Com_BillCustName", "华南电子有限公司", "txt_BillCustCode", "C0001", "Com_ShipperName", "华南电子有限公司", "txt_ShipperCode", "C0001",
-                            "Com_ConsigneeName", "香港贸易有限公司", "txt_ConSigneeCode", "C0002", "Com_SCity", "SZX-深圳", "Com_ECity", "HKG-香港", "Com_Stock", "SZ01-深圳一号仓",
+                            "Com_ConsigneeName", "香港贸易有限公司", "txt_ConSigneeCode", "C0002", "Com_SCity", "SZX-深圳", "Com_Stock", "SZ01-深圳一号仓",
                             "txt_BK_ITM_PCS", "2", "txt_BK_ITM_CTN", "2", "txt_BK_ITM_QTY", "20", "Com_BK_ITM_QTY_UNIT", "个", "txt_BK_ITM_WT", "15");
+                        // 目的城市 from its tree of provinces and cities
+                        var tree = OpenLookup(d, "Com_ECity", "香港").treeList1;
+                        tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text.StartsWith("HK ")).Nodes.Cast<TreeNode>().Single(n => n.Text.StartsWith("HKG "));
+                        UiHelper.Call(tree, "OnDoubleClick", EventArgs.Empty);
                         UiHelper.Call(d, "CmdSubAdd_Click", null, null);
                         UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
                     }));
@@ -269,6 +295,7 @@ namespace Services.Tests
                 string saved = boxes.Single(b => b.StartsWith("新增运单成功"));
                 string no = saved.Substring(saved.IndexOf('：') + 1);
                 Assert.Equal("O", Scalar("SELECT BK_WB_FLAG FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", no));
+                Assert.Equal("HKG-香港", Scalar("SELECT BK_EndCity_Name FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", no));
 
                 UiHelper.Type(list, "TextBox_BK_WB_NO", no);
                 UiHelper.Call(list, "btn_Query_ItemClick", null, null);
@@ -383,7 +410,9 @@ namespace Services.Tests
                 {
                     FillNewWaybill(dp);
                     UiHelper.Field<CheckBox>(dp, "check_BK_Pick_Flag").Checked = true;
-                    UiHelper.Field<DevExpress.XtraNavBar.NavBarGroup>(dp, "navBarGroup_DP").Expanded = true;
+                    Control header = UiHelper.Field<Control>(UiHelper.Field<DevExpress.XtraNavBar.NavBarGroup>(dp, "navBarGroup_DP"), "Header");
+                    Assert.True(header.Enabled);
+                    UiHelper.Call(header, "OnClick", EventArgs.Empty);
                     UiHelper.WaitFor(() => false, 300);
                     UiHelper.Field<CheckBox>(dp, "checkBox_P").Checked = true;
                     UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_P_QueryPopUp", null, null),
@@ -425,6 +454,22 @@ namespace Services.Tests
                 SqlDb.Execute("UPDATE TB_SalesPriceMain SET RP_End_Date = date_trunc('day', getdate()) + interval '2 year' WHERE RP_NO='RP0001'");
                 list.Close();
             }
+        }
+
+        [Fact]
+        public void Lookup_ClosedWithItsCrossOpensAgainOnTheNextClick()
+        {
+            var dp = new FrmTB_CustBookingInfo_Detail_DP();
+            dp.Show();
+            try
+            {
+                WaitLoaded(dp);
+                OpenLookup(dp, "Com_BillCustName", "").Close();
+                var again = OpenLookup(dp, "Com_BillCustName", "C0001");
+                Assert.True(again.Visible);
+                Assert.Equal("C0001", again.bindingSource_data.Count == 1 ? ((DataRowView)again.bindingSource_data.Current)["Code"] : null);
+            }
+            finally { dp.Close(); }
         }
 
         [Fact]
