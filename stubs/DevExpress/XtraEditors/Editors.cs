@@ -278,7 +278,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!eb.Visible) continue;
                 EditorButton b = eb;
-                Button btn = new Button { Text = b.DisplayCaption, Image = b.Image, Enabled = b.Enabled && Enabled, Margin = Padding.Empty, Padding = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Height = h, Font = new Font(Font.FontFamily, 7f) };
+                Button btn = new EditorKey { Text = b.DisplayCaption, Image = b.Image, Enabled = b.Enabled && Enabled, Margin = Padding.Empty, Padding = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Height = h, Font = new Font(Font.FontFamily, 7f) };
                 btn.FlatAppearance.BorderSize = 0;
                 btn.Width = b.Width > 0 ? b.Width : (b.Image != null ? b.Image.Width + 6 : (b.Caption != null && b.Caption.Length > 1 ? TextRenderer.MeasureText(b.Caption, btn.Font).Width + 8 : 17));
                 if (b.Image != null && !string.IsNullOrEmpty(b.Caption)) btn.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -312,6 +312,10 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, e);
         }
     }
+
+    /// <summary>A push button of a ButtonEdit. Its type name holds no "Button": the screens switch every control so named on and
+    /// off (setControlEnable), which would leave an editor they keep enabled with a dead arrow; its editor's Enabled decides.</summary>
+    sealed class EditorKey : Button { }
 
     /// <summary>A ButtonEdit whose drop-down button (or a click when typing is off, or Alt+Down/F4) opens a pop-up.</summary>
     public class PopupBaseEdit : ButtonEdit
