@@ -441,8 +441,7 @@ namespace Services.Tests
             WithDialog<Frm_transVehicleRepair_Dtl>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
             {
                 // 第一车牌's arrow opens the vehicle list whole, at the top left of its pop-up
-                PopupContainerEdit car = UiHelper.Field<PopupContainerEdit>(dtl, "txtLandmass_Mark");
-                car.PerformClick(car.Properties.Buttons[0]);
+                UiHelper.ClickArrow(UiHelper.Field<PopupContainerEdit>(dtl, "txtLandmass_Mark"));
                 PopupContainerControl popup = UiHelper.Field<PopupContainerControl>(dtl, "popupContainerControl1");
                 Assert.Equal(System.Drawing.Point.Empty, popup.Location);
                 Assert.True(popup.Parent.ClientRectangle.Contains(popup.Bounds));

@@ -128,10 +128,16 @@ namespace Services.Tests
             foreach (char ch in text) wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x0102, (IntPtr)ch, IntPtr.Zero) });
         }
 
-        /// <summary>Opens the drop-down list of a ComboBoxEdit (as its arrow does) and picks the item with Enter.</summary>
+        /// <summary>Clicks the first button of an editor (its arrow) as the mouse would: nothing happens while it is disabled.</summary>
+        public static void ClickArrow(DevExpress.XtraEditors.ButtonEdit box)
+        {
+            ((Button)Field<Panel>(box, "buttonPanel").Controls[0]).PerformClick();
+        }
+
+        /// <summary>Opens the drop-down list of a ComboBoxEdit with its arrow and picks the item with Enter.</summary>
         public static void PickInList(DevExpress.XtraEditors.ComboBoxEdit box, object item)
         {
-            box.PerformClick(box.Properties.Buttons[0]);
+            ClickArrow(box);
             ListBox list = (ListBox)((ToolStripControlHost)Field<ToolStripDropDown>(box, "dropDown").Items[0]).Control;
             list.SelectedIndex = list.Items.IndexOf(item);
             Call(list, "OnKeyDown", new KeyEventArgs(Keys.Enter));

@@ -33,7 +33,7 @@ namespace Services.Tests
         {
             // a box one types into opens its lookup with its arrow, the others with a click
             Control c = UiHelper.Field<Control>(f, field);
-            if (c is PopupBaseEdit) ((PopupBaseEdit)c).PerformClick(((PopupBaseEdit)c).Properties.Buttons[0]);
+            if (c is PopupBaseEdit) UiHelper.ClickArrow((PopupBaseEdit)c);
             else UiHelper.Call(c, "OnClick", EventArgs.Empty);
             var w = Application.OpenForms.OfType<Services.UI.CommonFunction.BaseRecordsForm>().Last(x => x.Visible);
             UiHelper.TypeKeys(w.textEdit1, search);
