@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
         static readonly ToolTip toolTips = new ToolTip();
         readonly RepositoryItem properties;
         object editValue;
-        bool settingText;
+        bool settingText, textChangedLater, textChangedPending;
         string toolTip;
 
         [ThreadStatic] static RepositoryItem pendingItem;
@@ -95,8 +95,16 @@ namespace DevExpress.XtraEditors
             }
             editValue = ch.NewValue;
             IsModified = true;
-            if (updateText) RefreshText();
+            // the text follows at once, but TextChanged is raised after EditValueChanged, so that its handlers find the value written
+            textChangedLater = true;
+            try { if (updateText) RefreshText(); }
+            finally { textChangedLater = false; }
             OnEditValueChanged();
+            if (textChangedPending)
+            {
+                textChangedPending = false;
+                base.OnTextChanged(EventArgs.Empty);
+            }
         }
 
         static bool SameValue(object a, object b)
@@ -142,7 +150,8 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e)
         {
             if (!settingText) SetEditValue(ParseEditText(base.Text), false);
-            base.OnTextChanged(e);
+            if (textChangedLater) textChangedPending = true;
+            else base.OnTextChanged(e);
         }
 
         protected override void OnClick(EventArgs e)
@@ -269,7 +278,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!eb.Visible) continue;
                 EditorButton b = eb;
-                Button btn = new Button { Text = b.DisplayCaption, Image = b.Image, Enabled = b.Enabled && Enabled, Margin = Padding.Empty, Padding = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Height = h, Font = new Font(Font.FontFamily, 7f) };
+                Button btn = new EditorKey { Text = b.DisplayCaption, Image = b.Image, Enabled = b.Enabled && Enabled, Margin = Padding.Empty, Padding = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Height = h, Font = new Font(Font.FontFamily, 7f) };
                 btn.FlatAppearance.BorderSize = 0;
                 btn.Width = b.Width > 0 ? b.Width : (b.Image != null ? b.Image.Width + 6 : (b.Caption != null && b.Caption.Length > 1 ? TextRenderer.MeasureText(b.Caption, btn.Font).Width + 8 : 17));
                 if (b.Image != null && !string.IsNullOrEmpty(b.Caption)) btn.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -303,6 +312,10 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, e);
         }
     }
+
+    /// <summary>A push button of a ButtonEdit. Its type name holds no "Button": the screens switch every control so named on and
+    /// off (setControlEnable), which would leave an editor they keep enabled with a dead arrow; its editor's Enabled decides.</summary>
+    sealed class EditorKey : Button { }
 
     /// <summary>A ButtonEdit whose drop-down button (or a click when typing is off, or Alt+Down/F4) opens a pop-up.</summary>
     public class PopupBaseEdit : ButtonEdit
@@ -358,6 +371,7 @@ namespace DevExpress.XtraEditors
             Control content = CreatePopupControl();
             if (content == null || !IsHandleCreated) return;
             if (content.Parent != null && !(content.Parent is ToolStripDropDown)) content.Parent.Controls.Remove(content);
+            content.Location = Point.Empty;     // the host keeps a control where it stood: a panel from the form would sit at its designer place
             content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = BindingContext };
@@ -464,11 +478,12 @@ namespace DevExpress.XtraEditors
             return base.FormatEditValue(value);
         }
 
+        /// <summary>A date typed in full; no text is no date; a date typed halfway keeps the value until it parses.</summary>
         protected override object ParseEditText(string text)
         {
             DateTime d;
             if (DateTime.TryParseExact(text, Properties.DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out d) || DateTime.TryParse(text, out d)) return d;
-            return null;
+            return text.Trim().Length == 0 ? null : EditValue;
         }
 
         protected override void OnLeave(EventArgs e)
@@ -545,6 +560,7 @@ namespace DevExpress.XtraEditors
             if (OwnerEdit != null && OwnerEdit.IsPopupOpen) return;
             BindingContext bc = BindingContext;
             if (Parent != null && !(Parent is ToolStripDropDown)) Parent.Controls.Remove(this);
+            Location = Point.Empty;
             base.Visible = true;
             ToolStripDropDown dd = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = bc };
             dd.Items.Add(new ToolStripControlHost(this) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = Size });
