@@ -127,6 +127,7 @@ namespace DevExpress.XtraNavBar
                 c.SetBounds(0, y, w, h);
                 y += h;
             }
+            AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);     // scrolls when the groups are higher than the bar
         }
 
         protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); Arrange(); }
