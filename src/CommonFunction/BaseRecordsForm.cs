@@ -64,6 +64,8 @@ namespace Services.UI.CommonFunction
             this.treeList1 = new DevExpress.XtraTreeList.TreeList();
             this.dataSet_data = new DataSet();
             this.bindingSource_data = new BindingSource(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.panel_top.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -170,6 +172,8 @@ namespace Services.UI.CommonFunction
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "基础资料";
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.panel_top.ResumeLayout(false);
             this.ResumeLayout(false);
         }
