@@ -347,6 +347,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     int focused = FocusedRowHandle;
                     grid.Columns.Clear();
                     grid.Columns.AddRange(order.Select(c => c.GridCol).ToArray());
+                    for (int i = 0; i < order.Count; i++) order[i].GridCol.DisplayIndex = i;     // (Mono keeps a re-added column's old DisplayIndex)
                     if (focused >= 0 && focused < grid.RowCount) FocusedRowHandle = focused;
                 }
                 mappedNames = names;
