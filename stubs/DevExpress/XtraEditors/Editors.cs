@@ -370,11 +370,12 @@ namespace DevExpress.XtraEditors
             if (ce.Cancel || !Properties.RaiseQueryPopUp(this)) return;
             Control content = CreatePopupControl();
             if (content == null || !IsHandleCreated) return;
+            Font font = content.Font;     // a tool strip hands its own font to what it hosts: the content keeps the form's
             if (content.Parent != null && !(content.Parent is ToolStripDropDown)) content.Parent.Controls.Remove(content);
             content.Location = Point.Empty;     // the host keeps a control where it stood: a panel from the form would sit at its designer place
             content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = BindingContext };
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = BindingContext, Font = font };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) =>
             {
@@ -559,10 +560,11 @@ namespace DevExpress.XtraEditors
         {
             if (OwnerEdit != null && OwnerEdit.IsPopupOpen) return;
             BindingContext bc = BindingContext;
+            Font font = Font;
             if (Parent != null && !(Parent is ToolStripDropDown)) Parent.Controls.Remove(this);
             Location = Point.Empty;
             base.Visible = true;
-            ToolStripDropDown dd = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = bc };
+            ToolStripDropDown dd = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = bc, Font = font };
             dd.Items.Add(new ToolStripControlHost(this) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = Size });
             dd.Show(Control.MousePosition);
         }
