@@ -39,21 +39,30 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// Mono's Button draws no text at all, Latin letters too, unless it is more than 8 px higher than a line of its font
-        /// (where Windows draws the text clipped): the screens' low buttons (20 px with a 9.75pt font) get their text drawn over them.
+        /// (where Windows draws the text clipped): the screens' low buttons (20 px with a 9.75pt font) get their text drawn over them,
+        /// those added later too (an editor makes its push buttons anew when it is switched on or off).
         /// </summary>
         static void DrawLowButtonTexts(Control c)
         {
+            c.ControlAdded -= LowButtonAdded;
+            c.ControlAdded += LowButtonAdded;
             foreach (Control child in c.Controls) DrawLowButtonTexts(child);
             Button b = c as Button;
             if (b == null) return;
-            b.Paint += (s, e) =>
-            {
-                if (b.ClientSize.Height - 8 > b.Font.Height || string.IsNullOrEmpty(b.Text)) return;
-                TextFormatFlags align = (b.TextAlign & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? TextFormatFlags.Left
-                    : (b.TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter;
-                TextRenderer.DrawText(e.Graphics, b.Text.Replace("&", ""), b.Font, Rectangle.Inflate(b.ClientRectangle, -3, 0), b.Enabled ? b.ForeColor : SystemColors.GrayText,
-                    align | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
-            };
+            b.Paint -= DrawLowButtonText;
+            b.Paint += DrawLowButtonText;
+        }
+
+        static void LowButtonAdded(object sender, ControlEventArgs e) { DrawLowButtonTexts(e.Control); }
+
+        static void DrawLowButtonText(object sender, PaintEventArgs e)
+        {
+            Button b = (Button)sender;
+            if (b.ClientSize.Height - 8 > b.Font.Height || string.IsNullOrEmpty(b.Text)) return;
+            TextFormatFlags align = (b.TextAlign & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? TextFormatFlags.Left
+                : (b.TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter;
+            TextRenderer.DrawText(e.Graphics, b.Text.Replace("&", ""), b.Font, Rectangle.Inflate(b.ClientRectangle, -3, 0), b.Enabled ? b.ForeColor : SystemColors.GrayText,
+                align | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
         }
 
         static void WriteOnChange(Control c)
