@@ -238,6 +238,10 @@ namespace Services.Tests
                 Assert.Equal(new[] { "车辆资料", DateTime.Today.Month + "月", "车次产值合计", "用油汇总" }, new[] { 0, 5, 8, 11 }.Select(c => sheet.GetRow(0).GetCell(c).StringCellValue));
                 Assert.Equal(new[] { "车牌号码", "车次", "产值", "排名" }, new[] { 0, 5, 6, 7 }.Select(c => sheet.GetRow(1).GetCell(c).StringCellValue));
                 Assert.Equal(14, sheet.GetRow(1).LastCellNum);
+                // and so does the grid on the screen: the month's columns stand under its band
+                Application.DoEvents();
+                DataGridView grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_ByCust");
+                Assert.Equal(new[] { "车次", "产值", "排名", "车次" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Skip(5).Take(4).Select(c => c.HeaderText));
             }
             finally { frm.Close(); }
         }
@@ -360,6 +364,21 @@ namespace Services.Tests
             V_RptGoodsSummary_Base again = Show(new V_RptGoodsSummary_Base());
             try { Assert.Contains("SZX-深圳", UiHelper.Field<Control>(again, "popupContainerEdit_to").Text); }
             finally { again.Close(); }
+        }
+
+        [Fact]
+        public void GoodsSummary_RoutePicker_ShowsItsTreeInTheFontItWasLaidOutIn()
+        {
+            V_RptGoodsSummary_Base frm = Show(new V_RptGoodsSummary_Base());
+            try
+            {
+                TreeView from = UiHelper.Field<TreeView>(frm, "treeView1");
+                System.Drawing.Font font = from.Font;
+                UiHelper.ClickArrow(UiHelper.Field<PopupContainerEdit>(frm, "popupContainerEdit_fm"));
+                Assert.True(from.Visible);
+                Assert.Equal(font, from.Font);     // (in a tool strip's font its nodes' texts wrapped over one another)
+            }
+            finally { frm.Close(); }
         }
 
         [Fact]

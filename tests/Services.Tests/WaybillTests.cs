@@ -537,6 +537,28 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void PickupGroup_Opened_ItsBoxesShowTheCrossOfTheirClearButton()
+        {
+            var dp = new FrmTB_CustBookingInfo_Detail_DP();
+            dp.Show();
+            try
+            {
+                // opened, the group's boxes (switched off) make their push buttons anew: a low button's text is drawn on them too
+                WaitLoaded(dp);
+                UiHelper.Call(UiHelper.Field<Control>(UiHelper.Field<DevExpress.XtraNavBar.NavBarGroup>(dp, "navBarGroup_DP"), "Header"), "OnClick", EventArgs.Empty);
+                UiHelper.WaitFor(() => false, 300);
+                Button clear = (Button)UiHelper.Field<Panel>(UiHelper.Field<ComboBoxEdit>(dp, "Combox_TC_TYPE_P"), "buttonPanel").Controls[0];
+                using (var bmp = new System.Drawing.Bitmap(clear.Width, clear.Height))
+                {
+                    clear.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, clear.Width, clear.Height));
+                    System.Drawing.Color back = bmp.GetPixel(0, 0);
+                    Assert.Contains(Enumerable.Range(0, bmp.Width * bmp.Height), i => bmp.GetPixel(i % bmp.Width, i / bmp.Width) != back);
+                }
+            }
+            finally { dp.Close(); }
+        }
+
+        [Fact]
         public void BookingNumber_IsTakenOnSaveSoTheNextWaybillGetsTheNextOne()
         {
             string today = "HK" + DateTime.Today.ToString("yyyyMMdd");
