@@ -93,7 +93,17 @@ namespace Services.UI.CommonFunction
         public static bool SaveExcel(string fileName, GridView gv, bool remindOpen = false)
         {
             ExportExcelSteup es = new ExportExcelSteup { SaveFileName = fileName, ShowSaveDialog = true, RemindOpen = remindOpen };
-            return SaveExcelWithMerge(gv, es);
+            if (!gv.OptionsView.AllowCellMerge) return SaveExcelWithMerge(gv, es);
+            // 网格合并单元格显示时由网格自己导出，按网格的合并设置（CellMerge）合并；不导出选择列
+            string path = es.SaveExcelPath;
+            if (string.IsNullOrEmpty(path)) return false;
+            GridColumn sel = gv.Columns.ColumnByFieldName("Selected");
+            bool selShown = sel != null && sel.Visible;
+            if (selShown) sel.Visible = false;
+            gv.ExportToXls(path);
+            if (selShown) sel.Visible = true;
+            if (remindOpen && MsgMethod.Confirm("导出成功，是否打开文件？")) Process.Start(path);
+            return true;
         }
 
         /// <summary>

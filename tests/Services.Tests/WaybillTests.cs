@@ -637,6 +637,29 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Export_MergesTheCellsTheListMerges()
+        {
+            var list = OpenList();
+            try
+            {
+                string wb1 = NewWaybill(list), wb2 = NewWaybill(list);
+                // charged together (合并计费's screen is a stand-in): SQL, as above
+                SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_CHG_WB_NO=@p0 WHERE BK_WB_NO IN (@p0,@p1)", wb1, wb2);
+                UiHelper.Type(list, "TextBox_BK_CHG_WB_NO", wb1);
+                UiHelper.Call(list, "btn_Query_ItemClick", null, null);
+                string xls = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "wblist-" + Guid.NewGuid().ToString("N") + ".xls");
+                UiHelper.AnswerFileDialog("保存为 Excel", xls, () => UiHelper.Field<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItem2").PerformClick());
+                NPOI.SS.UserModel.ISheet sheet;
+                using (var fs = System.IO.File.OpenRead(xls)) sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+                int col = Enumerable.Range(0, sheet.GetRow(0).LastCellNum).Single(c => sheet.GetRow(0).GetCell(c).StringCellValue == "一程计费单");
+                // the charge number's cells of the two rows merged as on screen; the waybill numbers not
+                Assert.Contains(Enumerable.Range(0, sheet.NumMergedRegions).Select(sheet.GetMergedRegion), r => r.FirstColumn == col && r.FirstRow == 1 && r.LastRow == 2);
+                Assert.DoesNotContain(Enumerable.Range(0, sheet.NumMergedRegions).Select(sheet.GetMergedRegion), r => r.FirstColumn == 0);
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
         public void GoodsLinesExcelImport_AddsTheLinesOfTheCustomersList()
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "goods-" + Guid.NewGuid().ToString("N") + ".xls");

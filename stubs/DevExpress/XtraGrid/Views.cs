@@ -1186,7 +1186,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             List<GridColumn> cols;
             object[][] rows = ExportRows(out cols);
-            XlsWriter.Write(filePath, cols, OptionsView.ShowColumnHeaders, rows);
+            XlsWriter.Write(filePath, cols, OptionsView.ShowColumnHeaders, rows, (r, c) => MergedInView(r, cols[c]));
         }
 
         /// <summary>The same as an .xls workbook written to the stream.</summary>
@@ -1194,7 +1194,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             List<GridColumn> cols;
             object[][] rows = ExportRows(out cols);
-            XlsWriter.Write(stream, false, cols, OptionsView.ShowColumnHeaders, rows);
+            XlsWriter.Write(stream, false, cols, OptionsView.ShowColumnHeaders, rows, (r, c) => MergedInView(r, cols[c]));
+        }
+
+        /// <summary>Whether the row's cell is shown merged with the one above (the view's merge settings, as drawn).</summary>
+        bool MergedInView(int row, GridColumn gc)
+        {
+            return OptionsView.AllowCellMerge && gc.OptionsColumn.AllowMerge != DefaultBoolean.False && MergesWith(row - 1, row, gc);
         }
 
         private object[][] ExportRows(out List<GridColumn> cols)

@@ -15,18 +15,18 @@ namespace DevExpress.XtraGrid
     static class XlsWriter
     {
         /// <summary>The header rows, then the rows; numbers stay numbers, everything else is text.</summary>
-        internal static void Write(string path, List<GridColumn> cols, bool captions, object[][] rows)
+        internal static void Write(string path, List<GridColumn> cols, bool captions, object[][] rows, Func<int, int, bool> merged = null)
         {
             using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write))
-                Write(fs, path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase), cols, captions, rows);
+                Write(fs, path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase), cols, captions, rows, merged);
         }
 
         /// <summary>
         /// The same, written to a stream (.xlsx when xlsx, else .xls); the stream stays open. The headers are the bands, one row
         /// per level (a band spans its columns; one without child bands reaches down to the last level), then the column
-        /// captions when the view shows them.
+        /// captions when the view shows them. A cell that merged(row, column) joins to the one above is merged with it.
         /// </summary>
-        internal static void Write(Stream stream, bool xlsx, List<GridColumn> cols, bool captions, object[][] rows)
+        internal static void Write(Stream stream, bool xlsx, List<GridColumn> cols, bool captions, object[][] rows, Func<int, int, bool> merged = null)
         {
             IWorkbook wb = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
             ISheet sheet = wb.CreateSheet("Sheet1");
@@ -56,6 +56,13 @@ namespace DevExpress.XtraGrid
                     else cell.SetCellValue(Convert.ToString(v));
                 }
             }
+            for (int c = 0; merged != null && c < cols.Count; c++)
+                for (int first = 0, r = 1; r <= rows.Length; r++)
+                {
+                    if (r < rows.Length && merged(r, c)) continue;
+                    if (r - first > 1) sheet.AddMergedRegion(new CellRangeAddress(top + first, top + r - 1, c, c));
+                    first = r;
+                }
             wb.Write(stream, true);
         }
     }
