@@ -230,6 +230,9 @@ namespace Services.Tests
                 Assert.Equal("自营", r1["Vehicle_Manage_Type"]);
                 Assert.Equal("挂靠", r2["Vehicle_Manage_Type"]);
                 Assert.Equal(0.1m, r1["ooRate"]);
+                // on screen as well the month's rank stands in its band, after its 产值
+                DataGridView shown = UiHelper.Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_ByCust");
+                Assert.Equal(new[] { "车次", "产值", "排名", "车次" }, shown.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Skip(5).Take(4).Select(c => c.HeaderText));
 
                 string xls = TempXls("output");
                 WithFileDialog(xls, () => UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Export_ItemClick", null, null), DialogResult.No));

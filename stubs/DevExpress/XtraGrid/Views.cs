@@ -347,6 +347,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     int focused = FocusedRowHandle;
                     grid.Columns.Clear();
                     grid.Columns.AddRange(order.Select(c => c.GridCol).ToArray());
+                    // Mono keeps a re-added column's old DisplayIndex: shown in another place than its band's
+                    for (int i = 0; i < order.Count; i++) order[i].GridCol.DisplayIndex = i;
                     if (focused >= 0 && focused < grid.RowCount) FocusedRowHandle = focused;
                 }
                 mappedNames = names;
