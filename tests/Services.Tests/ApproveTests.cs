@@ -153,6 +153,19 @@ namespace Services.Tests
         }
     
         [Fact]
+        public void ApproveType_ListClosedWithEscapeLeavesTheBoxFocusedForTheKeys()
+        {
+            UiHelper.Login("admin", "admin123");
+            Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
+            ComboBoxEdit box = UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType");
+            UiHelper.ClickArrow(box);
+            ToolStripDropDown popup = UiHelper.Field<ToolStripDropDown>(box, "dropDown");
+            UiHelper.PressKey(popup, ((ToolStripControlHost)popup.Items[0]).Control, Keys.Escape);
+            Assert.True(box.Focused);
+            frm.Close();
+        }
+
+        [Fact]
         public void ApproveList_OperatorsApproveStepByStepUntilArchived()
         {
             UiHelper.Login("admin", "admin123");

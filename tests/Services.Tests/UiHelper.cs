@@ -134,13 +134,24 @@ namespace Services.Tests
             ((Button)Field<Panel>(box, "buttonPanel").Controls[0]).PerformClick();
         }
 
-        /// <summary>Opens the drop-down list of a ComboBoxEdit with its arrow and picks the item with Enter.</summary>
+        /// <summary>Opens the drop-down list of a ComboBoxEdit with its arrow and picks the item with Down keys and Enter.</summary>
         public static void PickInList(DevExpress.XtraEditors.ComboBoxEdit box, object item)
         {
             ClickArrow(box);
-            ListBox list = (ListBox)((ToolStripControlHost)Field<ToolStripDropDown>(box, "dropDown").Items[0]).Control;
-            list.SelectedIndex = list.Items.IndexOf(item);
-            Call(list, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            ToolStripDropDown popup = Field<ToolStripDropDown>(box, "dropDown");
+            ListBox list = (ListBox)((ToolStripControlHost)popup.Items[0]).Control;
+            for (int i = 0; i <= list.Items.Count && !Equals(list.SelectedItem, item); i++) PressKey(popup, list, Keys.Down);
+            PressKey(popup, list, Keys.Enter);
+        }
+
+        /// <summary>A key pressed while a pop-up is open, as Mono's message loop hands it on: the pop-up first, then what it
+        /// leaves to the focused control in it.</summary>
+        public static void PressKey(Control popup, Control focused, Keys key)
+        {
+            Message m = Message.Create(popup.Handle, 0x0100, (IntPtr)key, IntPtr.Zero);
+            if (popup.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed) return;
+            m.HWnd = focused.Handle;
+            focused.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Message).MakeByRefType() }, null).Invoke(focused, new object[] { m });
         }
 
         /// <summary>Runs the action and answers the file dialog it opens (found by its title) with path, as a user typing the name and pressing Open.</summary>

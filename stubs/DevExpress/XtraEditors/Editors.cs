@@ -374,10 +374,11 @@ namespace DevExpress.XtraEditors
             content.Location = Point.Empty;     // the host keeps a control where it stood: a panel from the form would sit at its designer place
             content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = BindingContext };
+            dropDown = new PopupDropDown { Padding = Padding.Empty, BindingContext = BindingContext };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) =>
             {
+                if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) Focus();     // Escape leaves the editor focused, not the list that went
                 CloseUp?.Invoke(this, EventArgs.Empty);
                 Properties.RaiseCloseUp(this);
                 Closed?.Invoke(this, EventArgs.Empty);
@@ -392,6 +393,13 @@ namespace DevExpress.XtraEditors
         {
             if (dropDown != null && dropDown.Visible) dropDown.Close();
         }
+    }
+
+    /// <summary>The pop-up's window. Mono hands it every key while it is open and it keeps them for its own items: keys other
+    /// than Escape go on to its content when that has the focus (arrows and Enter in a ComboBoxEdit's list).</summary>
+    sealed class PopupDropDown : ToolStripDropDown
+    {
+        protected override bool ProcessDialogKey(Keys keyData) { return keyData != Keys.Escape && ContainsFocus ? false : base.ProcessDialogKey(keyData); }
     }
 
     /// <summary>Text box with a drop-down list of Properties.Items.</summary>
