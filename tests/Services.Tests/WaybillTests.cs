@@ -252,6 +252,29 @@ namespace Services.Tests
             finally { list.Close(); }
         }
 
+        [Fact]
+        public void StockLookup_OnTheLandWaybillScreenTakesThePickedLineIntoTheGoods()
+        {
+            var list = OpenList();
+            try
+            {
+                string wbNo = NewWaybill(list);
+                SqlDb.Execute("INSERT INTO TB_StockMBA (BK_STOCK_CODE, BK_WB_NO, BK_LINENO, BK_CUST_CODE) VALUES ('SZ01', @p0, 1, 'C0001')", wbNo);
+                DataTable goods = null;
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail_DP>(() => UiHelper.Call(list, "btn_New_ItemClick", null, null), dp =>
+                {
+                    WaitLoaded(dp);
+                    Lookup(dp, "Com_BillCustName", "C0001");
+                    UiHelper.Type(dp, "Com_Stock", "SZ01-深圳一号仓");
+                    PickStock(dp);
+                    goods = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(dp, "dataSetTB_Main").TB_CustBookingDetail.Copy();
+                });
+                Assert.Empty(UiHelper.Errors);
+                Assert.Equal(new object[] { wbNo, 100m }, new[] { goods.Rows.Cast<DataRow>().Single()["BK_OLD_NO"], goods.Rows[0]["BK_ITM_QTY"] });
+            }
+            finally { list.Close(); }
+        }
+
         /// <summary>查货物: 查询, a click on the first line's tick box, 确定.</summary>
         static void PickStock(Form d)
         {
