@@ -270,7 +270,9 @@ namespace Services.Tests
                     goods = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(dp, "dataSetTB_Main").TB_CustBookingDetail.Copy();
                 });
                 Assert.Empty(UiHelper.Errors);
-                Assert.Equal(new object[] { wbNo, 100m }, new[] { goods.Rows.Cast<DataRow>().Single()["BK_OLD_NO"], goods.Rows[0]["BK_ITM_QTY"] });
+                // the finder's first stock line (other tests' waybills may be in stock too)
+                Assert.Equal(100m, goods.Rows.Cast<DataRow>().Single()["BK_ITM_QTY"]);
+                Assert.NotNull(Scalar("SELECT BK_WB_NO FROM TB_StockMBA WHERE BK_WB_NO=@p0", goods.Rows[0]["BK_OLD_NO"]));
             }
             finally { list.Close(); }
         }
