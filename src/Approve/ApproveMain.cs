@@ -138,6 +138,8 @@ namespace Services.UI.Approve
             // 
             // cmb_ApproveType
             // 
+            this.cmb_ApproveType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_ApproveType.Location = new System.Drawing.Point(252, 9);
             this.cmb_ApproveType.Name = "cmb_ApproveType";
             this.cmb_ApproveType.Size = new System.Drawing.Size(110, 21);
@@ -152,6 +154,8 @@ namespace Services.UI.Approve
             // 
             // cmb_ApproveStatus
             // 
+            this.cmb_ApproveStatus.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_ApproveStatus.Location = new System.Drawing.Point(410, 9);
             this.cmb_ApproveStatus.Name = "cmb_ApproveStatus";
             this.cmb_ApproveStatus.Size = new System.Drawing.Size(80, 21);

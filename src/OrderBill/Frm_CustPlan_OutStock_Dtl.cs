@@ -191,6 +191,8 @@ namespace Services.UI.OrderBill
             Label label = new Label { Text = caption, AutoSize = false, Size = new System.Drawing.Size(80, 21), TextAlign = System.Drawing.ContentAlignment.MiddleRight };
             edit.Tag = column;
             edit.Size = new System.Drawing.Size(160, 21);
+            if (edit is DevExpress.XtraEditors.PopupBaseEdit && ((DevExpress.XtraEditors.PopupBaseEdit)edit).Properties.Buttons.Count == 0)
+                ((DevExpress.XtraEditors.PopupBaseEdit)edit).Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             if (column.StartsWith("V_")) label.Tag = "V_";
             panel_Head.Controls.Add(label);
             panel_Head.Controls.Add(edit);

@@ -65,6 +65,8 @@ namespace Services.UI.OrderBill
             // 
             // cmb_Line
             // 
+            this.cmb_Line.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_Line.Location = new System.Drawing.Point(50, 7);
             this.cmb_Line.Name = "cmb_Line";
             this.cmb_Line.Size = new System.Drawing.Size(200, 21);

@@ -226,6 +226,8 @@ namespace Services.UI.Truck
             // 
             this.Combox_CostType.Location = new System.Drawing.Point(600, 7);
             this.Combox_CostType.Name = "Combox_CostType";
+            this.Combox_CostType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.Combox_CostType.Properties.Items.AddRange(new object[] { "补贴费用", "异常费用", "代垫费用", "司机借款" });
             this.Combox_CostType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.Combox_CostType.Size = new System.Drawing.Size(80, 21);

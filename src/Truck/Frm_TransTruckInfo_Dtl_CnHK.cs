@@ -176,6 +176,8 @@ namespace Services.UI.Truck
             edit.Location = new System.Drawing.Point(x + 70, y);
             edit.Name = column;
             edit.Size = new System.Drawing.Size(150, 21);
+            if (edit is DevExpress.XtraEditors.PopupBaseEdit && ((DevExpress.XtraEditors.PopupBaseEdit)edit).Properties.Buttons.Count == 0)
+                ((DevExpress.XtraEditors.PopupBaseEdit)edit).Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             edit.DataBindings.Add(new System.Windows.Forms.Binding(edit is DevExpress.XtraEditors.ComboBoxEdit ? "EditValue" : "Text", this.binding_M, column, true,
                 System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.groupControl1.Controls.Add(label);
@@ -240,6 +242,8 @@ namespace Services.UI.Truck
             // 
             this.Combox_CostType.Location = new System.Drawing.Point(80, 7);
             this.Combox_CostType.Name = "Combox_CostType";
+            this.Combox_CostType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.Combox_CostType.Properties.Items.AddRange(new object[] { "补贴费用", "异常费用", "代垫费用", "司机借款" });
             this.Combox_CostType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.Combox_CostType.Size = new System.Drawing.Size(80, 21);

@@ -54,6 +54,8 @@ namespace Services.UI.Balance.Pay
             // 
             // comboBox_Range_Y
             // 
+            this.comboBox_Range_Y.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comboBox_Range_Y.Location = new System.Drawing.Point(50, 12);
             this.comboBox_Range_Y.Name = "comboBox_Range_Y";
             this.comboBox_Range_Y.Size = new System.Drawing.Size(80, 21);
@@ -61,6 +63,8 @@ namespace Services.UI.Balance.Pay
             // 
             // comboBox_Range_M
             // 
+            this.comboBox_Range_M.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comboBox_Range_M.Location = new System.Drawing.Point(140, 12);
             this.comboBox_Range_M.Name = "comboBox_Range_M";
             this.comboBox_Range_M.Size = new System.Drawing.Size(60, 21);

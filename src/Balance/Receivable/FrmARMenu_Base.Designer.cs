@@ -379,6 +379,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // com_BK_BillCustName
             // 
+            this.com_BK_BillCustName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.com_BK_BillCustName.Location = new System.Drawing.Point(665, 28);
             this.com_BK_BillCustName.Name = "com_BK_BillCustName";
             this.com_BK_BillCustName.Size = new System.Drawing.Size(115, 21);
@@ -406,6 +408,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // cboPeriod_FM
             // 
+            this.cboPeriod_FM.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cboPeriod_FM.Location = new System.Drawing.Point(80, 56);
             this.cboPeriod_FM.Name = "cboPeriod_FM";
             this.cboPeriod_FM.Size = new System.Drawing.Size(115, 21);
@@ -415,6 +419,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // cboPeriod_To
             // 
+            this.cboPeriod_To.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cboPeriod_To.Location = new System.Drawing.Point(275, 56);
             this.cboPeriod_To.Name = "cboPeriod_To";
             this.cboPeriod_To.Size = new System.Drawing.Size(115, 21);
@@ -424,6 +430,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // Com_OptSel
             // 
+            this.Com_OptSel.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.Com_OptSel.Location = new System.Drawing.Point(470, 56);
             this.Com_OptSel.Name = "Com_OptSel";
             this.Com_OptSel.Size = new System.Drawing.Size(115, 21);
@@ -442,6 +450,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // Com_BusinessType
             // 
+            this.Com_BusinessType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.Com_BusinessType.Location = new System.Drawing.Point(860, 56);
             this.Com_BusinessType.Name = "Com_BusinessType";
             this.Com_BusinessType.Size = new System.Drawing.Size(115, 21);
@@ -458,6 +468,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // comTrucksignIn
             // 
+            this.comTrucksignIn.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comTrucksignIn.Properties.Items.AddRange(new object[] {
             "",
             "Y",
@@ -471,6 +483,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // comTrucksignOut
             // 
+            this.comTrucksignOut.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comTrucksignOut.Properties.Items.AddRange(new object[] {
             "",
             "Y",
@@ -484,6 +498,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // comSign_In
             // 
+            this.comSign_In.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comSign_In.Properties.Items.AddRange(new object[] {
             "",
             "Y",
@@ -497,6 +513,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // comSign_Out
             // 
+            this.comSign_Out.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comSign_Out.Properties.Items.AddRange(new object[] {
             "",
             "Y",
@@ -510,6 +528,8 @@ namespace Services.UI.Balance.Receivable
             // 
             // comSign_OPT
             // 
+            this.comSign_OPT.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comSign_OPT.Properties.Items.AddRange(new object[] {
             "",
             "Y",

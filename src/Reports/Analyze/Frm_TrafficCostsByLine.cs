@@ -95,6 +95,8 @@ namespace Services.UI.Reports.Analyze
             // 
             // cmb_year
             // 
+            this.cmb_year.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_year.Location = new System.Drawing.Point(10, 8);
             this.cmb_year.Name = "cmb_year";
             this.cmb_year.Size = new System.Drawing.Size(100, 21);
