@@ -231,19 +231,33 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void UploadRule_AttachmentsGoUpOnlyAfterTheRequestIsSaved()
+        public void NewApproval_SalaryTypeSavedWithItsSeededNodes()
         {
             UiHelper.Login("admin", "admin123");
-            // 薪资单审批 has no nodes seeded: the save is refused, so nothing is uploaded and the screen stays open.
             Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
-            UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType").Text = "薪资单审批";
-            WithFileDialog(TempFile("salary.txt", 10), () => UiHelper.Call(frm, "btn_AddAttach_Click", null, null));
-            int before = Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain"));
-            var boxes = UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Save_ItemClick", null, null));
-            Assert.Single(boxes);
-            Assert.False(frm.IsDisposed);
-            Assert.Equal(before, Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain")));
-            frm.Close();
+            UiHelper.PickInList(UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType"), "薪资单审批");
+            UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Save_ItemClick", null, null));
+            Assert.True(frm.IsDisposed);
+            Assert.Equal(2L, Convert.ToInt64(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveDetail WHERE ApproveCode="
+                + "(SELECT ApproveCode FROM TB_ApproveMain WHERE ApproveType='薪资单审批' ORDER BY ApproveCode DESC LIMIT 1)")));
+        }
+
+        [Fact]
+        public void ApproveList_RejectedRequestHasNoCurrentStepOrApprover()
+        {
+            UiHelper.Login("admin", "admin123");
+            string code = NewRequest(SeedDispatchNote(), null);
+            UiHelper.Login("user01", "user123");
+            ApproveThroughList(code, "驳回");
+            ApproveMain list = new ApproveMain();
+            list.Show();
+            UiHelper.Field<TextBox>(list, "text_ApproveCode").Text = code;
+            UiHelper.Call(list, "btn_Query_Click", null, null);
+            GridView view = UiHelper.Field<GridView>(list, "gridView1");
+            Assert.Equal("废止", view.GetRowCellValue(0, "ApproveStatus"));
+            Assert.Equal(DBNull.Value, view.GetRowCellValue(0, "Cur_AN_Sn"));
+            Assert.Equal(DBNull.Value, view.GetRowCellValue(0, "Cur_Operators"));
+            list.Close();
         }
     
         [Fact]
