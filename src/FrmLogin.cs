@@ -135,6 +135,7 @@ namespace Services.UI
 			// "Y" counts as super user.
 			CommonData.IsSuperUser = row["IsSuperUser"].Equals("Y");
 			CommonData.UserEmail = row["Email"].ToString();
+			SalesSystem.VarAbstr.g_UserCodeName = CommonData.UserIdName;
 			DateTime serverTime = DateTime.Now;
 			// If ServerTime does not parse, CommonData.ServerTime keeps its earlier value.
 			if (DateTime.TryParse(row["ServerTime"].ToString(), out serverTime))

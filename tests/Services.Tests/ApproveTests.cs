@@ -352,6 +352,7 @@ namespace Services.Tests
             int no = NewComplaint(list, wbNo, TempFile("破损照片.txt", 50));
             Assert.Contains(UiHelper.Field<DataGridView>(list, "grid").Rows.Cast<DataGridViewRow>(), r => r.Cells["EC_WB_NO"].Value.ToString() == wbNo);
             Assert.Equal("1.破损照片.txt", SqlDb.Scalar("SELECT EC_Files FROM TB_ExComplaint WHERE EC_NO=@p0", no));
+            Assert.Equal("admin-管理员", SqlDb.Scalar("SELECT Recorder FROM TB_ExComplaint WHERE EC_NO=@p0", no));
             Assert.True(UiHelper.WaitFor(() => ServiceFactory.getInstance().MainWebService.getFileNames("EC" + no) == "1.破损照片.txt"));
             list.Close();
         }

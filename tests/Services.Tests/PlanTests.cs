@@ -455,9 +455,10 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
-        public void InStockRegist_ListsTheAttachmentsKeptForTheWaybillAndDownloadsOne()
+        public void InStockRegist_ListsThePiecesAndTheAttachmentsKeptForTheWaybillAndDownloadsOne()
         {
             string wb = Waybill(), dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "regist-" + wb);
+            SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_TOT_PCS=15 WHERE BK_WB_NO=@p0", wb);
             System.IO.Directory.CreateDirectory(dir);
             string file = System.IO.Path.Combine(dir, "入仓单.txt"), saved = System.IO.Path.Combine(dir, "saved.txt");
             System.IO.File.WriteAllText(file, "inbound " + wb);
@@ -471,6 +472,8 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
                 int row = 0;
                 while (!wb.Equals(gv.GetRowCellValue(row, "BK_WB_NO"))) row++;
                 Assert.Equal("入仓单.txt", gv.GetRowCellValue(row, UiHelper.Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "gridColumn40")));
+                var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+                Assert.Equal(15m, grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "件数").Index, row].Value);
                 // a click on the 附件 cell, then on its text, opens the list of the waybill's files
                 var cell = ClickCell(UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "附件", row) as PopupContainerEdit;
                 UiHelper.Call(cell, "OnClick", EventArgs.Empty);

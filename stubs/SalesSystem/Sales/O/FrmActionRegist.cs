@@ -30,7 +30,7 @@ namespace SalesSystem.Sales.O
             string[][] cols =
             {
                 new[] { "BK_WB_NO", "运单号" }, new[] { "BK_Date", "日期" }, new[] { "BK_BillCustName", "结算客户" },
-                new[] { "BK_INSTOCK_CODE", "仓库" }, new[] { "BK_TOT_CTN", "件数" }, new[] { "BK_TOT_PLT", "板数" },
+                new[] { "BK_INSTOCK_CODE", "仓库" }, new[] { "BK_TOT_PCS", "件数" }, new[] { "BK_TOT_PLT", "板数" },
                 new[] { "BK_ToT_WT", "重量" }, new[] { "BK_ToT_VOL", "体积" }
             };
             foreach (string[] c in cols)
@@ -44,7 +44,7 @@ namespace SalesSystem.Sales.O
         /// <summary>读取入仓运单</summary>
         protected virtual void LoadInitData()
         {
-            DataSet ds = VarAbstr.GetDataSetbysql("SELECT TOP 500 BK_WB_NO,BK_Date,BK_BillCustName,BK_INSTOCK_CODE,BK_TOT_CTN,BK_TOT_PLT,BK_ToT_WT,BK_ToT_VOL"
+            DataSet ds = VarAbstr.GetDataSetbysql("SELECT TOP 500 BK_WB_NO,BK_Date,BK_BillCustName,BK_INSTOCK_CODE,BK_TOT_PCS,BK_TOT_PLT,BK_ToT_WT,BK_ToT_VOL"
                 + ",(SELECT STRING_AGG(F_Name,';') FROM TB_AttachFileInfo WHERE F_Key=BK_WB_NO) AS AttachFiles FROM TB_CustBookingInfo WHERE ISNULL(BK_INSTOCK_CODE,'')<>'' ORDER BY BK_Date DESC", "TB_CustBookingInfo");
             gridControl1.DataSource = ds.Tables[0];
             // The subclass's hook loads the attachments of the listed waybills.
