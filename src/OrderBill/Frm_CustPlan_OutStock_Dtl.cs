@@ -196,6 +196,7 @@ namespace Services.UI.OrderBill
             if (column.StartsWith("V_")) label.Tag = "V_";
             panel_Head.Controls.Add(label);
             panel_Head.Controls.Add(edit);
+            panel_Head.SetFlowBreak(edit, panel_Head.Controls.Count % 6 == 0);     // 每行三对，标签不与编辑框分行
         }
 
         private void InitializeComponent()

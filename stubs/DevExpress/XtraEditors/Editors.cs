@@ -221,7 +221,8 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A TextEdit with push buttons on its right edge (a panel laid over the box, beside it in the parent,
-    /// since a TextBox does not show child controls everywhere); a click raises ButtonClick.</summary>
+    /// since a TextBox does not show child controls everywhere; inside the box where the parent lays its controls out itself);
+    /// a click raises ButtonClick.</summary>
     public class ButtonEdit : TextEdit
     {
         readonly Panel buttonPanel = new Panel { Width = 0, Margin = Padding.Empty, Padding = Padding.Empty, Visible = false };
@@ -236,7 +237,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnParentChanged(e);
             panelParent?.Controls.Remove(buttonPanel);
-            panelParent = Parent;
+            panelParent = Parent is FlowLayoutPanel || Parent is TableLayoutPanel ? this : Parent;     // a layout panel would place it as a field of its own
             panelParent?.Controls.Add(buttonPanel);
             PlaceButtons();
         }
@@ -249,7 +250,8 @@ namespace DevExpress.XtraEditors
         void PlaceButtons()
         {
             buttonPanel.Visible = Visible && Parent != null && buttonPanel.Width > 0;
-            buttonPanel.SetBounds(Right - buttonPanel.Width - 1, Top + 1, buttonPanel.Width, Math.Max(Height - 2, 4));
+            Rectangle r = panelParent == this ? new Rectangle(0, -1, ClientSize.Width + 1, ClientSize.Height + 2) : Bounds;
+            buttonPanel.SetBounds(r.Right - buttonPanel.Width - 1, r.Top + 1, buttonPanel.Width, Math.Max(r.Height - 2, 4));
             buttonPanel.BringToFront();
         }
 
