@@ -157,6 +157,15 @@ namespace Services.UI.OrderBill
             // 
             // gridControl_M
             // 
+            this.gridView_M.OptionsView.ColumnAutoWidth = false;
+            foreach (string[] col in new[] {
+                new[] { "TC_NO", "计划号" }, new[] { "TC_OPT_TYPE", "操作类型" }, new[] { "TC_STATUS", "状态" }, new[] { "TC_Date", "日期" },
+                new[] { "TC_Plan_StartDateTime", "计划发车时间" }, new[] { "TC_Plan_ArriveDateTime", "计划到达时间" },
+                new[] { "TC_BeginName", "起点" }, new[] { "TC_EndName", "终点" }, new[] { "TC_IN_STOCK", "入库仓" }, new[] { "TC_OUT_STOCK", "出库仓" },
+                new[] { "TC_ShipperName", "发货人" }, new[] { "TC_ConsigneeName", "收货人" }, new[] { "TC_PickAddrInfo", "提货地址" },
+                new[] { "TC_DeliAddrInfo", "送货地址" }, new[] { "TC_TOT_PCS", "件数" }, new[] { "TC_TOT_PLT", "板数" }, new[] { "TC_TOT_CTN", "箱数" },
+                new[] { "TC_PC_NO", "派车单号" }, new[] { "TC_RMK", "备注" }, new[] { "Recorder", "录入人" }, new[] { "RecordDate", "录入时间" } })
+                this.gridView_M.Columns.AddVisible(col[0], col[1]);
             this.binding_M.DataMember = "TB_CustPlan_TruckInfo";
             this.binding_M.DataSource = this.dataSet_M;
             this.gridControl_M.DataSource = this.binding_M;

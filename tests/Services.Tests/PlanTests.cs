@@ -456,6 +456,26 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
+        public void DP_List_ShowsThePlansUnderTheirCaptions()
+        {
+            string wb = Waybill();
+            Boxes(() => UiHelper.Call(NewPickup(wb), "btn_Save_ItemClick", null, null));
+            var dp = new Frm_CustPlan_DP();
+            dp.Show();
+            try
+            {
+                UiHelper.Field<TextBox>(dp, "TextBox_BK_WB_NO").Text = wb;
+                Click(dp, "btn_Query_Click", "btn_Query");
+                var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(dp, "gridControl_M");
+                var shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+                Assert.Equal("计划号", shown[0].HeaderText);
+                Assert.Equal(One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb), grid.Rows[0].Cells[shown[0].Index].FormattedValue);
+                Assert.All(shown, c => Assert.True(c.Width >= 75, c.HeaderText + " " + c.Width));
+            }
+            finally { dp.Close(); }
+        }
+
+        [Fact]
         public void DP_NewDelivery_OpensTheDeliveryScreenOnTheWaybillAndItsLabels()
         {
             string wb = Waybill();
