@@ -86,6 +86,22 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void PayForFee_FirstQuery_ShowsEachCostColumnUnderItsBand()
+        {
+            string pc = Dispatch("B", "000100", "外请车", "粤F" + _id, 1000, 0);
+            SqlDb.Execute("INSERT INTO TB_TransTruck_Cost (PC_NO, COST_Type, COST_CODE, COST_Name, COST_AMT) VALUES (@p0, '3', 'C01', '代垫装卸费', 80)", pc);
+            Frm_PayForFee frm = OpenPayForFee(pc);
+            try
+            {
+                var shown = UiHelper.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(frm, "gridView_M").GridControl.Columns
+                    .Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToList();
+                int total = shown.IndexOf("人民币合计");
+                Assert.True(shown.IndexOf("代垫装卸费") < total && shown[total + 1] == "港币合计", string.Join(" ", shown));
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
         public void PayForFee_AuditAndUnAudit_SetTheSignStatus()
         {
             string pc = Dispatch("B", "000100", "外请车", "粤C" + _id, 1000, 0);

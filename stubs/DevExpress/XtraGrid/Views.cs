@@ -346,8 +346,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     int focused = FocusedRowHandle;
                     grid.Columns.Clear();
+                    // Mono keeps a re-added column's old DisplayIndex, and a DisplayIndex set in the grid re-sorts its columns,
+                    // equal ones in any order: each gets its place while out of the grid
+                    for (int i = 0; i < order.Count; i++) order[i].GridCol.DisplayIndex = i;
                     grid.Columns.AddRange(order.Select(c => c.GridCol).ToArray());
-                    for (int i = 0; i < order.Count; i++) order[i].GridCol.DisplayIndex = i;     // (Mono keeps a re-added column's old DisplayIndex)
                     if (focused >= 0 && focused < grid.RowCount) FocusedRowHandle = focused;
                 }
                 mappedNames = names;
