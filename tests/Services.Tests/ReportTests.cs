@@ -186,6 +186,29 @@ namespace Services.Tests
             finally { frm.Close(); }
         }
 
+        [Fact]
+        public void SeaBusiness_QueryWithoutRows_LeavesTheGridEmpty()
+        {
+            SeaAirWaybill("S1", "海运客户" + _id, "B08-海运", 10000);
+            Frm_SeaBusiness frm = Show(new Frm_SeaBusiness()); // opens on this month's rows
+            try
+            {
+                // 至: the list's first month (2024-01), which holds no waybill
+                ComboBoxEdit to = UiHelper.Field<ComboBoxEdit>(frm, "cmb_To");
+                UiHelper.ClickArrow(to);
+                ToolStripDropDown popup = UiHelper.Field<ToolStripDropDown>(to, "dropDown");
+                Control list = ((ToolStripControlHost)popup.Items[0]).Control;
+                UiHelper.PressKey(popup, list, Keys.Home);
+                UiHelper.PressKey(popup, list, Keys.Enter);
+                Assert.Equal("2024-01", to.Text);
+                UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
+                Application.DoEvents();
+                DevExpress.XtraGrid.GridControl grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl1");
+                Assert.Empty(grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            }
+            finally { frm.Close(); }
+        }
+
         /// <summary>A vehicle of the archive (自有车管理 lists it; the company's vehicle program fills it): SQL.</summary>
         private string Vehicle(string suffix, string manageType)
         {

@@ -69,6 +69,8 @@ namespace DevExpress.XtraGrid.Views.Base
         // Mono's DataGridView matched its columns to: it matches a column to its field by position only when the
         // column is added or the grid bound, so a new list whose fields stand elsewhere needs the columns added again.
         object propsOf;
+        // The list last bound: columns are made up only for a new one, as DevExpress makes them when a data source is assigned.
+        object boundList;
         CurrencyManager hookedManager;
         string mappedNames;
         string appliedSort, appliedFilter, activeFilter = "";
@@ -216,7 +218,8 @@ namespace DevExpress.XtraGrid.Views.Base
             IList list = ResolveList(ds, dm);
             props = ItemProperties(list);
             propsOf = list is BindingSource inner ? inner.List : list;
-            if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            if (props != null && propsOf != boundList && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            if (props != null) boundList = propsOf;
             SyncColumns();
             try { grid.SetGridBinding(ds, dm); } catch (ArgumentException) { grid.SetGridBinding(null, ""); }
             HookManager();
