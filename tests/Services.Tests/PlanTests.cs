@@ -176,6 +176,27 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
+        public void BookingDetail_EachLabelBesideItsBox_ArrowsInTheirBoxes()
+        {
+            var dtl = new Frm_CustPlan_OutStock_Dtl(WinOperateType.New, Tc_Type.PC, "");
+            dtl.Show();
+            try
+            {
+                Application.DoEvents();
+                Control[] shown = UiHelper.Field<FlowLayoutPanel>(dtl, "panel_Head").Controls.Cast<Control>().Where(c => c.Visible).ToArray();
+                for (int i = 0; i < shown.Length; i += 2)
+                    Assert.True(shown[i] is Label && shown[i].Top < shown[i + 1].Bottom && shown[i + 1].Top < shown[i].Bottom && shown[i].Right < shown[i + 1].Left, shown[i].Text);
+                ComboBoxEdit type = UiHelper.Field<ComboBoxEdit>(dtl, "Combox_OPT_TYPE");
+                Panel arrow = UiHelper.Field<Panel>(type, "buttonPanel");
+                Assert.True(type.RectangleToScreen(type.ClientRectangle).Contains(arrow.RectangleToScreen(arrow.ClientRectangle)));
+                UiHelper.ClickArrow(type);
+                Assert.True(type.IsPopupOpen);
+                type.ClosePopup();
+            }
+            finally { dtl.Close(); }
+        }
+
+        [Fact]
         public void Booking_NewPlanAndBooking_ListedWithTheirWaybillLines()
         {
             string wb = Waybill();
@@ -432,6 +453,26 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             Boxes(() => UiHelper.Call(f, "btn_del_ItemClick", null, null));
             Assert.Equal(1L, One("SELECT COUNT(*) FROM T_OperateCost_DP WHERE DispatchingCode=@p0", code));
             f.Close();
+        }
+
+        [Fact]
+        public void DP_List_ShowsThePlansUnderTheirCaptions()
+        {
+            string wb = Waybill();
+            Boxes(() => UiHelper.Call(NewPickup(wb), "btn_Save_ItemClick", null, null));
+            var dp = new Frm_CustPlan_DP();
+            dp.Show();
+            try
+            {
+                UiHelper.Field<TextBox>(dp, "TextBox_BK_WB_NO").Text = wb;
+                Click(dp, "btn_Query_Click", "btn_Query");
+                var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(dp, "gridControl_M");
+                var shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+                Assert.Equal("计划号", shown[0].HeaderText);
+                Assert.Equal(One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb), grid.Rows[0].Cells[shown[0].Index].FormattedValue);
+                Assert.All(shown, c => Assert.True(c.Width >= 75, c.HeaderText + " " + c.Width));
+            }
+            finally { dp.Close(); }
         }
 
         [Fact]

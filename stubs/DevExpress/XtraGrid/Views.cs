@@ -69,6 +69,8 @@ namespace DevExpress.XtraGrid.Views.Base
         // Mono's DataGridView matched its columns to: it matches a column to its field by position only when the
         // column is added or the grid bound, so a new list whose fields stand elsewhere needs the columns added again.
         object propsOf;
+        // The list last bound: columns are made up only for a new one, as DevExpress makes them when a data source is assigned.
+        object boundList;
         CurrencyManager hookedManager;
         string mappedNames;
         string appliedSort, appliedFilter, activeFilter = "";
@@ -216,7 +218,8 @@ namespace DevExpress.XtraGrid.Views.Base
             IList list = ResolveList(ds, dm);
             props = ItemProperties(list);
             propsOf = list is BindingSource inner ? inner.List : list;
-            if (Columns.Count == 0 && props != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            if (props != null && propsOf != boundList && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            if (props != null) boundList = propsOf;
             SyncColumns();
             try { grid.SetGridBinding(ds, dm); } catch (ArgumentException) { grid.SetGridBinding(null, ""); }
             HookManager();
@@ -346,8 +349,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     int focused = FocusedRowHandle;
                     grid.Columns.Clear();
+                    // Mono keeps a re-added column's old DisplayIndex, and a DisplayIndex set in the grid re-sorts its columns,
+                    // equal ones in any order: each gets its place while out of the grid
+                    for (int i = 0; i < order.Count; i++) order[i].GridCol.DisplayIndex = i;
                     grid.Columns.AddRange(order.Select(c => c.GridCol).ToArray());
-                    for (int i = 0; i < order.Count; i++) order[i].GridCol.DisplayIndex = i;     // (Mono keeps a re-added column's old DisplayIndex)
                     if (focused >= 0 && focused < grid.RowCount) FocusedRowHandle = focused;
                 }
                 mappedNames = names;
