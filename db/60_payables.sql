@@ -8,10 +8,16 @@ ALTER TABLE TB_TransTruckInfo ADD COLUMN IF NOT EXISTS Loan_AuditState citext DE
 ALTER TABLE TB_TransTruckInfo ADD COLUMN IF NOT EXISTS Loan_Auditor citext;
 ALTER TABLE TB_TransTruckInfo ADD COLUMN IF NOT EXISTS Loan_AuditDate timestamp;
 
+-- 合计(不含借款) Total_RMB/HKD/USD：各币种的运费，加该币种的补贴(1)、异常(2)、代垫(3)费用
 CREATE VIEW V_TransTruckInfo_PayForFee AS
 SELECT t.*,
-    (SELECT v.vehicle_LineOrShort FROM T_transVehicle_Info v WHERE v.Landmass_Mark = t.CarFirst ORDER BY v.RowID LIMIT 1) AS vehicle_LineOrShort
-FROM TB_TransTruckInfo t;
+    (SELECT v.vehicle_LineOrShort FROM T_transVehicle_Info v WHERE v.Landmass_Mark = t.CarFirst ORDER BY v.RowID LIMIT 1) AS vehicle_LineOrShort,
+    s.Total_RMB, s.Total_HKD, s.Total_USD
+FROM TB_TransTruckInfo t
+    CROSS JOIN LATERAL (SELECT SUM(CASE WHEN a.ccy = 'RMB' THEN a.amt ELSE 0.0000 END) AS Total_RMB,
+        SUM(CASE WHEN a.ccy = 'HKD' THEN a.amt ELSE 0.0000 END) AS Total_HKD, SUM(CASE WHEN a.ccy = 'USD' THEN a.amt ELSE 0.0000 END) AS Total_USD
+        FROM (SELECT t.PC_AMT_CCY AS ccy, t.PC_AMT AS amt UNION ALL SELECT c.COST_CCY, c.COST_AMT FROM TB_TransTruck_Cost c
+            WHERE c.PC_NO = t.PC_NO AND c.COST_Type IN ('1','2','3')) a) s;
 
 CREATE VIEW V_LoansAudit AS
 SELECT false AS Selected, isnull(Loan_AuditState, 'N') AS AuditState, Loan_Auditor AS Auditor, Loan_AuditDate AS AuditDate,

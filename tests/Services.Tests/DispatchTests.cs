@@ -489,19 +489,27 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void OwnVehicles_ListedByTab_AttachmentUploaded()
+        public void OwnVehicles_ListedByTab_AttachmentsUploadedUnderTheirOwnNumbers()
         {
             FrmVehicleHave_Info form = Show(new FrmVehicleHave_Info("1"));
             DataGridView grid = UiHelper.Field<DataGridView>(form, "gridVehicle");
             Assert.True(UiHelper.WaitFor(() => grid.Rows.Count > 0), string.Join(";", UiHelper.Errors) + " " + (grid.DataSource == null ? "no source" : ((DataTable)grid.DataSource).Rows.Count.ToString()));
             Assert.Equal("粤B12345", grid.Rows[0].Cells["Landmass_Mark"].Value);
-            string file = Path.Combine(Path.GetTempPath(), "行驶证.txt");
-            File.WriteAllText(file, "vehicle licence");
+            string licence = Path.Combine(Path.GetTempPath(), "行驶证.txt"), policy = Path.Combine(Path.GetTempPath(), "保险单.txt");
+            File.WriteAllText(licence, "vehicle licence");
+            File.WriteAllText(policy, "insurance policy");
             WithDialog<SalesSystem.Sales.K.FrmVehicleHave_Info_Upload>(() => UiHelper.Field<Button>(form, "btnAttach").PerformClick(), up =>
             {
-                UiHelper.Call(up, "uploadFiles", new object[] { new[] { file } });
                 ListBox files = UiHelper.Field<ListBox>(up, "listFiles");
-                Assert.True(UiHelper.WaitFor(() => { UiHelper.Call(up, "showFiles"); return files.Items.Contains("1.行驶证.txt"); }));
+                Button upload = null;
+                foreach (Control c in up.Controls[1].Controls) if (c.Text == "上传") upload = (Button)c;
+                int n = files.Items.Count;
+                // the client uploads in the background: each upload shows at once, under the next number
+                UiHelper.AnswerFileDialog("Open", licence, upload.PerformClick);
+                UiHelper.AnswerFileDialog("Open", policy, upload.PerformClick);
+                Assert.Equal(new object[] { (n + 1) + ".行驶证.txt", (n + 2) + ".保险单.txt" }, new[] { files.Items[n], files.Items[n + 1] });
+                Assert.True(UiHelper.WaitFor(() => Services.UI.CommonFunction.FileUpload.getFileNames("Vehicle" + grid.Rows[0].Cells["RowID"].Value)
+                    .Contains((n + 2) + ".保险单.txt")));
             });
             form.Close();
         }

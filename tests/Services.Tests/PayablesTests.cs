@@ -39,7 +39,15 @@ namespace Services.Tests
                 + "PC_CARTYPE, PC_AMT, PC_AMT_CCY, PC_AMT_RATE, PC_AMT_RMB, PC_TOTAL_AMT_RMB, PC_DriverLoan_Amt, Veh_Owner_Name) "
                 + "VALUES (@p0, getdate(), getdate(), @p1, '挂靠车队', @p2, @p2, @p3, '40尺柜', @p4, 'RMB', 1, @p4, @p4, @p5, '车主甲')",
                 pc, venCode, carFirst, manageType, amt, loan);
-            SqlDb.Execute("INSERT INTO TB_TransTruck_Cost (PC_NO, COST_Type, COST_CODE, COST_Name, COST_AMT) VALUES (@p0, '1', 'A01', '过路费', 120)", pc);
+            SqlDb.Execute("INSERT INTO TB_TransTruck_Cost (PC_NO, COST_Type, COST_CODE, COST_Name, COST_AMT, COST_CCY) VALUES (@p0, '1', 'A01', '过路费', 120, 'RMB')", pc);
+            return pc;
+        }
+
+        /// <summary>The order and its cost lines in HKD at 0.92 (freight converted to RMB as the dispatch screens save it).</summary>
+        private static string Hkd(string pc)
+        {
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_AMT_CCY='HKD', PC_AMT_RATE=0.92, PC_AMT_RMB=PC_AMT*0.92 WHERE PC_NO=@p0; "
+                + "UPDATE TB_TransTruck_Cost SET COST_CCY='HKD' WHERE PC_NO=@p0", pc);
             return pc;
         }
 
@@ -81,6 +89,21 @@ namespace Services.Tests
                 Assert.Equal(120m, dt.Rows[0]["I_1_过路费"]);
                 var col = UiHelper.Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(frm, "gridView_M").Columns.ColumnByName("I_1_过路费");
                 Assert.Equal("过路费", col.Caption);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void PayForFee_Query_TotalsEachCurrencyWithoutTheLoan()
+        {
+            string rmb = Dispatch("T1", "000100", "外请车", "粤T" + _id, 1000, 0), hkd = Hkd(Dispatch("T2", "000100", "外请车", "粤T" + _id, 800, 0));
+            SqlDb.Execute("INSERT INTO TB_TransTruck_Cost (PC_NO, COST_Type, COST_CODE, COST_Name, COST_AMT, COST_CCY) VALUES (@p0, '6', 'B01', '司机借款', 200, 'HKD')", hkd);
+            Frm_PayForFee frm = OpenPayForFee(_id + "T");
+            try
+            {
+                DataRow r = PayRows(frm).Select("PC_NO='" + rmb + "'")[0], h = PayRows(frm).Select("PC_NO='" + hkd + "'")[0];
+                Assert.Equal(new[] { 1120m, 0m, 0m }, new[] { r["Total_RMB"], r["Total_HKD"], r["Total_USD"] }.Select(Convert.ToDecimal));
+                Assert.Equal(new[] { 0m, 920m, 0m }, new[] { h["Total_RMB"], h["Total_HKD"], h["Total_USD"] }.Select(Convert.ToDecimal));
             }
             finally { frm.Close(); }
         }
@@ -247,14 +270,16 @@ namespace Services.Tests
         public void MakeBill_HiredTrucks_SavesTheMonthStatement()
         {
             string car = "粤H" + _id;
-            string pc = Dispatch("H", "000100", "外请车", car, 2500, 0);
+            string pc = Dispatch("H1", "000100", "外请车", car, 2500, 0), hkd = Hkd(Dispatch("H2", "000100", "外请车", car, 800, 0));
             SqlDb.Execute("UPDATE TB_TransTruckInfo SET LoanAmt=300, ServiceAmt=3 WHERE PC_NO=@p0", pc);
-            Frm_PayForFee pay = OpenPayForFee(pc);
+            // the HKD order's subsidy and loan are in HKD: 2500 - 303 + (800 + 100 - 204) * 0.92
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_Addi_Amt=100, LoanAmt=200, ServiceAmt=4 WHERE PC_NO=@p0", hkd);
+            Frm_PayForFee pay = OpenPayForFee(_id + "H");
             try
             {
-                Select(PayRows(pay), pc);
+                foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_audit_ItemClick", null, null));
-                Select(PayRows(pay), pc);
+                foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
                 var timer = new Timer { Interval = 300 };
                 timer.Tick += delegate
                 {
@@ -267,7 +292,7 @@ namespace Services.Tests
                 timer.Start();
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null));
                 timer.Dispose();
-                Assert.Equal(2197m, Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0 AND Bill_Month='02'", car)));
+                Assert.Equal(2837.32m, Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0 AND Bill_Month='02'", car)));
                 Assert.Equal("外请车", Value("SELECT Bill_Type FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0", car));
                 Assert.Equal("Y", Value("SELECT AP_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
             }

@@ -105,7 +105,7 @@ namespace Services.MODEL
             + "PC_Value:m PC_CCY_Code BK_RPT_STATUS BK_RPT_TOTAL_PLT:m BK_RPT_TOTAL_CTN:m BK_RPT_TOTAL_PCS:m BK_RPT_TOTAL_VOL:m "
             + "BK_RPT_TOTAL_VOL_WT:m BK_RPT_TOTAL_WT:m";
         internal const string V_TransTruckInfo_PayForFee = "Selected:b PC_NO PC_DATE:d PC_StartDateTime:d PC_VENCODE PC_VENNAME PC_CARTYPE PC_Pay_CarType PC_SJ_NAME PC_BeginName "
-            + "PC_EndName PC_AMT:m PC_AMT_CCY PC_AMT_RMB:m PC_Addi_Amt:m PC_Addi_Reason PC_Unusual_Amt:m PC_Unusual_Reason PC_Oth_Amt:m "
+            + "PC_EndName PC_AMT:m PC_AMT_CCY PC_AMT_RATE:m PC_AMT_RMB:m PC_Addi_Amt:m PC_Addi_Reason PC_Unusual_Amt:m PC_Unusual_Reason PC_Oth_Amt:m "
             + "PC_Oth_Reason PC_DriverLoan_Amt:m PC_TOTAL_AMT_RMB:m LoanAmt:m ServiceAmt:m Total_RMB:m CarFirst CarSecond "
             + "Veh_Owner_Name Vehicle_Manage_Type vehicle_LineOrShort AP_SIGN_STATUS";
         internal const string V_WbGoodsTrack = "RowNo:i PC_NO PC_STATUS PC_TYPE PC_CARTYPE PC_CAR_NO PC_BeginName PC_TransName PC_EndName PC_StartDateTime:d "

@@ -145,7 +145,7 @@ namespace Services.UI.Balance.Pay
             computeMonthBill(y, m, CommonData.UserIdName);
         }
 
-        /// <summary>每车一张账单：运费（人民币）、代垫、异常、补贴合计为产值，扣除借款及手续费为应付</summary>
+        /// <summary>每车一张账单：运费、代垫、异常、补贴（均折人民币）合计为产值，扣除借款及手续费（折人民币）为应付</summary>
         private void computeMonthBill(string year, string month, string recorder)
         {
             DataSetTransTruckInfo_PayForFee.V_TransTruckInfo_PayForFeeDataTable vt = dataSet_Data.V_TransTruckInfo_PayForFee;
@@ -166,15 +166,27 @@ namespace Services.UI.Balance.Pay
                 b.TranOwner = r["Veh_Owner_Name"].ToString();
                 b.Recorder = recorder;
                 b.Bill_TransCharge = vt.ColumnSum("PC_AMT_RMB", f);
-                b.Bill_DriverAnotherCharge = vt.ColumnSum("PC_Oth_Amt", f);
-                b.Bill_TransUnusualCharge = vt.ColumnSum("PC_Unusual_Amt", f);
-                b.Bill_TransAdditiveCharge = vt.ColumnSum("PC_Addi_Amt", f);
-                b.Bill_DriverLoanCharge = vt.ColumnSum("LoanAmt", f) + vt.ColumnSum("ServiceAmt", f);
+                b.Bill_DriverAnotherCharge = sumRMB(vt.Select(f), "PC_Oth_Amt");
+                b.Bill_TransUnusualCharge = sumRMB(vt.Select(f), "PC_Unusual_Amt");
+                b.Bill_TransAdditiveCharge = sumRMB(vt.Select(f), "PC_Addi_Amt");
+                b.Bill_DriverLoanCharge = sumRMB(vt.Select(f), "LoanAmt", "ServiceAmt");
                 b.ValueSum = b.Bill_TransCharge + b.Bill_DriverAnotherCharge + b.Bill_TransUnusualCharge + b.Bill_TransAdditiveCharge;
                 b.Bill_Money = b.ValueSum - b.Bill_DriverLoanCharge;
                 dataSet_Data.T_AttemBlanceBill_ST.AddT_AttemBlanceBill_STRow(b);
             }
             dataSet_Data.T_AttemBlanceBill_ST.AcceptChanges();
+        }
+
+        /// <summary>派车单的费用（记在派车单的币种）按其汇率折人民币合计，汇率为 0 按 1，如运费折人民币</summary>
+        private static decimal sumRMB(DataRow[] rows, params string[] columns)
+        {
+            decimal sum = 0;
+            foreach (DataRow r in rows)
+            {
+                decimal rate = DBMethod.TransToDecimal(r["PC_AMT_RATE"]);
+                foreach (string c in columns) sum += DBMethod.TransToDecimal(r[c]) * (rate == 0 ? 1 : rate);
+            }
+            return sum;
         }
 
         private void btn_Save_Click(object sender, EventArgs e)

@@ -90,14 +90,14 @@ namespace SalesSystem.Sales.K
             Load += (s, e) => showFiles();
         }
 
-        /// <summary>上传文件，序号接在已有文件之后</summary>
+        /// <summary>上传文件，序号接在已有文件之后；客户端在后台上传，列表直接加上上传的文件（带序号的名称）</summary>
         private void uploadFiles(string[] paths)
         {
             int[] idxs = new int[paths.Length];
             for (int i = 0; i < paths.Length; i++) idxs[i] = listFiles.Items.Count + i + 1;
             string msg = _upd(paths, idxs, sign);
             if (!string.IsNullOrEmpty(msg)) MessageBox.Show(msg);
-            showFiles();
+            else for (int i = 0; i < paths.Length; i++) listFiles.Items.Add(idxs[i] + "." + System.IO.Path.GetFileName(paths[i]));
         }
 
         private void showFiles()
