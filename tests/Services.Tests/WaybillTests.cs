@@ -319,6 +319,34 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void UnionFree_GivesTheTickedWaybillsTheFirstOnesChargeNumberAndTheUndoSplitsOneOff()
+        {
+            var list = OpenList();
+            try
+            {
+                string wb1 = NewWaybill(list), wb2 = NewWaybill(list);
+                UiHelper.PickInDialog<Frm_BookingUnionFree>(() => UiHelper.Call(list, "btn_UnionFree_ItemClick", null, null), f =>
+                {
+                    Lookup(f, "com_BK_BillCustName", "C0001");
+                    UiHelper.Call(f, "btn_Query_Click", null, null);
+                    var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+                    int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "选择").Index;
+                    foreach (DataGridViewRow r in grid.Rows.Cast<DataGridViewRow>().Where(x => new[] { wb1, wb2 }.Contains(((DataRowView)x.DataBoundItem)["BK_WB_NO"])))
+                    {
+                        grid.CurrentCell = grid[col, r.Index];
+                        UiHelper.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(col, r.Index));
+                    }
+                    UiHelper.AnswerMessageBoxes(() => UiHelper.Call(f, "btn_Union_Click", null, null), DialogResult.Yes);
+                });
+                Assert.Empty(UiHelper.Errors);
+                Assert.Equal(wb1, Find(list, wb2)["BK_CHG_WB_NO"]);
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_ReUnionFree_ItemClick", null, null), DialogResult.Yes);
+                Assert.Equal(wb2, Find(list, wb2)["BK_CHG_WB_NO"]);
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
         public void PrintPreviewAndCunTianUpload_UseTheFocusedWaybill()
         {
             var list = OpenList();
@@ -690,7 +718,7 @@ namespace Services.Tests
             try
             {
                 string wb1 = NewWaybill(list), wb2 = NewWaybill(list);
-                // charged together (合并计费's screen is a stand-in): SQL, as above
+                // charged together, as 合并计费 does: SQL, as above
                 SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_CHG_WB_NO=@p0 WHERE BK_WB_NO IN (@p0,@p1)", wb1, wb2);
                 UiHelper.Type(list, "TextBox_BK_CHG_WB_NO", wb1);
                 UiHelper.Call(list, "btn_Query_ItemClick", null, null);

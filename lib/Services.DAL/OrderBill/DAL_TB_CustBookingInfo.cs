@@ -261,6 +261,22 @@ namespace Services.DAL.OrderBill
             return new DataSet();
         }
 
+        /// <summary>合并计费：结算客户未审核的运单</summary>
+        public DataSet GetUnionFreeList(string custCode)
+        {
+            return SqlDb.Query("SELECT false AS Selected, BK_WB_NO, BK_CHG_WB_NO, BK_CHG_WB_NO_S, BK_Date, BK_RTNAME_F, BK_RTNAME_S FROM TB_CustBookingInfo "
+                + "WHERE BK_BillCustCode=@p0 AND isnull(BK_STATUS,'N')='N' ORDER BY BK_WB_NO", "TB_CustBookingInfo", custCode);
+        }
+
+        /// <summary>合并计费：运单（逗号分隔）用同一个计费单号，有二程的二程计费单号也用它</summary>
+        public object UnionFree_Modifier(string BK_WB_NOs, string BK_CHG_WB_NO, string userIdName)
+        {
+            int n = SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_CHG_WB_NO=@p1, "
+                + "BK_CHG_WB_NO_S=CASE WHEN isnull(BK_RP_NO_S,'')='' THEN '' ELSE @p3 END, Modifier=@p2, ModifyDate=getdate() "
+                + "WHERE BK_WB_NO=ANY(@p0) AND isnull(BK_STATUS,'N')='N'", (object)BK_WB_NOs.Split(','), BK_CHG_WB_NO, userIdName, BK_CHG_WB_NO);
+            return new ReturnValuesClass(n > 0, n > 0 ? "合并计费成功。" : "运单已审核或不存在。").Serialize();
+        }
+
         /// <summary>取消合并计费：计费单号回到运单自己的号码</summary>
         public object ReUnionFree_Modifier(string BK_WB_NO, string userIdName)
         {
