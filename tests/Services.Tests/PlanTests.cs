@@ -215,6 +215,21 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
+        public void Booking_DeletingTheNextLeg_ClearsTheLinkToIt()
+        {
+            string tc = Booking(Tc_Type.TC, "TC", Waybill());
+            var next = new Frm_CustPlan_OutStock_Dtl(WinOperateType.Copy, Tc_Type.TC, tc, true);
+            next.Show();
+            Boxes(() => UiHelper.Call(next, "btn_Save_ItemClick", null, null));
+            string second = One("SELECT TC_NEXT_NO FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc).ToString();
+            var f = OutStock(0, second);
+            Boxes(() => UiHelper.Call(f, "bar_DC_Del_ItemClick", null, null));
+            f.Close();
+            Assert.Null(One("SELECT TC_NO FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", second));
+            Assert.Equal(DBNull.Value, One("SELECT TC_NEXT_NO FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc));
+        }
+
+        [Fact]
         public void Booking_NextLeg_StartsAtTheEndAndIsLinked()
         {
             string wb = Waybill();

@@ -46,7 +46,8 @@ namespace Services.DAL.OrderBill
         {
             int n = SqlDb.Execute("DELETE FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0 AND isnull(TC_STATUS,'') IN ('','N')", TC_NO);
             if (n > 0)
-                SqlDb.Execute("DELETE FROM TB_CustPlan_TruckDetail WHERE TC_NO=@p0; DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", TC_NO);
+                SqlDb.Execute("DELETE FROM TB_CustPlan_TruckDetail WHERE TC_NO=@p0; DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0; "
+                    + "UPDATE TB_CustPlan_TruckInfo SET TC_NEXT_NO=NULL WHERE TC_NEXT_NO=@p0", TC_NO);
             return new ReturnValuesClass(n > 0, n > 0 ? "删除成功。" : "已派车，不能删除。").Serialize();
         }
 
