@@ -101,13 +101,19 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             UiHelper.Call(f, handler, UiHelper.Field<object>(f, button), EventArgs.Empty);
         }
 
-        /// <summary>The pickup screen as 提派安排's 新增提货 opens it: the waybill and its labels not yet planned.</summary>
-        private static Frm_CustPlan_Dtl_P_N NewPickup(string wb)
+        /// <summary>What 提派安排's 新增提货/新增派送 hand to their screen: the waybill and its labels not yet planned.</summary>
+        private static DataSet WaybillAndLabels(string wb)
         {
             var ws = Services.UI.WebClient.ServiceFactory.getInstance();
             DataSet ds = ws.WebServiceCommonMethod(typeof(Services.DAL.OrderBill.DAL_TB_CustBookingInfo), "getEntity", new object[] { wb });
             ds.Merge(ws.WebServiceCommonMethod(typeof(Services.DAL.OrderBill.DAL_CustPlan_TruckLabel), "GetUnDeliedLabel", new object[] { wb }));
-            var p = new Frm_CustPlan_Dtl_P_N(Services.UI.CommonFunction.WinOperateType.New, ds);
+            return ds;
+        }
+
+        /// <summary>The pickup screen as 提派安排's 新增提货 opens it.</summary>
+        private static Frm_CustPlan_Dtl_P_N NewPickup(string wb)
+        {
+            var p = new Frm_CustPlan_Dtl_P_N(Services.UI.CommonFunction.WinOperateType.New, WaybillAndLabels(wb));
             p.Show();
             UiHelper.Field<DateEdit>(p, "Date_TC_Plan_StartDateTime").DateTime = DateTime.Today.AddDays(1);
             UiHelper.Field<ComboBoxEdit>(p, "Combox_TC_IN_STOCK").EditValue = "SZ01-深圳一号仓";
@@ -194,12 +200,9 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             f.Close();
         }
 
-        [Fact]
-        public void Booking_PlanLinesAreFoundByLoadPlanningsFind()
+        /// <summary>The waybills that 配载管理's 查找 lists for the plan, with all the warehouses ticked.</summary>
+        private static object[] FoundByFind(string tc)
         {
-            string wb = Waybill();
-            string tc = Booking(Tc_Type.TC, "TC", wb);
-            // 配载管理's 查找, with all the warehouses ticked
             var find = new Services.UI.Truck.Frm_ScheduleTruck_Cn_Find(new Services.MODEL.Truck.DataSetTB_TransTruckInfo(), "");
             find.Show();
             try
@@ -209,9 +212,41 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
                 UiHelper.Field<TextBox>(find, "TextBox_TC_NO_Out").Text = tc;
                 UiHelper.Call(find, "btn_Query_ItemClick", null, null);
                 DataTable lines = UiHelper.Field<Services.MODEL.Truck.DataSetTB_TransTruckInfo>(find, "dataSet_Out").TB_CustPlan_TruckDetail;
-                Assert.Equal(new object[] { wb }, lines.Rows.Cast<DataRow>().Select(r => r["TC_WB_NO"]).ToArray());
+                return lines.Rows.Cast<DataRow>().Select(r => r["TC_WB_NO"]).ToArray();
             }
             finally { find.Close(); }
+        }
+
+        [Fact]
+        public void Booking_PlanLinesAreFoundByLoadPlanningsFind()
+        {
+            string wb = Waybill();
+            Assert.Equal(new object[] { wb }, FoundByFind(Booking(Tc_Type.TC, "TC", wb)));
+        }
+
+        [Fact]
+        public void DeliveryPlans_OfBatchDeliveryAndDP_AreFoundByLoadPlanningsFind()
+        {
+            string wb1 = Waybill(), wb2 = Waybill();
+            var b = new Frm_CustPlan_Dtl_BatchD(Tc_Type.TC, Booking(Tc_Type.TC, "TC", wb1));
+            b.Show();
+            UiHelper.Field<DateEdit>(b, "Date_TC_Date").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<DateEdit>(b, "Date_TC_Plan_StartDateTime").DateTime = DateTime.Today.AddDays(1);
+            UiHelper.Field<ComboBoxEdit>(b, "Combox_TC_OUT_STOCK").EditValue = "SZ01-深圳一号仓";
+            Boxes(() => UiHelper.Call(b, "btn_save_ItemClick", null, null));
+            object batch = One("SELECT m.TC_NO FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0 AND m.TC_OPT_TYPE='DS'", wb1);
+            Assert.Equal(new object[] { wb1 }, FoundByFind(batch.ToString()));
+
+            var d = new Frm_CustPlan_Dtl_D(WinOperateType.New, WaybillAndLabels(wb2));
+            d.Show();
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_IN_STOCK").EditValue = "SZ01-深圳一号仓";
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_BlanceMode").EditValue = "现金";
+            UiHelper.Field<DateEdit>(d, "Date_TC_Plan_StartDateTime_").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_OPT_CODE").EditValue = "SZX-深圳公司";
+            var texts = Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
+            object dp = One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb2);
+            Assert.True(dp != null, string.Join(" | ", texts));
+            Assert.Equal(new object[] { wb2 }, FoundByFind(dp.ToString()));
         }
 
         [Fact]

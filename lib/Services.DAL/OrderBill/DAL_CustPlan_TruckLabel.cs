@@ -211,7 +211,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             m["TC_STATUS"] = "N";
             Save(m, "TB_CustPlan_TruckInfo", "TC_NO", true);
             foreach (DataRow b in ds.Tables["TB_CustBookingInfo"].Rows)
-                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO) VALUES (@p0, @p1)", no, b["BK_WB_NO"].ToString());
+                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_OUT_STOCK) VALUES (@p0, @p1, @p2)", no, b["BK_WB_NO"].ToString(), m["TC_OUT_STOCK"]);
             SaveLabels(no, ds);
             RefreshTc(no);
             return new ReturnValuesClass(true, no).Serialize();
@@ -299,7 +299,7 @@ SELECT @p0, @p1, @p2, '本地提派', @p3, @p4, @p5, @p6, b.BK_INSTOCK_CODE, @p7
 FROM TB_CustBookingInfo b WHERE b.BK_WB_NO=@p9",
                     no, type, type.Split('-')[0], tc.TC_OPT_CODE, (object)tc.TC_Date ?? DBNull.Value, (object)tc.TC_Plan_StartDateTime ?? DBNull.Value,
                     (object)tc.TC_Plan_ArriveDateTime ?? DBNull.Value, tc.TC_OUT_STOCK, tc.Recorder, d.PC_WB_NO);
-                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO) VALUES (@p0, @p1)", no, d.PC_WB_NO);
+                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_OUT_STOCK) VALUES (@p0, @p1, @p2)", no, d.PC_WB_NO, tc.TC_OUT_STOCK);
                 SaveLabels(no, GetUnDeliedLabel(d.PC_WB_NO));
                 RefreshTc(no);
                 nos.Add(no);
