@@ -489,7 +489,7 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void NewWaybillWithPickupBooking_AddsThePickupPlanOfTheWaybill()
+        public void NewWaybillWithPickupAndDeliveryBookings_AddsTheirPlans()
         {
             var dp = new FrmTB_CustBookingInfo_Detail_DP();
             dp.Show();
@@ -507,13 +507,26 @@ namespace Services.Tests
                     UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_P_QueryPopUp", null, null),
                         q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
                     UiHelper.Type(dp, "Combox_BlanceMode_P", "月结");
+                    UiHelper.Field<CheckBox>(dp, "check_BK_Deli_Flag").Checked = true;
+                    UiHelper.Field<CheckBox>(dp, "checkBox_D").Checked = true;
+                    UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_D_QueryPopUp", null, null),
+                        q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
+                    UiHelper.Type(dp, "Combox_BlanceMode_D", "月结", "Combox_TC_IN_STOCK_D", "HK01-香港仓");
                     UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null);
                 });
                 Assert.Empty(UiHelper.Errors);
                 string wbNo = boxes.Single(b => b.StartsWith("新增")).Substring(2);
-                DataRow plan = SqlDb.Query("SELECT t.* FROM TB_CustPlan_TruckInfo t JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=t.TC_NO WHERE d.TC_WB_NO=@p0", null, wbNo).Tables[0].Rows[0];
-                Assert.Equal("PS-软通提货", plan["TC_TYPE"]);
-                Assert.Equal("SZ01-深圳一号仓", plan["TC_IN_STOCK"]);
+                DataRow[] plans = SqlDb.Query("SELECT t.*, d.TC_OUT_STOCK AS Line_OUT_STOCK FROM TB_CustPlan_TruckInfo t JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=t.TC_NO "
+                    + "WHERE d.TC_WB_NO=@p0 ORDER BY t.TC_NO", null, wbNo).Tables[0].Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new object[] { "PS-软通提货", "DS-软通派送" }, plans.Select(p => p["TC_TYPE"]).ToArray());
+                Assert.Equal("SZ01-深圳一号仓", plans[0]["TC_IN_STOCK"]);
+                Assert.Equal("HK01-香港仓", plans[1]["Line_OUT_STOCK"]);
+                foreach (DataRow plan in plans)
+                {
+                    // the lines carry the plan's warehouse (as the finders read it), the plan the waybill's totals and the day it was made
+                    Assert.Equal(plan["TC_OUT_STOCK"], plan["Line_OUT_STOCK"]);
+                    Assert.Equal(new object[] { 1m, 10m, DateTime.Today }, new[] { plan["TC_TOT_PLT"], plan["TC_TOT_CTN"], ((DateTime)plan["RecordDate"]).Date });
+                }
             }
             finally { dp.Close(); }
         }

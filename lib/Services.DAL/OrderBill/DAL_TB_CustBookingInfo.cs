@@ -199,12 +199,14 @@ namespace Services.DAL.OrderBill
                 string tcNo = CommonClass.TakeCommonSeqWithDate("TC");
                 tc["TC_NO"] = tcNo;
                 tc["TC_STATUS"] = "N";
+                tc["RecordDate"] = DateTime.Now;
                 CommonClass.InsertRow("TB_CustPlan_TruckInfo", tc);
                 SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_WB_OptSel, TC_WB_BusinessType, TC_ShipperName, TC_ConsigneeName, "
                     + "TC_BeginCity_Name, TC_DestCity_Name, TC_InvoiceNumber, TC_GoodsName, TC_PCS, TC_PLT, TC_CTN, TC_QTY, TC_VOL, TC_VOL_WT, TC_WT, TC_NT, TC_CHG_WT, TC_OUT_STOCK) "
                     + "SELECT @p0, BK_WB_NO, BK_OptSel, BK_BusinessType, BK_ShipperName, BK_ConsigneeName, BK_BeginCity_Name, BK_EndCity_Name, BK_InvNo_List, "
                     + "BK_SUM_ITM_NAME, BK_TOT_PCS, BK_TOT_PLT, BK_TOT_CTN, BK_TOT_QTY, BK_ToT_VOL, BK_ToT_VOL_WT, BK_ToT_WT, BK_ToT_NT, BK_ToT_CHG_WT, @p2 "
                     + "FROM TB_CustBookingInfo WHERE BK_WB_NO=@p1", tcNo, wbNo, tc["TC_OUT_STOCK"]);
+                DAL_CustPlan_TruckLabel.RefreshTc(tcNo);
             }
             return new ReturnValuesClass(true, wbNo).Serialize();
         }
