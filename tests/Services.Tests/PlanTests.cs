@@ -134,6 +134,23 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
+        public void PickupPlan_Partial_SavesTheCountsShownAndTheTypedInvoice()
+        {
+            string wb = Waybill();
+            Frm_CustPlan_Dtl_P_N p = NewPickup(wb);
+            // 部分提货 clicked, the invoice numbers typed
+            ((RadioButton)UiHelper.Field<RadioGroup>(p, "radioGroup1").Controls[1]).PerformClick();
+            TextBox invoice = UiHelper.Field<TextBox>(p, "TextBox_TC_InvNo_List");
+            invoice.SelectAll();
+            UiHelper.TypeKeys(invoice, "INV-P1");
+            Assert.Equal(new[] { "2", "10" }, new[] { UiHelper.Field<TextBox>(p, "TextBox_TC_TOT_PLT").Text, UiHelper.Field<TextBox>(p, "TextBox_TC_TOT_CTN").Text });
+            var texts = Boxes(() => UiHelper.Call(p, "btn_Save_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("提货安排成功"));
+            DataRow plan = SqlDb.Query("SELECT m.* FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0", null, wb).Tables[0].Rows[0];
+            Assert.Equal(new object[] { 2m, 10m, "INV-P1" }, new[] { plan["TC_TOT_PLT"], plan["TC_TOT_CTN"], plan["TC_InvNo_List"] });
+        }
+
+        [Fact]
         public void PickupPlan_ForAWaybillEnteredOnTheWaybillScreen_IsSaved()
         {
             var list = WaybillTests.OpenList();

@@ -69,16 +69,16 @@ namespace Services.DAL.OrderBill
             return new ReturnValuesClass(true, "刷新成功。").Serialize();
         }
 
-        /// <summary>计划明细取运单的最新资料，计划合计取明细之和</summary>
-        internal static void RefreshTc(string no)
+        /// <summary>计划明细取运单的最新资料，计划合计取明细之和（totals 为 false 时合计保留表头所填）</summary>
+        internal static void RefreshTc(string no, bool totals = true)
         {
             SqlDb.Execute(@"UPDATE TB_CustPlan_TruckDetail d SET TC_WB_OptSel=b.BK_OptSel, TC_WB_BusinessType=b.BK_BusinessType, TC_WB_BeginDate=b.BK_Date,
     TC_ShipperName=b.BK_ShipperName, TC_ConsigneeName=b.BK_ConsigneeName, TC_BeginCity_Name=b.BK_BeginCity_Name, TC_DestCity_Name=b.BK_EndCity_Name,
     TC_InvoiceNumber=b.BK_InvNo_List, TC_GoodsName=b.BK_SUM_ITM_NAME, TC_IN_STOCK=b.BK_INSTOCK_CODE, TC_PCS=b.BK_TOT_PCS, TC_PLT=b.BK_TOT_PLT,
     TC_CTN=b.BK_TOT_CTN, TC_QTY=b.BK_TOT_QTY, TC_QTY_UNIT=b.BK_TOT_QTY_UNIT, TC_VOL=b.BK_ToT_VOL, TC_VOL_WT=b.BK_ToT_VOL_WT, TC_WT=b.BK_ToT_WT,
     TC_NT=b.BK_ToT_NT, TC_CHG_WT=b.BK_ToT_CHG_WT, TC_Value=b.BK_ToT_Value, TC_CCY_Code=b.BK_Value_Ccy, TC_Cust_Rmk=b.BK_Rmk
-FROM TB_CustBookingInfo b WHERE b.BK_WB_NO=d.TC_WB_NO AND d.TC_NO=@p0;
-UPDATE TB_CustPlan_TruckInfo m SET TC_TOT_PCS=s.pcs, TC_TOT_PLT=s.plt, TC_TOT_CTN=s.ctn, TC_TOT_VOL=s.vol, TC_TOT_WT=s.wt, TC_TOT_VOL_WT=s.vwt,
+FROM TB_CustBookingInfo b WHERE b.BK_WB_NO=d.TC_WB_NO AND d.TC_NO=@p0", no);
+            if (totals) SqlDb.Execute(@"UPDATE TB_CustPlan_TruckInfo m SET TC_TOT_PCS=s.pcs, TC_TOT_PLT=s.plt, TC_TOT_CTN=s.ctn, TC_TOT_VOL=s.vol, TC_TOT_WT=s.wt, TC_TOT_VOL_WT=s.vwt,
     TC_InvNo_List=s.inv FROM (SELECT sum(TC_PCS) pcs, sum(TC_PLT) plt, sum(TC_CTN) ctn, sum(TC_VOL) vol, sum(TC_WT) wt, sum(TC_VOL_WT) vwt,
     string_agg(TC_InvoiceNumber, ',') inv FROM TB_CustPlan_TruckDetail WHERE TC_NO=@p0) s WHERE m.TC_NO=@p0", no);
         }
@@ -213,7 +213,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             foreach (DataRow b in ds.Tables["TB_CustBookingInfo"].Rows)
                 SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_OUT_STOCK) VALUES (@p0, @p1, @p2)", no, b["BK_WB_NO"].ToString(), m["TC_OUT_STOCK"]);
             SaveLabels(no, ds);
-            RefreshTc(no);
+            RefreshTc(no, false);
             return new ReturnValuesClass(true, no).Serialize();
         }
 
@@ -227,7 +227,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             Save(m, "TB_CustPlan_TruckInfo", "TC_NO", false);
             SqlDb.Execute("DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", no);
             SaveLabels(no, ds);
-            RefreshTc(no);
+            RefreshTc(no, false);
             return new ReturnValuesClass(true, "").Serialize();
         }
 
