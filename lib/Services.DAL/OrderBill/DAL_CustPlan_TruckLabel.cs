@@ -46,7 +46,8 @@ namespace Services.DAL.OrderBill
         {
             int n = SqlDb.Execute("DELETE FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0 AND isnull(TC_STATUS,'') IN ('','N')", TC_NO);
             if (n > 0)
-                SqlDb.Execute("DELETE FROM TB_CustPlan_TruckDetail WHERE TC_NO=@p0; DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", TC_NO);
+                SqlDb.Execute("DELETE FROM TB_CustPlan_TruckDetail WHERE TC_NO=@p0; DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0; "
+                    + "UPDATE TB_CustPlan_TruckInfo SET TC_NEXT_NO=NULL WHERE TC_NEXT_NO=@p0", TC_NO);
             return new ReturnValuesClass(n > 0, n > 0 ? "删除成功。" : "已派车，不能删除。").Serialize();
         }
 
@@ -68,16 +69,16 @@ namespace Services.DAL.OrderBill
             return new ReturnValuesClass(true, "刷新成功。").Serialize();
         }
 
-        /// <summary>计划明细取运单的最新资料，计划合计取明细之和</summary>
-        internal static void RefreshTc(string no)
+        /// <summary>计划明细取运单的最新资料，计划合计取明细之和（totals 为 false 时合计保留表头所填）</summary>
+        internal static void RefreshTc(string no, bool totals = true)
         {
             SqlDb.Execute(@"UPDATE TB_CustPlan_TruckDetail d SET TC_WB_OptSel=b.BK_OptSel, TC_WB_BusinessType=b.BK_BusinessType, TC_WB_BeginDate=b.BK_Date,
     TC_ShipperName=b.BK_ShipperName, TC_ConsigneeName=b.BK_ConsigneeName, TC_BeginCity_Name=b.BK_BeginCity_Name, TC_DestCity_Name=b.BK_EndCity_Name,
     TC_InvoiceNumber=b.BK_InvNo_List, TC_GoodsName=b.BK_SUM_ITM_NAME, TC_IN_STOCK=b.BK_INSTOCK_CODE, TC_PCS=b.BK_TOT_PCS, TC_PLT=b.BK_TOT_PLT,
     TC_CTN=b.BK_TOT_CTN, TC_QTY=b.BK_TOT_QTY, TC_QTY_UNIT=b.BK_TOT_QTY_UNIT, TC_VOL=b.BK_ToT_VOL, TC_VOL_WT=b.BK_ToT_VOL_WT, TC_WT=b.BK_ToT_WT,
     TC_NT=b.BK_ToT_NT, TC_CHG_WT=b.BK_ToT_CHG_WT, TC_Value=b.BK_ToT_Value, TC_CCY_Code=b.BK_Value_Ccy, TC_Cust_Rmk=b.BK_Rmk
-FROM TB_CustBookingInfo b WHERE b.BK_WB_NO=d.TC_WB_NO AND d.TC_NO=@p0;
-UPDATE TB_CustPlan_TruckInfo m SET TC_TOT_PCS=s.pcs, TC_TOT_PLT=s.plt, TC_TOT_CTN=s.ctn, TC_TOT_VOL=s.vol, TC_TOT_WT=s.wt, TC_TOT_VOL_WT=s.vwt,
+FROM TB_CustBookingInfo b WHERE b.BK_WB_NO=d.TC_WB_NO AND d.TC_NO=@p0", no);
+            if (totals) SqlDb.Execute(@"UPDATE TB_CustPlan_TruckInfo m SET TC_TOT_PCS=s.pcs, TC_TOT_PLT=s.plt, TC_TOT_CTN=s.ctn, TC_TOT_VOL=s.vol, TC_TOT_WT=s.wt, TC_TOT_VOL_WT=s.vwt,
     TC_InvNo_List=s.inv FROM (SELECT sum(TC_PCS) pcs, sum(TC_PLT) plt, sum(TC_CTN) ctn, sum(TC_VOL) vol, sum(TC_WT) wt, sum(TC_VOL_WT) vwt,
     string_agg(TC_InvoiceNumber, ',') inv FROM TB_CustPlan_TruckDetail WHERE TC_NO=@p0) s WHERE m.TC_NO=@p0", no);
         }
@@ -210,9 +211,9 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             m["TC_STATUS"] = "N";
             Save(m, "TB_CustPlan_TruckInfo", "TC_NO", true);
             foreach (DataRow b in ds.Tables["TB_CustBookingInfo"].Rows)
-                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO) VALUES (@p0, @p1)", no, b["BK_WB_NO"].ToString());
+                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_OUT_STOCK) VALUES (@p0, @p1, @p2)", no, b["BK_WB_NO"].ToString(), m["TC_OUT_STOCK"]);
             SaveLabels(no, ds);
-            RefreshTc(no);
+            RefreshTc(no, false);
             return new ReturnValuesClass(true, no).Serialize();
         }
 
@@ -226,7 +227,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             Save(m, "TB_CustPlan_TruckInfo", "TC_NO", false);
             SqlDb.Execute("DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", no);
             SaveLabels(no, ds);
-            RefreshTc(no);
+            RefreshTc(no, false);
             return new ReturnValuesClass(true, "").Serialize();
         }
 
@@ -298,7 +299,7 @@ SELECT @p0, @p1, @p2, '本地提派', @p3, @p4, @p5, @p6, b.BK_INSTOCK_CODE, @p7
 FROM TB_CustBookingInfo b WHERE b.BK_WB_NO=@p9",
                     no, type, type.Split('-')[0], tc.TC_OPT_CODE, (object)tc.TC_Date ?? DBNull.Value, (object)tc.TC_Plan_StartDateTime ?? DBNull.Value,
                     (object)tc.TC_Plan_ArriveDateTime ?? DBNull.Value, tc.TC_OUT_STOCK, tc.Recorder, d.PC_WB_NO);
-                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO) VALUES (@p0, @p1)", no, d.PC_WB_NO);
+                SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_OUT_STOCK) VALUES (@p0, @p1, @p2)", no, d.PC_WB_NO, tc.TC_OUT_STOCK);
                 SaveLabels(no, GetUnDeliedLabel(d.PC_WB_NO));
                 RefreshTc(no);
                 nos.Add(no);
