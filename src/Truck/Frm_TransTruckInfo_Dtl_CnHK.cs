@@ -33,8 +33,8 @@ namespace Services.UI.Truck
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.TextEdit TextBox_PC_NO;
         private DevExpress.XtraEditors.ComboBoxEdit Combox_PC_TRUCK_TYPE;
-        private DevExpress.XtraEditors.TextEdit TextBox_PC_BeginName;
-        private DevExpress.XtraEditors.TextEdit TextBox_PC_EndName;
+        private DevExpress.XtraEditors.ComboBoxEdit TextBox_PC_BeginName;
+        private DevExpress.XtraEditors.ComboBoxEdit TextBox_PC_EndName;
         private DevExpress.XtraEditors.ComboBoxEdit TextBox_PC_VENNAME;
         private DevExpress.XtraEditors.TextEdit TextBox_PC_VENCODE;
         private DevExpress.XtraEditors.ComboBoxEdit TextBox_PC_CAR_NO;
@@ -53,8 +53,9 @@ namespace Services.UI.Truck
             Text = "派车单明细-" + pcNo;
             Combox_CostType.SelectedIndex = 0;
             InitComboxList_TruckType(Combox_PC_TRUCK_TYPE);
+            InitComboxList_Address(true, TextBox_PC_BeginName, TextBox_PC_EndName);
             InitComboxList_TransCompany(true, TextBox_PC_VENNAME, TextBox_PC_VENCODE);
-            InitComboxList_CarNo(true, TextBox_PC_CAR_NO, TextBox_PC_SJ_NAME, TextBox_PC_VENNAME, TextBox_PC_VENCODE);
+            InitComboxList_CarNo(TextBox_PC_CAR_NO, TextBox_PC_SJ_NAME, TextBox_PC_VENNAME, TextBox_PC_VENCODE);
             loadEntity();
             if (openType == WinOperateType.View)
             {
@@ -73,6 +74,7 @@ namespace Services.UI.Truck
             row["PC_VENCODE"] = quoteRow["QcompanyCode"];
             row["PC_VENNAME"] = quoteRow["Qcompany"];
             row["PC_AMT"] = quoteRow["Qmoney"];
+            row["PC_AMT_CCY"] = invitRow["PC_AMT_CCY"];
             dataSet_Main.ExtendedProperties["InvitID"] = invitRow["ID"];
             Text += "  确认成交";
         }
@@ -198,8 +200,8 @@ namespace Services.UI.Truck
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.TextBox_PC_NO = new DevExpress.XtraEditors.TextEdit();
             this.Combox_PC_TRUCK_TYPE = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.TextBox_PC_BeginName = new DevExpress.XtraEditors.TextEdit();
-            this.TextBox_PC_EndName = new DevExpress.XtraEditors.TextEdit();
+            this.TextBox_PC_BeginName = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.TextBox_PC_EndName = new DevExpress.XtraEditors.ComboBoxEdit();
             this.TextBox_PC_VENNAME = new DevExpress.XtraEditors.ComboBoxEdit();
             this.TextBox_PC_VENCODE = new DevExpress.XtraEditors.TextEdit();
             this.TextBox_PC_CAR_NO = new DevExpress.XtraEditors.ComboBoxEdit();
