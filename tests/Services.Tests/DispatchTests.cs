@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Services.UI;
@@ -241,7 +242,7 @@ namespace Services.Tests
             {
                 UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CN-国内车";
                 UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "1000";
-                // typed and picked with Enter, as the lookups' hints say
+                // typed and Return: the vendor's lookup picks it, as its hint says; the car is taken as typed
                 foreach (var typed in new[] { Tuple.Create("TextBox_PC_VENNAME", "顺达"), Tuple.Create("TextBox_PC_CAR_NO", car) })
                 {
                     TextEdit box = UiHelper.Field<TextEdit>(dtl, typed.Item1);
@@ -256,6 +257,30 @@ namespace Services.Tests
             Assert.Equal("国内挂靠车", Scalar("SELECT Vehicle_Manage_Type FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             Assert.Equal("车主乙", Scalar("SELECT Veh_Owner_Name FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             list.Close();
+        }
+
+        [Fact]
+        public void Dispatch_HiredCarTyped_IsSavedAsHiredCar()
+        {
+            string car = "YZ" + Guid.NewGuid().ToString("N").Substring(0, 5).ToUpper();
+            Frm_TransTruckInfo_Dtl_CnHK dtl = Show(new Frm_TransTruckInfo_Dtl_CnHK(Services.UI.CommonFunction.WinOperateType.New, ""));
+            try
+            {
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CH-中港车";
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "1000";
+                ComboBoxEdit box = UiHelper.Field<ComboBoxEdit>(dtl, "TextBox_PC_CAR_NO");
+                // a car the vehicle archive lacks, typed and Return: kept as typed, no 未找到相关车牌号码
+                Assert.Empty(UiHelper.AnswerMessageBoxes(() =>
+                {
+                    UiHelper.TypeKeys(box, car);
+                    UiHelper.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                }));
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(dtl, "btn_Save_Click", null, null));
+                string pcNo = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_NO").Text;
+                Assert.Equal(car, Scalar("SELECT PC_CAR_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+                Assert.Equal("中港外请车", Scalar("SELECT Vehicle_Manage_Type FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            }
+            finally { dtl.Close(); }
         }
 
         [Fact]
@@ -311,10 +336,11 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void Invite_PublishThenConfirmDeal_SetsVendorAndFreight()
+        public void Invite_PublishThenConfirmDeal_SetsVendorFreightAndCurrency()
         {
-            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
-            string pcNo = NewOrder(list, "CN-国内车", "1000", "", null);
+            // a 中港车 order: its inquiry is in HKD
+            Frm_TransTruckInfo_CnHK list = Show(new Frm_TransTruckInfo_CnHK());
+            string pcNo = NewOrder(list, "CH-中港车", "1000", "", null);
             Focus(list, pcNo);
             Publish(list);
             Assert.Equal("0", Scalar("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
@@ -338,6 +364,8 @@ namespace Services.Tests
             Assert.Equal("2", Scalar("SELECT PC_STATUS FROM TB_InvitTruckInfo WHERE PC_NO=@p0", pcNo));
             Assert.Equal("V001", Scalar("SELECT PC_VENCODE FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             Assert.Equal(880m, Scalar("SELECT PC_AMT FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal("HKD", Scalar("SELECT PC_AMT_CCY FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Assert.Equal(0.92m, Scalar("SELECT PC_AMT_RATE FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             list.Close();
         }
 
@@ -466,6 +494,40 @@ namespace Services.Tests
             Assert.Equal(60m, Scalar("SELECT COST_AMT FROM TB_TransTruck_Cost WHERE PC_NO=@p0 AND COST_CODE='A02'", pcNo));
             Assert.Equal(1060m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             dtl.Close();
+        }
+
+        [Fact]
+        public void Cost_DetentionFeeOnADetailMadeOrder_MatchesThePickedPlaces()
+        {
+            Frm_TransTruckInfo_Dtl_CnHK dtl = Show(new Frm_TransTruckInfo_Dtl_CnHK(Services.UI.CommonFunction.WinOperateType.New, ""));
+            try
+            {
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CH-中港车";
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "1000";
+                // 起运地/目的地 from the address picker's tree
+                foreach (var place in new[] { Tuple.Create("TextBox_PC_BeginName", "DGN"), Tuple.Create("TextBox_PC_EndName", "HKG") })
+                {
+                    var tree = WaybillTests.OpenLookup(dtl, place.Item1, place.Item2).treeList1;
+                    Func<TreeNodeCollection, TreeNode> find = null;
+                    find = nodes => nodes.Cast<TreeNode>().Select(n => n.Text.StartsWith(place.Item2 + " ") ? n : find(n.Nodes)).FirstOrDefault(n => n != null);
+                    tree.SelectedNode = find(tree.Nodes);
+                    UiHelper.Call(tree, "OnDoubleClick", EventArgs.Empty);
+                }
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_CostType").SelectedIndex = 1;
+                List<string> boxes = WithDialog<FrmTB_TransTruck_Cost>(() => UiHelper.Call(dtl, "btn_Cost_Click", null, null), cost =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView view = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(cost, "gridView1");
+                    TypeAmount(cost, "U01", 120m);
+                    view.SetRowCellValue(0, "BeginName", "DGN-东莞");
+                    view.SetRowCellValue(0, "EndName", "HKG-香港");
+                    UiHelper.Call(cost, "btn_Save_ItemClick", null, null);
+                });
+                Assert.Empty(boxes);
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(dtl, "btn_Save_Click", null, null));
+                string pcNo = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_NO").Text;
+                Assert.Equal(120m, Scalar("SELECT COST_AMT FROM TB_TransTruck_Cost WHERE PC_NO=@p0 AND COST_CODE='U01'", pcNo));
+            }
+            finally { dtl.Close(); }
         }
 
         [Fact]
