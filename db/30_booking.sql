@@ -107,7 +107,7 @@ CREATE TABLE TB_CustOrderInfo (
     BK_ShipperCode citext, BK_ShipperName citext, BK_ShipperPerson citext, BK_ShipperTel citext, BK_PickAddrInfo citext,
     BK_ConsigneeCode citext, BK_ConsigneeName citext, BK_ConsigneePerson citext, BK_ConsigneeTel citext, BK_DeliAddrInfo citext,
     BK_PickDateTime timestamp, BK_DeliDateTime timestamp, BK_BeginCity_Name citext, BK_EndCity_Name citext,
-    BK_SUM_ITM_NAME citext, BK_TOT_PLT numeric(18,4) DEFAULT 0, BK_TOT_CTN numeric(18,4) DEFAULT 0, BK_TOT_QTY numeric(18,4) DEFAULT 0,
+    BK_SUM_ITM_NAME citext, BK_TOT_PLT numeric(18,0) DEFAULT 0, BK_TOT_CTN numeric(18,0) DEFAULT 0, BK_TOT_QTY numeric(18,4) DEFAULT 0,
     BK_ToT_VOL numeric(18,4) DEFAULT 0, BK_ToT_WT numeric(18,4) DEFAULT 0, BK_ToT_NT numeric(18,4) DEFAULT 0,
     BK_Rmk citext, BK_WB_NO citext, Recorder citext, RecordDate timestamp DEFAULT getdate()
 );
@@ -127,9 +127,9 @@ CREATE TABLE TB_StockMBA (
     BK_LINENO int NOT NULL DEFAULT 1,
     BK_CUST_CODE citext,
     BK_INV_NO citext, BK_ITM_NO citext, BK_ITM_NAME citext,
-    BK_ITM_PLT numeric(18,4) DEFAULT 0,
+    BK_ITM_PLT numeric(18,0) DEFAULT 0,
     BK_IN_DateTime timestamp DEFAULT getdate(),
-    BK_TOTAL_CTN numeric(18,4) DEFAULT 0, BK_TOTAL_NT numeric(18,4) DEFAULT 0, BK_TOTAL_PLT numeric(18,4) DEFAULT 0,
+    BK_TOTAL_CTN numeric(18,0) DEFAULT 0, BK_TOTAL_NT numeric(18,4) DEFAULT 0, BK_TOTAL_PLT numeric(18,0) DEFAULT 0,
     BK_TOTAL_QTY_UNIT numeric(18,4) DEFAULT 0, BK_TOTAL_VOL numeric(18,4) DEFAULT 0, BK_TOTAL_WT numeric(18,4) DEFAULT 0,
     PRIMARY KEY (BK_STOCK_CODE, BK_WB_NO, BK_LINENO)
 );
