@@ -231,6 +231,7 @@ namespace Services.UI.OrderBill
             this.btn_DelWb = new DevExpress.XtraEditors.SimpleButton();
             this.gridControl_Wb = new DevExpress.XtraGrid.GridControl();
             this.gridView_Wb = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             this.SuspendLayout();
             // 
             // barManager1
@@ -312,6 +313,7 @@ namespace Services.UI.OrderBill
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "订车管理-详细";
             this.Load += new System.EventHandler(this.Frm_CustPlan_OutStock_Dtl_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             this.ResumeLayout(false);
         }
     }

@@ -93,6 +93,7 @@ namespace Services.UI.OrderBill
             this.gridControl_M = new DevExpress.XtraGrid.GridControl();
             this.gridView_M = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.dataSet_M = new Services.MODEL.OrderBill.DataSetT_OperateCost_DP();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             this.SuspendLayout();
             // 
             // barManager1
@@ -130,6 +131,7 @@ namespace Services.UI.OrderBill
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "导入提派费用";
             this.Load += new System.EventHandler(this.Frm_InputDpData_Input_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             this.ResumeLayout(false);
         }
     }

@@ -199,14 +199,16 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
-        public void BookingDetail_EachLabelBesideItsBox_ArrowsInTheirBoxes()
+        public void BookingDetail_BarOnTop_EachLabelBesideItsBox_ArrowsInTheirBoxes()
         {
             var dtl = new Frm_CustPlan_OutStock_Dtl(WinOperateType.New, Tc_Type.PC, "");
             dtl.Show();
             try
             {
                 Application.DoEvents();
-                Control[] shown = UiHelper.Field<FlowLayoutPanel>(dtl, "panel_Head").Controls.Cast<Control>().Where(c => c.Visible).ToArray();
+                FlowLayoutPanel head = UiHelper.Field<FlowLayoutPanel>(dtl, "panel_Head");
+                Assert.True(dtl.Controls.OfType<DevExpress.XtraBars.BarDockControl>().Single(d => d.Controls.Count > 0).Bottom <= head.Top);
+                Control[] shown = head.Controls.Cast<Control>().Where(c => c.Visible).ToArray();
                 for (int i = 0; i < shown.Length; i += 2)
                     Assert.True(shown[i] is Label && shown[i].Top < shown[i + 1].Bottom && shown[i + 1].Top < shown[i].Bottom && shown[i].Right < shown[i + 1].Left, shown[i].Text);
                 ComboBoxEdit type = UiHelper.Field<ComboBoxEdit>(dtl, "Combox_OPT_TYPE");
