@@ -134,6 +134,31 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
+        public void PickupPlan_DateArrow_ShowsTheDaysOfTheMonth()
+        {
+            Frm_CustPlan_Dtl_P_N p = NewPickup(Waybill());
+            try
+            {
+                DateEdit date = UiHelper.Field<DateEdit>(p, "Date_TC_Plan_StartDateTime");
+                UiHelper.ClickArrow(date);
+                ToolStripDropDown popup = UiHelper.Field<ToolStripDropDown>(date, "dropDown");
+                MonthCalendar cal = ((ToolStripControlHost)popup.Items[0]).Control.Controls.OfType<MonthCalendar>().Single();
+                int h = cal.Font.Height, dark = 0;
+                using (var bmp = new System.Drawing.Bitmap(cal.Width, cal.Height))
+                {
+                    cal.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, cal.Width, cal.Height));
+                    // the six weeks under the title (two lines high) and the day names
+                    for (int y = 3 * h; y < 9 * h; y++)
+                        for (int x = 0; x < cal.Width; x++)
+                            if (bmp.GetPixel(x, y).GetBrightness() < 0.3f) dark++;
+                }
+                date.ClosePopup();
+                Assert.True(dark > 300, dark + " dark pixels");
+            }
+            finally { p.Close(); }
+        }
+
+        [Fact]
         public void PickupPlan_Partial_SavesTheCountsShownAndTheTypedInvoice()
         {
             string wb = Waybill();

@@ -508,6 +508,16 @@ namespace DevExpress.XtraEditors
             bool withTime = Properties.VistaEditTime == DefaultBoolean.True || Properties.DateFormat.Contains("H");
             DateTime start = DateTime == DateTime.MinValue ? DateTime.Now : DateTime;
             MonthCalendar cal = new MonthCalendar { MaxSelectionCount = 1, Location = new Point(0, 0) };
+            // Mono's calendar draws each day as a whole line in a cell of its font's Height: where the font's line is a little taller
+            // (DejaVu Sans 8.25pt, the default font here) it draws no day at all, so it takes the next size whose line fits
+            using (Bitmap b = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(b))
+            using (StringFormat whole = new StringFormat(StringFormatFlags.LineLimit))
+                for (int i = 0, chars, lines; i < 8; i++, cal.Font = new Font(cal.Font.FontFamily, cal.Font.Size + 0.25f))
+                {
+                    g.MeasureString("30", cal.Font, new SizeF(cal.Width, cal.Font.Height), whole, out chars, out lines);
+                    if (lines > 0) break;
+                }
             cal.SetDate(start.Date);
             Panel panel = new Panel { BorderStyle = BorderStyle.FixedSingle };
             panel.Controls.Add(cal);
