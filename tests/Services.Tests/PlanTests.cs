@@ -131,6 +131,7 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             Assert.Equal("PC", One("SELECT TC_OPT_TYPE FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc).ToString());
             Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", tc));
             Assert.Contains(texts, t => t.Contains("提货安排成功") && t.Contains(tc));
+            Assert.Equal(DateTime.Today, ((DateTime)One("SELECT RecordDate FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc)).Date);
         }
 
         [Fact]
@@ -256,6 +257,7 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             var dsOut = UiHelper.Field<Services.MODEL.OrderBill.DataSet_CustPlan_Lable>(f, "dataset_out");
             Assert.Equal(wb, dsOut.V_CustPlan_TruckDetail_RPT.Rows[0]["TC_WB_NO"]);
             Assert.Equal(2m, dsOut.TB_CustPlan_TruckInfo.Rows[0]["TC_TOT_PLT"]);
+            Assert.Equal(DateTime.Today, ((DateTime)One("SELECT RecordDate FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc)).Date);
             f.Close();
 
             string pc = Booking(Tc_Type.PC, "TS", wb);

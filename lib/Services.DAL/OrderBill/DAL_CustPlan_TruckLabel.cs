@@ -112,6 +112,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             {
                 m[p + "_NO"] = no = NewNo(p);
                 if (tc) m["TC_STATUS"] = "N"; else m["PC_STATUS"] = "0";
+                m["RecordDate"] = DateTime.Now;
             }
             Save(m, head, p + "_NO", isNew);
             if (m.Table.Columns.Contains("PrevNo") && m["PrevNo"].ToString() != "")
@@ -209,6 +210,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             string no = NewNo("TC");
             m["TC_NO"] = no;
             m["TC_STATUS"] = "N";
+            m["RecordDate"] = DateTime.Now;
             Save(m, "TB_CustPlan_TruckInfo", "TC_NO", true);
             foreach (DataRow b in ds.Tables["TB_CustBookingInfo"].Rows)
                 SqlDb.Execute("INSERT INTO TB_CustPlan_TruckDetail (TC_NO, TC_WB_NO, TC_OUT_STOCK) VALUES (@p0, @p1, @p2)", no, b["BK_WB_NO"].ToString(), m["TC_OUT_STOCK"]);
