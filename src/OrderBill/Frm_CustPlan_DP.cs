@@ -165,7 +165,7 @@ namespace Services.UI.OrderBill
                 new[] { "TC_ShipperName", "发货人" }, new[] { "TC_ConsigneeName", "收货人" }, new[] { "TC_PickAddrInfo", "提货地址" },
                 new[] { "TC_DeliAddrInfo", "送货地址" }, new[] { "TC_TOT_PCS", "件数" }, new[] { "TC_TOT_PLT", "板数" }, new[] { "TC_TOT_CTN", "箱数" },
                 new[] { "TC_PC_NO", "派车单号" }, new[] { "TC_RMK", "备注" }, new[] { "Recorder", "录入人" }, new[] { "RecordDate", "录入时间" } })
-                this.gridView_M.Columns.AddVisible(col[0], col[1]);
+                this.gridView_M.Columns.AddVisible(col[0], col[1]).Width = 120;
             this.binding_M.DataMember = "TB_CustPlan_TruckInfo";
             this.binding_M.DataSource = this.dataSet_M;
             this.gridControl_M.DataSource = this.binding_M;

@@ -565,8 +565,9 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
                 var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(dp, "gridControl_M");
                 var shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
                 Assert.Equal("计划号", shown[0].HeaderText);
-                Assert.Equal(One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb), grid.Rows[0].Cells[shown[0].Index].FormattedValue);
-                Assert.All(shown, c => Assert.True(c.Width >= 75, c.HeaderText + " " + c.Width));
+                string tc = (string)grid.Rows[0].Cells[shown[0].Index].FormattedValue;
+                Assert.Equal(One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb), tc);
+                Assert.True(TextRenderer.MeasureText(tc, grid.Font).Width < shown[0].Width, "plan number cut at " + shown[0].Width);
             }
             finally { dp.Close(); }
         }
