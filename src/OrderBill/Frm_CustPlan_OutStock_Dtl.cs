@@ -109,6 +109,7 @@ namespace Services.UI.OrderBill
             }
             ShowRow(m);
             if (_OpenType == WinOperateType.New) setOptCompany(Combox_OPT_CODE);
+            _dtDet.Columns[_P + "_NO"].Caption = "订车单号";
             _dtDet.Columns[_P + "_WB_NO"].Caption = "运单号";
             gridControl_Wb.DataSource = _dtDet;
             this.Text += _OpenType == WinOperateType.New ? "- 新增" : _OpenType == WinOperateType.Edit ? "- 修改" : _OpenType == WinOperateType.View ? "- 查看" : _Next ? "- 下一程" : "- 复制";

@@ -248,6 +248,23 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
+        public void BookingDetail_WaybillGrid_ShowsTheCaptionsTheScreenSets()
+        {
+            string wb = Waybill();
+            var dtl = new Frm_CustPlan_OutStock_Dtl(WinOperateType.New, Tc_Type.TC, "");
+            dtl.Show();
+            try
+            {
+                UiHelper.Field<TextBox>(dtl, "TextBox_WB_NO").Text = wb;
+                UiHelper.Call(dtl, "btn_AddWb_Click", null, EventArgs.Empty);
+                var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(dtl, "gridControl_Wb");
+                Assert.Equal(new[] { "订车单号", "运单号" }, grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
+                Assert.Equal(wb, grid.Rows[0].Cells[1].FormattedValue);
+            }
+            finally { dtl.Close(); }
+        }
+
+        [Fact]
         public void Booking_NewPlanAndBooking_ListedWithTheirWaybillLines()
         {
             string wb = Waybill();

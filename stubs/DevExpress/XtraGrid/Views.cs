@@ -235,12 +235,14 @@ namespace DevExpress.XtraGrid.Views.Base
             if (props == null) return;
             Columns.Clear();
             int i = 0;
+            // A DataTable's columns are captioned by their DataColumn.Caption (the descriptor's DisplayName is the column name).
+            DataTable table = (propsOf as DataView)?.Table;
             foreach (PropertyDescriptor pd in props)
             {
                 if (typeof(IList).IsAssignableFrom(pd.PropertyType)) continue;
                 GridColumn c = CreateColumn();
                 c.FieldName = pd.Name;
-                c.Caption = pd.DisplayName;
+                c.Caption = table?.Columns[pd.Name]?.Caption ?? pd.DisplayName;
                 c.Name = "col" + pd.Name;
                 Columns.Add(c);
                 c.VisibleIndex = i++;
