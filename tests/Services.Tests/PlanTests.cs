@@ -480,6 +480,20 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         }
 
         [Fact]
+        public void BatchDelivery_GridStandsBelowItsCaptionAndSelectButtons()
+        {
+            var b = new Frm_CustPlan_Dtl_BatchD(Tc_Type.PC, Booking(Tc_Type.PC, "TS", Waybill()));
+            b.Show();
+            try
+            {
+                Application.DoEvents();
+                // docked where its Designer places it: below the caption line that holds 全选/反选/全不选, not under them
+                Assert.Equal(new System.Drawing.Point(2, 21), UiHelper.Field<DevExpress.XtraGrid.GridControl>(b, "gridControl2").Location);
+            }
+            finally { b.Close(); }
+        }
+
+        [Fact]
         public void DeliveryPlan_EditFromDP_KeepsItsLabels()
         {
             string wb = Waybill();

@@ -199,6 +199,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get; set; } = true;
         public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; Invalidate(); } }
+        /// <summary>DevExpress's client area: inside a 2 px frame, below a 21 px caption (Designers dock children from (2, 21)); no padding unless set.</summary>
+        protected override Padding DefaultPadding => Padding.Empty;
+        public override Rectangle DisplayRectangle => new Rectangle(2 + Padding.Left, (ShowCaption ? 21 : 2) + Padding.Top,
+            Math.Max(0, Width - 4 - Padding.Horizontal), Math.Max(0, Height - (ShowCaption ? 23 : 4) - Padding.Vertical));
 
         protected override void OnPaint(PaintEventArgs e)
         {
