@@ -150,6 +150,8 @@ namespace Services.UI.Truck
             this.btn_EditFree = new DevExpress.XtraEditors.SimpleButton();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.panel_Query.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -263,6 +265,14 @@ namespace Services.UI.Truck
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ColumnAutoWidth = false;
+            // 栏位标题同 应付运输费用、出车借款审批 的派车单列表
+            foreach (string[] col in new[] {
+                new[] { "PC_NO", "派车单号" }, new[] { "PC_DATE", "派车日期" }, new[] { "PC_TRUCK_TYPE", "车辆类型" }, new[] { "PC_BeginName", "始发地" },
+                new[] { "PC_TransName", "中转地" }, new[] { "PC_EndName", "目的地" }, new[] { "PC_Plan_StartDateTime", "要求发车时间" },
+                new[] { "PC_VENCODE", "运输供应商编码" }, new[] { "PC_VENNAME", "运输供应商名称" }, new[] { "PC_CAR_NO", "车牌号码" },
+                new[] { "PC_SJ_NAME", "司机" }, new[] { "PC_AMT", "运费金额" }, new[] { "PC_AMT_CCY", "结算币种" }, new[] { "PC_TOTAL_AMT_RMB", "应付（RMB）" },
+                new[] { "PC_TOTAL_SUMMARY", "货物信息" }, new[] { "PC_RMK", "备注" }, new[] { "Recorder", "订车人" }, new[] { "RecordDate", "录入时间" } })
+                this.gridView1.Columns.AddVisible(col[0], col[1]).Width = 120;
             this.gridView1.DoubleClick += new System.EventHandler(this.btn_Edit_Click);
             // 
             // Frm_TransTruckInfo_CnHK
@@ -273,6 +283,8 @@ namespace Services.UI.Truck
             this.Name = "Frm_TransTruckInfo_CnHK";
             this.Text = "派车管理";
             this.Load += new System.EventHandler(this.Frm_TransTruckInfo_CnHK_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.panel_Query.ResumeLayout(false);
             this.ResumeLayout(false);
         }

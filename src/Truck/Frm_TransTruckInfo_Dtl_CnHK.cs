@@ -211,6 +211,8 @@ namespace Services.UI.Truck
             this.TextBox_PC_TOTAL_AMT_RMB = new DevExpress.XtraEditors.TextEdit();
             this.gridControl_Dtl = new DevExpress.XtraGrid.GridControl();
             this.gridView_Dtl = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl_Dtl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView_Dtl)).BeginInit();
             this.panel_Btn.SuspendLayout();
             this.groupControl1.SuspendLayout();
             this.SuspendLayout();
@@ -322,6 +324,11 @@ namespace Services.UI.Truck
             this.gridView_Dtl.Name = "gridView_Dtl";
             this.gridView_Dtl.OptionsBehavior.Editable = false;
             this.gridView_Dtl.OptionsView.ColumnAutoWidth = false;
+            // 栏位标题同 配载管理 查找 的计划明细
+            foreach (string[] col in new[] {
+                new[] { "TC_WB_NO", "运单号码" }, new[] { "TC_NO", "订车单号" }, new[] { "TC_ShipperName", "发货人" }, new[] { "TC_ConsigneeName", "收货人" },
+                new[] { "TC_PCS", "件数" }, new[] { "TC_WT", "毛重" }, new[] { "TC_VOL", "体积" } })
+                this.gridView_Dtl.Columns.AddVisible(col[0], col[1]).Width = 120;
             // 
             // Frm_TransTruckInfo_Dtl_CnHK
             // 
@@ -331,6 +338,8 @@ namespace Services.UI.Truck
             this.Controls.Add(this.panel_Btn);
             this.Name = "Frm_TransTruckInfo_Dtl_CnHK";
             this.Text = "派车单明细";
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl_Dtl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView_Dtl)).EndInit();
             this.panel_Btn.ResumeLayout(false);
             this.groupControl1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -335,6 +335,29 @@ namespace Services.Tests
             list.Close();
         }
 
+        /// <summary>The headers of a grid's visible columns, left to right.</summary>
+        private static string[] Headers(Form f, string grid)
+        {
+            return UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, grid).Columns.Cast<DataGridViewColumn>()
+                .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+        }
+
+        [Fact]
+        public void LoadPlan_ListAndDetail_ShowTheirColumnsUnderCaptions()
+        {
+            string wb = SeedWaybill();
+            Frm_TransTruckInfo_CnHK list = Open("Frm_ScheduleTruck_Cn");
+            Assert.Equal("派车单号", Headers(list, "gridControl1")[0]);
+            Assert.DoesNotContain(Headers(list, "gridControl1"), h => h.Contains("_"));
+            WithDialog<Frm_ScheduleTruck_Cn_Dtl>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
+            {
+                UiHelper.Field<TextEdit>(dtl, "TextBox_WB_NO").Text = wb;
+                UiHelper.Call(dtl, "btn_AddWB_Click", null, null);
+                Assert.Equal(new[] { "运单号码", "订车单号", "发货人", "收货人", "件数", "毛重", "体积" }, Headers(dtl, "gridControl_Dtl"));
+            });
+            list.Close();
+        }
+
         [Fact]
         public void Invite_PublishThenConfirmDeal_SetsVendorFreightAndCurrency()
         {
