@@ -165,11 +165,12 @@ namespace Services.UI.Balance.Pay
                 b.FirstCarNumber = car;
                 b.TranOwner = r["Veh_Owner_Name"].ToString();
                 b.Recorder = recorder;
+                DataRow[] orders = vt.Select(f);
                 b.Bill_TransCharge = vt.ColumnSum("PC_AMT_RMB", f);
-                b.Bill_DriverAnotherCharge = sumRMB(vt.Select(f), "PC_Oth_Amt");
-                b.Bill_TransUnusualCharge = sumRMB(vt.Select(f), "PC_Unusual_Amt");
-                b.Bill_TransAdditiveCharge = sumRMB(vt.Select(f), "PC_Addi_Amt");
-                b.Bill_DriverLoanCharge = sumRMB(vt.Select(f), "LoanAmt", "ServiceAmt");
+                b.Bill_DriverAnotherCharge = sumRMB(orders, "PC_Oth_Amt");
+                b.Bill_TransUnusualCharge = sumRMB(orders, "PC_Unusual_Amt");
+                b.Bill_TransAdditiveCharge = sumRMB(orders, "PC_Addi_Amt");
+                b.Bill_DriverLoanCharge = sumRMB(orders, "LoanAmt", "ServiceAmt");
                 b.ValueSum = b.Bill_TransCharge + b.Bill_DriverAnotherCharge + b.Bill_TransUnusualCharge + b.Bill_TransAdditiveCharge;
                 b.Bill_Money = b.ValueSum - b.Bill_DriverLoanCharge;
                 dataSet_Data.T_AttemBlanceBill_ST.AddT_AttemBlanceBill_STRow(b);
