@@ -97,6 +97,14 @@ namespace Services.UI.OrderBill
             // 
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            // 栏位标题同运单的货物明细
+            foreach (string[] col in new[] {
+                new[] { "Selected", "选择" }, new[] { "BK_WB_NO", "运单号码" }, new[] { "BK_LINENO", "行号" }, new[] { "BK_ITM_NO", "料号" },
+                new[] { "BK_ITM_NAME", "货物名称" }, new[] { "BK_INV_NO", "发票号" }, new[] { "BK_ITM_PCS", "件数" }, new[] { "BK_ITM_QTY", "数量" },
+                new[] { "BK_ITM_QTY_UNIT", "数量单位" }, new[] { "BK_ITM_PLT", "板数" }, new[] { "BK_ITM_CTN", "箱数" }, new[] { "BK_ITM_WT", "毛重" },
+                new[] { "BK_ITM_NT", "净重" }, new[] { "BK_ITM_VOL", "体积" } })
+                this.gridView1.Columns.AddVisible(col[0], col[1]).Width = 120;
             // 
             // Frm_CustBookingInfo_FindWB_N
             // 

@@ -121,6 +121,10 @@ namespace Services.UI.OrderBill
             this.gridControl_M.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl_M.MainView = this.gridView_M;
             this.gridView_M.GridControl = this.gridControl_M;
+            this.gridView_M.OptionsView.ColumnAutoWidth = false;
+            // 栏位标题即导入的表头
+            foreach (string pair in Captions.Split(';'))
+                this.gridView_M.Columns.AddVisible(pair.Split('=')[1], pair.Split('=')[0]).Width = 120;
             // 
             // Frm_InputDpData_Input
             // 

@@ -100,6 +100,13 @@ namespace Services.UI.OrderBill
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            // 栏位标题同 Frm_CustPlan_Dtl_D 的报价（客户与收费项目由调用者的条件选定）
+            foreach (string[] col in new[] {
+                new[] { "RP_NO", "报价单号" }, new[] { "RP_BusinessType", "业务类型" }, new[] { "RT_Code", "线路代码" }, new[] { "RT_NAME", "线路名称" },
+                new[] { "RP_Rec_Unit", "计费单位" }, new[] { "RP_OptSel", "操作类型" }, new[] { "RP_Time", "报价时间" }, new[] { "RP_SalesName", "销售员" },
+                new[] { "VolumeWeightRate", "材积系数" } })
+                this.gridView1.Columns.AddVisible(col[0], col[1]).Width = 120;
             this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
             // 
             // Frm_QuerySettleLine

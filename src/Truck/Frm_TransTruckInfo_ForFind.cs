@@ -133,6 +133,11 @@ namespace Services.UI.Truck
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            // 栏位标题同 派车管理 的列表
+            foreach (string[] col in new[] {
+                new[] { "PC_NO", "派车单号" }, new[] { "PC_DATE", "派车日期" }, new[] { "PC_VENNAME", "运输供应商名称" }, new[] { "PC_CAR_NO", "车牌号码" },
+                new[] { "PC_BeginName", "始发地" }, new[] { "PC_EndName", "目的地" }, new[] { "PC_AMT", "运费金额" }, new[] { "PC_AMT_CCY", "结算币种" } })
+                this.gridView1.Columns.AddVisible(col[0], col[1]);
             // 
             // Frm_TransTruckInfo_ForFind
             // 

@@ -91,8 +91,10 @@ namespace Services.Tests
         {
             Frm_ApproveDetail frm = Open(new Frm_ApproveDetail(WinOperateType.New));
             UiHelper.PickInList(UiHelper.Field<ComboBoxEdit>(frm, "cmb_ApproveType"), "临时运费审批");
+            string[] heads = null;
             WithDialog<Frm_TransTruckInfo_ForFind>(find =>
             {
+                heads = UiHelper.Headers(find, "gridControl1");
                 GridView view = UiHelper.Field<GridView>(find, "gridView1");
                 UiHelper.WaitFor(() => view.DataRowCount > 0);
                 for (int i = 0; i < view.DataRowCount; i++)
@@ -100,6 +102,7 @@ namespace Services.Tests
                 if (view.FocusedRowHandle >= 0 && view.GetDataRow(view.FocusedRowHandle)["PC_NO"].ToString() == pcNo) UiHelper.Call(find, "btn_OK_Click", null, null);
                 else find.Close();
             }, () => UiHelper.Call(frm, "btn_FindKeyWds_Click", null, null));
+            Assert.Equal(new[] { "派车单号", "派车日期", "运输供应商名称", "车牌号码", "始发地", "目的地", "运费金额", "结算币种" }, heads);
             if (attachment != null)
                 WithFileDialog(attachment, () => UiHelper.Call(frm, "btn_AddAttach_Click", null, null));
             int before = Convert.ToInt32(SqlDb.Scalar("SELECT COUNT(*) FROM TB_ApproveMain"));

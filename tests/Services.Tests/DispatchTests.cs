@@ -335,25 +335,18 @@ namespace Services.Tests
             list.Close();
         }
 
-        /// <summary>The headers of a grid's visible columns, left to right.</summary>
-        private static string[] Headers(Form f, string grid)
-        {
-            return UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, grid).Columns.Cast<DataGridViewColumn>()
-                .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
-        }
-
         [Fact]
         public void LoadPlan_ListAndDetail_ShowTheirColumnsUnderCaptions()
         {
             string wb = SeedWaybill();
             Frm_TransTruckInfo_CnHK list = Open("Frm_ScheduleTruck_Cn");
-            Assert.Equal("派车单号", Headers(list, "gridControl1")[0]);
-            Assert.DoesNotContain(Headers(list, "gridControl1"), h => h.Contains("_"));
+            Assert.Equal("派车单号", UiHelper.Headers(list, "gridControl1")[0]);
+            Assert.DoesNotContain(UiHelper.Headers(list, "gridControl1"), h => h.Contains("_"));
             WithDialog<Frm_ScheduleTruck_Cn_Dtl>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
             {
                 UiHelper.Field<TextEdit>(dtl, "TextBox_WB_NO").Text = wb;
                 UiHelper.Call(dtl, "btn_AddWB_Click", null, null);
-                Assert.Equal(new[] { "运单号码", "订车单号", "发货人", "收货人", "件数", "毛重", "体积" }, Headers(dtl, "gridControl_Dtl"));
+                Assert.Equal(new[] { "运单号码", "订车单号", "发货人", "收货人", "件数", "毛重", "体积" }, UiHelper.Headers(dtl, "gridControl_Dtl"));
             });
             list.Close();
         }
@@ -603,6 +596,7 @@ namespace Services.Tests
         public void Repair_NewWithVehicleLookup_ThenEdit()
         {
             Frm_transVehicleRepair list = Show(new Frm_transVehicleRepair());
+            Assert.Equal(new[] { "第一车牌", "第二车牌", "维修类别", "维修日期", "维修金额", "维修币别", "维修发票号", "维修厂", "备注" }, UiHelper.Headers(list, "gridControl1"));
             string invoice = "INV" + Guid.NewGuid().ToString("N").Substring(0, 6);
             WithDialog<Frm_transVehicleRepair_Dtl>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
             {

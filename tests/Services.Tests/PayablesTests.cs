@@ -296,6 +296,8 @@ namespace Services.Tests
                 foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_audit_ItemClick", null, null));
                 foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
+                string[] heads = null;
+                DataGridViewCell money = null;
                 var timer = new Timer { Interval = 300 };
                 timer.Tick += delegate
                 {
@@ -303,11 +305,17 @@ namespace Services.Tests
                     if (f == null) return;
                     timer.Stop();
                     UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = "02";
+                    heads = UiHelper.Headers(f, "gridControl_Bill");
+                    money = UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl_Bill").Rows[0].Cells[Array.IndexOf(heads, "帐单金额")];
                     UiHelper.Call(f, "btn_Save_Click", null, null);
                 };
                 timer.Start();
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null));
                 timer.Dispose();
+                // the statement shows, readable, what it sums
+                Assert.Equal(new[] { "结算年份", "结算月份", "车牌", "车主", "运费", "运输补贴费用", "异常费用", "司机代垫费用", "实际业务产值", "司机借款金额", "帐单金额" }, heads);
+                Assert.Equal("2837.32", money.FormattedValue);
+                Assert.True(TextRenderer.MeasureText("2837.32", money.DataGridView.Font).Width < money.OwningColumn.Width, "cut at " + money.OwningColumn.Width);
                 Assert.Equal(2837.32m, Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0 AND Bill_Month='02'", car)));
                 Assert.Equal("外请车", Value("SELECT Bill_Type FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0", car));
                 Assert.Equal("Y", Value("SELECT AP_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));

@@ -562,6 +562,9 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             dt.Rows.Add(code, "WB-B", DateTime.Today.ToString("yyyy-MM-dd"), "4");
             var input = new Frm_InputDpData_Input(dt);
             input.Show();
+            // every imported field under its caption, none under its field name
+            Assert.Equal(new[] { "派车单号", "运单号", "订单号码" }, UiHelper.Headers(input, "gridControl_M").Take(3));
+            Assert.DoesNotContain(UiHelper.Headers(input, "gridControl_M"), h => h.All(c => c < 128));
             Boxes(() => UiHelper.Call(input, "btn_Save_ItemClick", null, null));
             Assert.Equal(2L, One("SELECT COUNT(*) FROM T_OperateCost_DP WHERE DispatchingCode=@p0", code));
             SqlDb.Execute("UPDATE T_OperateCost_DP SET RecAuditing='Y' WHERE DispatchingCode=@p0 AND BusinessCode='WB-B'", code);

@@ -44,6 +44,13 @@ namespace Services.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        /// <summary>The headers of a grid's visible columns, left to right.</summary>
+        public static string[] Headers(Form f, string grid)
+        {
+            return Field<DevExpress.XtraGrid.GridControl>(f, grid).Columns.Cast<DataGridViewColumn>()
+                .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+        }
+
         public static object Call(object owner, string method, params object[] args)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)

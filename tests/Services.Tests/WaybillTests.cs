@@ -53,8 +53,10 @@ namespace Services.Tests
         {
             WaitLoaded(f);
             Lookup(f, "Com_BillCustName", "C0001");
+            string[] heads = null;
             UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(f, "comboBoxEdit3_QueryPopUp", null, null),
-                q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
+                q => { heads = UiHelper.Headers(q, "gridControl1"); UiHelper.Call(q, "gridView1_DoubleClick", null, null); });
+            Assert.Equal(new[] { "报价单号", "业务类型", "线路代码", "线路名称", "计费单位", "操作类型", "报价时间", "销售员", "材积系数" }, heads);
             DateTime day = DateTime.Today.AddDays(1);
             Lookup(f, "Com_ShipperName", "C0001");
             Lookup(f, "Com_ConsigneeName", "C0002");
@@ -280,16 +282,19 @@ namespace Services.Tests
         /// <summary>查货物: 查询, a click on the first line's tick box, 确定.</summary>
         static void PickStock(Form d)
         {
+            string[] heads = null;
             UiHelper.PickInDialog<Frm_CustBookingInfo_FindWB_N>(() => UiHelper.Call(d, "CmdSubFindWB_Click", null, null), f =>
             {
                 UiHelper.Call(f, "btn_Query_Click", null, null);
                 var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
                 Assert.True(UiHelper.WaitFor(() => grid.Rows.Count > 0, 3000));
-                int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Selected").Index;
+                heads = UiHelper.Headers(f, "gridControl1");
+                int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "选择").Index;
                 grid.CurrentCell = grid[col, 0];
                 UiHelper.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(col, 0));
                 UiHelper.Call(f, "btn_OK_Click", null, null);
             });
+            Assert.Equal(new[] { "选择", "运单号码", "行号", "料号", "货物名称", "发票号", "件数", "数量", "数量单位", "板数", "箱数", "毛重", "净重", "体积" }, heads);
         }
 
         [Fact]

@@ -44,6 +44,8 @@ namespace Services.UI.Balance.Pay
             this.gridView_Bill = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.btn_Save = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl_Bill)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView_Bill)).BeginInit();
             this.SuspendLayout();
             // 
             // label_Range
@@ -85,6 +87,19 @@ namespace Services.UI.Balance.Pay
             this.gridView_Bill.GridControl = this.gridControl_Bill;
             this.gridView_Bill.Name = "gridView_Bill";
             this.gridView_Bill.OptionsBehavior.Editable = false;
+            // 栏位标题、金额格式同 Frm_MakeBill_ForTraffic_ST 的账单
+            foreach (string[] col in new[] {
+                new[] { "Bill_Year", "结算年份" }, new[] { "Bill_Month", "结算月份" }, new[] { "FirstCarNumber", "车牌" }, new[] { "TranOwner", "车主" } })
+                this.gridView_Bill.Columns.AddVisible(col[0], col[1]);
+            foreach (string[] col in new[] {
+                new[] { "Bill_TransCharge", "运费" }, new[] { "Bill_TransAdditiveCharge", "运输补贴费用" }, new[] { "Bill_TransUnusualCharge", "异常费用" },
+                new[] { "Bill_DriverAnotherCharge", "司机代垫费用" }, new[] { "ValueSum", "实际业务产值" }, new[] { "Bill_DriverLoanCharge", "司机借款金额" },
+                new[] { "Bill_Money", "帐单金额" } })
+            {
+                DevExpress.XtraGrid.Columns.GridColumn c = this.gridView_Bill.Columns.AddVisible(col[0], col[1]);
+                c.DisplayFormat.FormatString = "#####0.00";
+                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            }
             // 
             // btn_Save
             // 
@@ -114,6 +129,8 @@ namespace Services.UI.Balance.Pay
             this.Name = "Frm_MakeBill_ForTraffic";
             this.Text = "运输应付对账单";
             this.Load += new System.EventHandler(this.Frm_MakeBill_ForTraffic_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl_Bill)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView_Bill)).EndInit();
             this.ResumeLayout(false);
         }
 

@@ -78,6 +78,8 @@ namespace Services.UI.Truck.OwnerVehicle
             this.btn_Edit = new DevExpress.XtraEditors.SimpleButton();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.panel_Query.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -140,6 +142,12 @@ namespace Services.UI.Truck.OwnerVehicle
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsView.ColumnAutoWidth = false;
+            // 栏位标题同维修记录的编辑画面
+            foreach (string[] col in new[] {
+                new[] { "Landmass_Mark", "第一车牌" }, new[] { "HongKong_Mark", "第二车牌" }, new[] { "Repair_Type", "维修类别" }, new[] { "Repair_Date", "维修日期" },
+                new[] { "Repair_Money", "维修金额" }, new[] { "Repair_CurrencyType", "维修币别" }, new[] { "Repair_Invoice", "维修发票号" },
+                new[] { "Repair_Factory", "维修厂" }, new[] { "Remark", "备注" } })
+                this.gridView1.Columns.AddVisible(col[0], col[1]).Width = 120;
             this.gridView1.DoubleClick += new System.EventHandler(this.btn_Edit_Click);
             // 
             // Frm_transVehicleRepair
@@ -150,6 +158,8 @@ namespace Services.UI.Truck.OwnerVehicle
             this.Name = "Frm_transVehicleRepair";
             this.Text = "车辆维修记录";
             this.Load += new System.EventHandler(this.Frm_transVehicleRepair_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.panel_Query.ResumeLayout(false);
             this.ResumeLayout(false);
         }
