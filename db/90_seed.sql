@@ -8,7 +8,7 @@ INSERT INTO T_sysUserManage (User_name, Employee_name, Password, Operation_Compa
     ('user01', '张三', '6AD14BA9986E3615423DFCA256D04E3F', 'SZX', 'DS', '客服部', 'user01@example.com', 'N', 'SZ02', 'sys');
 INSERT INTO T_sysUserRelation_New VALUES ('user01', 'admin');
 INSERT INTO T_sysUserCompanyPower VALUES ('admin', 'SZX'), ('admin', 'HKG'), ('user01', 'SZX');
-INSERT INTO T_sysUserFormPower (User_Name, Form_Name, Recorder) VALUES ('user01', '运单管理', 'sys'), ('user01', '网上订单管理', 'sys');
+INSERT INTO T_sysUserFormPower (User_Name, Form_Name, Recorder) VALUES ('user01', '运单管理', 'sys'), ('user01', '网上订单管理', 'sys'), ('user01', '流程管理', 'sys');
 -- What a new user needs for a first waybill: customers with contacts (C0003 is one whose goods lines are imported from
 -- its Excel packing list), cities with their warehouses, units, vehicle types,
 -- rates, sales quotes valid for two years from loading (routes SZX-HKG by kg and by truck, HKG-SZX, local pickup T02 and

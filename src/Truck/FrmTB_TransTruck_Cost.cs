@@ -386,9 +386,9 @@ namespace Services.UI.Truck
 
             PC_Amt = 0;
             float tmp = 0;
-            float.TryParse(tmpRowTruckInfo["PC_AMT_RMB"].ToString(), out tmp);
-            PC_Amt += tmp;
-            tmp = 0;
+            float amtRate = 0;
+            float.TryParse(tmpRowTruckInfo["PC_AMT_RATE"].ToString(), out amtRate);
+            if (amtRate == 0) amtRate = 1;
             float.TryParse(tmpRowTruckInfo["PC_Addi_Amt"].ToString(), out tmp);
             PC_Amt += tmp;
             tmp = 0;
@@ -399,10 +399,13 @@ namespace Services.UI.Truck
             PC_Amt += tmp;
             tmp = 0;
             float.TryParse(tmpRowTruckInfo["PC_DriverLoan_Amt"].ToString(), out tmp);
-            // The trip total is the freight plus subsidy, exceptional and other costs, minus the
-            // driver loan. Values that fail to parse count as 0. Every field is reread from the
-            // row, so the amount set just above takes part.
-            tmpRowTruckInfo["PC_TOTAL_AMT_RMB"] = PC_Amt - tmp;
+            PC_Amt = (PC_Amt - tmp) * amtRate;
+            tmp = 0;
+            float.TryParse(tmpRowTruckInfo["PC_AMT_RMB"].ToString(), out tmp);
+            // The trip total is the freight in RMB plus subsidy, exceptional and other costs, minus the
+            // driver loan, these in the trip's currency converted by its rate (PC_AMT_RATE). Values that
+            // fail to parse count as 0. Every field is reread from the row, so the amount set just above takes part.
+            tmpRowTruckInfo["PC_TOTAL_AMT_RMB"] = PC_Amt + tmp;
 
             int i_row_cnt = _dsTruck.TB_TransTruck_Cost.Rows.Count;
             if (i_row_cnt > 0)

@@ -131,12 +131,13 @@ namespace Services.Tests
         }
 
         /// <summary>新增派车单 through the list's 新增 and the detail screen; returns the new PC_NO.</summary>
-        private static string NewOrder(Frm_TransTruckInfo_CnHK list, string truckType, string amt, string carNo, string wbNo)
+        private static string NewOrder(Frm_TransTruckInfo_CnHK list, string truckType, string amt, string carNo, string wbNo, string ccy = "RMB")
         {
             string pcNo = null;
             WithDialog<Frm_TransTruckInfo_Dtl_CnHK>(() => UiHelper.Call(list, "btn_New_Click", null, null), dtl =>
             {
                 UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = truckType;
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_AMT_CCY").EditValue = ccy;
                 UiHelper.Field<TextEdit>(dtl, "TextBox_PC_BeginName").Text = "深圳";
                 UiHelper.Field<TextEdit>(dtl, "TextBox_PC_EndName").Text = "上海";
                 UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = amt;
@@ -461,6 +462,30 @@ namespace Services.Tests
             Assert.Equal(150m, Scalar("SELECT COST_AMT FROM TB_TransTruck_Cost WHERE PC_NO=@p0 AND COST_CODE='B01' AND COST_Type='6'", pcNo));
             Assert.Equal("Y", Scalar("SELECT PC_DriverLoan FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             Assert.Equal(850m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            list.Close();
+        }
+
+        [Fact]
+        public void Cost_OfAnHkdOrder_IsAddedToItsRmbTotalAtTheOrdersRate_AlsoAfterEditFree()
+        {
+            Frm_TransTruckInfo_CnHK list = Show(new Frm_TransTruckInfo_CnHK());
+            string pcNo = NewOrder(list, "CH-中港车", "1700", "", null, "HKD");
+            Focus(list, pcNo);
+            UiHelper.Field<ComboBoxEdit>(list, "Combox_CostType").SelectedIndex = 0;
+            WithDialog<FrmTB_TransTruck_Cost>(() => UiHelper.Call(list, "btn_Cost_Click", null, null), cost =>
+            {
+                TypeAmount(cost, "A01", 100m);
+                UiHelper.Call(cost, "btn_Save_ItemClick", null, null);
+            });
+            // 1700 HKD and 100 HKD at 0.92
+            Assert.Equal(1656m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
+            Focus(list, pcNo);
+            WithDialog<TB_TransTruckInfo_EditFree>(() => UiHelper.Call(list, "btn_EditFree_Click", null, null), ef =>
+            {
+                UiHelper.Field<TextEdit>(ef, "TextBox_PC_AMT").Text = "1800";
+                UiHelper.Call(ef, "btn_EditFree_OK_Click", null, null);
+            });
+            Assert.Equal(1748m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             list.Close();
         }
 

@@ -26,8 +26,8 @@ namespace Services.Tests
         {
             string wb = "WB8" + Guid.NewGuid().ToString("N").Substring(0, 9).ToUpper();
             SqlDb.Execute(@"INSERT INTO TB_CustBookingInfo (BK_WB_NO, BK_Date, BK_OrderCreateDate, BK_BillCustCode, BK_BillCustName, BK_ShipperCode, BK_ShipperName,
-    BK_ConsigneeName, BK_BeginCity_Name, BK_EndCity_Name, BK_INSTOCK_CODE, BK_TOT_PLT, BK_TOT_CTN, BK_ToT_WT, BK_ToT_VOL, BK_InvNo_List)
-VALUES (@p0, getdate() - interval '5 day', getdate() - interval '10 day', 'C001', '测试客户', 'S001', '发货人', '收货人', 'SZ-深圳', 'GZ-广州', 'SZ01-深圳一号仓', 2, 10, 300, 1.5, 'INV1');
+    BK_ConsigneeName, BK_BeginCity_Name, BK_EndCity_Name, BK_INSTOCK_CODE, BK_TOT_PCS, BK_TOT_PLT, BK_TOT_CTN, BK_ToT_WT, BK_ToT_VOL, BK_InvNo_List)
+VALUES (@p0, getdate() - interval '5 day', getdate() - interval '10 day', 'C001', '测试客户', 'S001', '发货人', '收货人', 'SZ-深圳', 'GZ-广州', 'SZ01-深圳一号仓', 3, 2, 10, 300, 1.5, 'INV1');
 INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) VALUES (@p0, @p1, 1, 5, 150, 0.75), (@p0, @p2, 1, 5, 150, 0.75)", wb, wb + "-1", wb + "-2");
             return wb;
         }
@@ -132,6 +132,8 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", tc));
             Assert.Contains(texts, t => t.Contains("提货安排成功") && t.Contains(tc));
             Assert.Equal(DateTime.Today, ((DateTime)One("SELECT RecordDate FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc)).Date);
+            // the screen has no 件数 box: the plan takes its line's pieces
+            Assert.Equal(3m, One("SELECT TC_TOT_PCS FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc));
         }
 
         [Fact]
@@ -305,7 +307,9 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         public void Booking_PlanLinesAreFoundByLoadPlanningsFind()
         {
             string wb = Waybill();
-            Assert.Equal(new object[] { wb }, FoundByFind(Booking(Tc_Type.TC, "TC", wb)));
+            string tc = Booking(Tc_Type.TC, "TC", wb);
+            Booking(Tc_Type.PC, "TS", wb);   // the waybill is on a truck booking too
+            Assert.Equal(new object[] { wb }, FoundByFind(tc));
         }
 
         [Fact]

@@ -89,6 +89,7 @@ namespace Services.Tests
             {
                 Assert.Equal(BarItemVisibility.Always, UiHelper.Field<BarButtonItem>(main, "bar_WayBill").Visibility);
                 Assert.Equal(BarItemVisibility.Always, UiHelper.Field<BarButtonItem>(main, "bar_Order").Visibility);
+                Assert.Equal(BarItemVisibility.Always, UiHelper.Field<BarButtonItem>(main, "barButtonItem146").Visibility);   // 流程管理: the seed's first approver
                 Assert.Equal(BarItemVisibility.Never, UiHelper.Field<BarButtonItem>(main, "barButtonItem4").Visibility);
             }
             finally { main.Close(); }

@@ -549,7 +549,7 @@ namespace Services.Tests
                 });
                 Assert.Empty(UiHelper.Errors);
                 string wbNo = boxes.Single(b => b.StartsWith("新增")).Substring(2);
-                DataRow[] plans = SqlDb.Query("SELECT t.*, d.TC_OUT_STOCK AS Line_OUT_STOCK FROM TB_CustPlan_TruckInfo t JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=t.TC_NO "
+                DataRow[] plans = SqlDb.Query("SELECT t.*, d.TC_OUT_STOCK AS Line_OUT_STOCK, d.TC_CHG_WT FROM TB_CustPlan_TruckInfo t JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=t.TC_NO "
                     + "WHERE d.TC_WB_NO=@p0 ORDER BY t.TC_NO", null, wbNo).Tables[0].Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new object[] { "PS-软通提货", "DS-软通派送" }, plans.Select(p => p["TC_TYPE"]).ToArray());
                 Assert.Equal("SZ01-深圳一号仓", plans[0]["TC_IN_STOCK"]);
@@ -558,7 +558,9 @@ namespace Services.Tests
                 {
                     // the lines carry the plan's warehouse (as the finders read it), the plan the waybill's totals and the day it was made
                     Assert.Equal(plan["TC_OUT_STOCK"], plan["Line_OUT_STOCK"]);
-                    Assert.Equal(new object[] { 1m, 10m, DateTime.Today }, new[] { plan["TC_TOT_PLT"], plan["TC_TOT_CTN"], ((DateTime)plan["RecordDate"]).Date });
+                    Assert.Equal(new object[] { 1m, 10m, 100m, plan["TC_CHG_WT"], DateTime.Today },
+                        new[] { plan["TC_TOT_PLT"], plan["TC_TOT_CTN"], plan["TC_TOT_QTY"], plan["TC_TOT_CHG_WT"], ((DateTime)plan["RecordDate"]).Date });
+                    Assert.NotEqual(0m, plan["TC_TOT_CHG_WT"]);
                 }
             }
             finally { dp.Close(); }

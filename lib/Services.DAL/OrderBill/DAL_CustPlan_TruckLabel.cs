@@ -69,7 +69,7 @@ namespace Services.DAL.OrderBill
             return new ReturnValuesClass(true, "刷新成功。").Serialize();
         }
 
-        /// <summary>计划明细取运单的最新资料，计划合计取明细之和（totals 为 false 时合计保留表头所填）</summary>
+        /// <summary>计划明细取运单的最新资料，计划合计取明细之和（totals 为 false 时保留表头所填，只有件数、数量、计费重量未填时取明细之和）</summary>
         internal static void RefreshTc(string no, bool totals = true)
         {
             SqlDb.Execute(@"UPDATE TB_CustPlan_TruckDetail d SET TC_WB_OptSel=b.BK_OptSel, TC_WB_BusinessType=b.BK_BusinessType, TC_WB_BeginDate=b.BK_Date,
@@ -78,8 +78,11 @@ namespace Services.DAL.OrderBill
     TC_CTN=b.BK_TOT_CTN, TC_QTY=b.BK_TOT_QTY, TC_QTY_UNIT=b.BK_TOT_QTY_UNIT, TC_VOL=b.BK_ToT_VOL, TC_VOL_WT=b.BK_ToT_VOL_WT, TC_WT=b.BK_ToT_WT,
     TC_NT=b.BK_ToT_NT, TC_CHG_WT=b.BK_ToT_CHG_WT, TC_Value=b.BK_ToT_Value, TC_CCY_Code=b.BK_Value_Ccy, TC_Cust_Rmk=b.BK_Rmk
 FROM TB_CustBookingInfo b WHERE b.BK_WB_NO=d.TC_WB_NO AND d.TC_NO=@p0", no);
-            if (totals) SqlDb.Execute(@"UPDATE TB_CustPlan_TruckInfo m SET TC_TOT_PCS=s.pcs, TC_TOT_PLT=s.plt, TC_TOT_CTN=s.ctn, TC_TOT_VOL=s.vol, TC_TOT_WT=s.wt, TC_TOT_VOL_WT=s.vwt,
-    TC_InvNo_List=s.inv FROM (SELECT sum(TC_PCS) pcs, sum(TC_PLT) plt, sum(TC_CTN) ctn, sum(TC_VOL) vol, sum(TC_WT) wt, sum(TC_VOL_WT) vwt,
+            SqlDb.Execute(@"UPDATE TB_CustPlan_TruckInfo m SET " + (totals
+                ? @"TC_TOT_PCS=s.pcs, TC_TOT_QTY=s.qty, TC_TOT_CHG_WT=s.cwt, TC_TOT_PLT=s.plt, TC_TOT_CTN=s.ctn, TC_TOT_VOL=s.vol, TC_TOT_WT=s.wt, TC_TOT_VOL_WT=s.vwt,
+    TC_InvNo_List=s.inv"
+                : "TC_TOT_PCS=coalesce(nullif(m.TC_TOT_PCS,0),s.pcs), TC_TOT_QTY=coalesce(nullif(m.TC_TOT_QTY,0),s.qty), TC_TOT_CHG_WT=coalesce(nullif(m.TC_TOT_CHG_WT,0),s.cwt)")
+                + @" FROM (SELECT sum(TC_PCS) pcs, sum(TC_QTY) qty, sum(TC_CHG_WT) cwt, sum(TC_PLT) plt, sum(TC_CTN) ctn, sum(TC_VOL) vol, sum(TC_WT) wt, sum(TC_VOL_WT) vwt,
     string_agg(TC_InvoiceNumber, ',') inv FROM TB_CustPlan_TruckDetail WHERE TC_NO=@p0) s WHERE m.TC_NO=@p0", no);
         }
 

@@ -129,21 +129,21 @@ WHERE t.PC_NO=@p0 AND p.PC_NO=t.PC_NO", pcNo);
             return new ReturnValuesClass(n > 0, n > 0 ? "运费已修改。" : "派车单不存在。").Serialize();
         }
 
-        /// <summary>运费折人民币，及总额（运费+补贴+异常+代垫-借款）</summary>
+        /// <summary>运费折人民币，及总额（运费+补贴+异常+代垫-借款，费用按派车单汇率折人民币）</summary>
         private static void SetTotals(string pcNo)
         {
             SqlDb.Execute(@"UPDATE TB_TransTruckInfo SET PC_AMT_RMB=isnull(PC_AMT,0)*CASE WHEN isnull(PC_AMT_RATE,0)=0 THEN 1 ELSE PC_AMT_RATE END WHERE PC_NO=@p0;
-UPDATE TB_TransTruckInfo SET PC_TOTAL_AMT_RMB=PC_AMT_RMB + isnull(PC_Addi_Amt,0) + isnull(PC_Unusual_Amt,0) + isnull(PC_Oth_Amt,0) - isnull(PC_DriverLoan_Amt,0)
-WHERE PC_NO=@p0", pcNo);
+UPDATE TB_TransTruckInfo SET PC_TOTAL_AMT_RMB=PC_AMT_RMB + (isnull(PC_Addi_Amt,0) + isnull(PC_Unusual_Amt,0) + isnull(PC_Oth_Amt,0) - isnull(PC_DriverLoan_Amt,0))
+    * CASE WHEN isnull(PC_AMT_RATE,0)=0 THEN 1 ELSE PC_AMT_RATE END WHERE PC_NO=@p0", pcNo);
         }
         #endregion
 
         #region 配载
-        /// <summary>配载查找：未派车的计划汇总（TV_DC_Summary）及其明细；where 用别名 m.（计划）、dtl.（明细）</summary>
+        /// <summary>配载查找：未配载（TC_PC_NO 空）的计划汇总（TV_DC_Summary）及其明细；where 用别名 m.（计划）、dtl.（明细）</summary>
         public DataSet GetOutStockList_Qry(string where)
         {
             string from = @" FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail dtl ON dtl.TC_NO = m.TC_NO
-WHERE isnull(m.TC_PC_NO,'')='' AND NOT EXISTS (SELECT 1 FROM TB_TransTruckDet t WHERE t.PC_WB_NO = dtl.TC_WB_NO) " + where;
+WHERE isnull(m.TC_PC_NO,'')='' " + where;
             DataSet ds = SqlDb.Query("SELECT * FROM TV_DC_Summary WHERE TC_NO IN (SELECT m.TC_NO" + from + ") ORDER BY TC_NO", "TV_DC_Summary");
             ds.Merge(SqlDb.Query("SELECT false AS Selected, dtl.*" + from + " ORDER BY dtl.TC_NO, dtl.TC_WB_NO", "TB_CustPlan_TruckDetail"));
             return ds;
