@@ -71,8 +71,7 @@ namespace UI
         internal static void Build(Form form, Func<string, string> sqlOfWhere, string[][] columns, Func<string, DataSet> run)
         {
             DateTime today = DateTime.Today;
-            DateTimePicker dtFrm = new DateTimePicker { Format = DateTimePickerFormat.Short, Value = new DateTime(today.Year, today.Month, 1), Location = new Point(60, 8), Width = 110 };
-            DateTimePicker dtTo = new DateTimePicker { Format = DateTimePickerFormat.Short, Value = today, Location = new Point(200, 8), Width = 110 };
+            DateEdit dtFrm = DateBox(new DateTime(today.Year, today.Month, 1), 60), dtTo = DateBox(today, 200);
             Button btn = new Button { Text = "查询", Location = new Point(330, 7) };
             Panel top = new Panel { Dock = DockStyle.Top, Height = 38 };
             top.Controls.AddRange(new Control[] { new Label { Text = "派车日期", Location = new Point(6, 12), AutoSize = true }, dtFrm,
@@ -84,12 +83,20 @@ namespace UI
             foreach (string[] c in columns) gv.Columns.Add(new GridColumn { FieldName = c[0], Caption = c[1], Visible = true });
             btn.Click += (s, e) =>
             {
-                string where = " AND PC_DATE>='" + dtFrm.Value.ToString("yyyy-MM-dd") + "' AND PC_DATE<'" + dtTo.Value.AddDays(1).ToString("yyyy-MM-dd") + "'";
+                string where = " AND PC_DATE>='" + dtFrm.DateTime.ToString("yyyy-MM-dd") + "' AND PC_DATE<'" + dtTo.DateTime.Date.AddDays(1).ToString("yyyy-MM-dd") + "'";
                 DataSet ds = run(sqlOfWhere(where));
                 grid.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
             };
             form.Controls.Add(grid);
             form.Controls.Add(top);
+        }
+
+        /// <summary>派车日期的输入框：带下拉日历</summary>
+        static DateEdit DateBox(DateTime value, int x)
+        {
+            DateEdit box = new DateEdit { DateTime = value, Location = new Point(x, 8), Width = 110 };
+            box.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
+            return box;
         }
     }
 }

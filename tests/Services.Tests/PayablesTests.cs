@@ -120,6 +120,12 @@ namespace Services.Tests
                 DataRow r = PayRows(frm).Select("PC_NO='" + rmb + "'")[0], h = PayRows(frm).Select("PC_NO='" + hkd + "'")[0];
                 Assert.Equal(new[] { 1120m, 0m, 0m }, new[] { r["Total_RMB"], r["Total_HKD"], r["Total_USD"] }.Select(Convert.ToDecimal));
                 Assert.Equal(new[] { 0m, 920m, 0m }, new[] { h["Total_RMB"], h["Total_HKD"], h["Total_USD"] }.Select(Convert.ToDecimal));
+                // the footer under the grid sums each currency
+                DevExpress.XtraGrid.GridControl grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl_M");
+                Control footer = grid.Parent.Controls.Cast<Control>().Single(c => c.GetType().Name == "GridFooter");
+                Assert.True(footer.Visible && footer.Bottom == grid.Bottom && footer.Top > grid.Top + grid.ColumnHeadersHeight);
+                Assert.Equal(new[] { "1120", "920", "0" }, new[] { "colTotalFee", "colTotalFeeHK", "bandedGridColumn1" }
+                    .Select(c => UiHelper.Call(grid.MainView, "FooterText", UiHelper.Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, c))));
             }
             finally { frm.Close(); }
         }

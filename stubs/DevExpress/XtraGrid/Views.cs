@@ -386,6 +386,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (DataGridViewRow r in grid.Rows) r.Height = rowHeight + (r.Index == expandedRow ? detailHeight : 0);
                 }
                 grid.ScrollBars = HorzScrollVisibility == ScrollVisibility.Never ? ScrollBars.Vertical : ScrollBars.Both;
+                grid.FooterHeight = OptionsView.ShowFooter ? rowHeight + 4 : 0;
             }
             finally { syncing = false; }
         }
@@ -894,6 +895,34 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region display
+        /// <summary>A column's footer text: its SummaryItem over the rows shown, by the item's DisplayFormat; null when it has none.</summary>
+        internal string FooterText(GridColumn gc)
+        {
+            GridColumnSummaryItem si = gc?.SummaryItem;
+            if (si == null || si.SummaryType == SummaryItemType.None || si.SummaryType == SummaryItemType.Custom) return null;
+            // the column's own field where the item names none, or one that the list lacks
+            string field = FindProperty(si.FieldName) != null ? si.FieldName : gc.FieldName;
+            int n = DataRowCount;
+            List<decimal> values = new List<decimal>();
+            for (int r = 0; r < n; r++)
+            {
+                object v = GetRowCellValue(r, field);
+                decimal d;
+                if (v != null && !(v is DBNull) && decimal.TryParse(Convert.ToString(v), out d)) values.Add(d);
+            }
+            object result;
+            switch (si.SummaryType)
+            {
+                case SummaryItemType.Count: result = n; break;
+                case SummaryItemType.Sum: result = values.Sum(); break;
+                case SummaryItemType.Min: result = values.Count == 0 ? (object)"" : values.Min(); break;
+                case SummaryItemType.Max: result = values.Count == 0 ? (object)"" : values.Max(); break;
+                default: result = values.Count == 0 ? (object)"" : values.Average(); break;
+            }
+            if (!string.IsNullOrEmpty(si.DisplayFormat)) return string.Format(si.DisplayFormat, result);
+            return result is decimal m ? m.ToString("0.##") : result.ToString();
+        }
+
         /// <summary>Text of a cell: the column's editor or DisplayFormat, then CustomColumnDisplayText.</summary>
         internal string DisplayText(GridColumn gc, object value, int rowHandle)
         {
