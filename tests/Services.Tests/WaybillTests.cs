@@ -116,6 +116,8 @@ namespace Services.Tests
                 UiHelper.Call(list, "gridView1_FocusedRowChanged", null, null);
                 var ds = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(list, "dataSet_Main");
                 Assert.Equal(100m, ds.TB_CustBookingDetail.Single()["BK_ITM_QTY"]);
+                // the goods pane's grid lies below its caption (货物详细信息), not from the pane's top with its header under the caption
+                Assert.True(UiHelper.Field<Control>(list, "gridControl2").Top > 0);
             }
             finally { list.Close(); }
         }

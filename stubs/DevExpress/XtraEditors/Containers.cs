@@ -240,6 +240,8 @@ namespace DevExpress.XtraEditors
         readonly Label caption = new Label { Dock = DockStyle.Top, Height = 18, Visible = false, BackColor = SystemColors.ControlDark, ForeColor = SystemColors.ControlLightLight };
         bool showCaption;
         public SplitGroupPanel() { Controls.Add(caption); }
+        /// <summary>The caption docks first, above the panel's own controls (a Fill-docked grid lies below it, not under it).</summary>
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); caption.SendToBack(); }
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; caption.Visible = value; } }
         public override string Text { get { return base.Text; } set { base.Text = value; caption.Text = value; } }
     }
