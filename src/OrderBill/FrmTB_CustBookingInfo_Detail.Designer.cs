@@ -399,7 +399,7 @@ namespace Services.UI.OrderBill
             this.navBarGroup_Balance.Caption = "结算信息";
             this.navBarGroup_Balance.ControlContainer = this.navBarGroupControlContainer1;
             this.navBarGroup_Balance.Expanded = true;
-            this.navBarGroup_Balance.GroupClientHeight = 87;
+            this.navBarGroup_Balance.GroupClientHeight = 91;
             this.navBarGroup_Balance.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
             this.navBarGroup_Balance.Name = "navBarGroup_Balance";
             this.navBarGroupControlContainer1.Controls.Add(this.panelControl_BussinType);
@@ -2619,7 +2619,7 @@ namespace Services.UI.OrderBill
             this.Label42.Cursor = System.Windows.Forms.Cursors.Default;
             this.Label42.Font = new System.Drawing.Font("宋体", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label42.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Label42.Location = new System.Drawing.Point(207, 30);
+            this.Label42.Location = new System.Drawing.Point(210, 30);
             this.Label42.Name = "Label42";
             this.Label42.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.Label42.Size = new System.Drawing.Size(53, 13);
@@ -2630,7 +2630,7 @@ namespace Services.UI.OrderBill
             this.Label43.Cursor = System.Windows.Forms.Cursors.Default;
             this.Label43.Font = new System.Drawing.Font("宋体", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label43.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Label43.Location = new System.Drawing.Point(309, 30);
+            this.Label43.Location = new System.Drawing.Point(313, 30);
             this.Label43.Name = "Label43";
             this.Label43.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.Label43.Size = new System.Drawing.Size(53, 13);

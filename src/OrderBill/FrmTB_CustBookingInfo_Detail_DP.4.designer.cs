@@ -709,7 +709,7 @@ namespace Services.UI.OrderBill
             this.Label42.Cursor = System.Windows.Forms.Cursors.Default;
             this.Label42.Font = new System.Drawing.Font("宋体", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label42.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Label42.Location = new System.Drawing.Point(207, 30);
+            this.Label42.Location = new System.Drawing.Point(210, 30);
             this.Label42.Name = "Label42";
             this.Label42.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.Label42.Size = new System.Drawing.Size(53, 13);
@@ -723,7 +723,7 @@ namespace Services.UI.OrderBill
             this.Label43.Cursor = System.Windows.Forms.Cursors.Default;
             this.Label43.Font = new System.Drawing.Font("宋体", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label43.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Label43.Location = new System.Drawing.Point(309, 30);
+            this.Label43.Location = new System.Drawing.Point(313, 30);
             this.Label43.Name = "Label43";
             this.Label43.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.Label43.Size = new System.Drawing.Size(53, 13);

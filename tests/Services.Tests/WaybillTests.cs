@@ -131,15 +131,19 @@ namespace Services.Tests
                 string wbNo = NewWaybill(list);
                 Find(list, wbNo);
                 List<string> boxes = null;
+                bool thirdRowShown = false;
                 UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btn_Edit_ItemClick", null, null),
                     d => boxes = UiHelper.AnswerMessageBoxes(() =>
                     {
                         WaitLoaded(d);
+                        Control third = UiHelper.Field<Control>(d, "Com_BusinessType_S");
+                        thirdRowShown = third.Bottom <= third.Parent.ClientSize.Height;
                         UiHelper.Type(d, "txt_DeliOptInfo", "送货上门，先电话联系");
                         UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
                     }));
                 Assert.Empty(UiHelper.Errors);
                 Assert.Contains("修改运单成功", boxes);
+                Assert.True(thirdRowShown);     // the 结算信息 group holds its third row (二程业务类型, 结算公司)
                 Assert.Equal("送货上门，先电话联系", Scalar("SELECT BK_DeliOptInfo FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
                 Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", wbNo));
 
@@ -611,8 +615,13 @@ namespace Services.Tests
             dp.Show();
             try
             {
-                // opened, the group's boxes (switched off) make their push buttons anew: a low button's text is drawn on them too
                 WaitLoaded(dp);
+                // the 结算信息 group holds its third row (二程业务类型, 结算公司); 总板数/总箱数 stand right of the boxes to their left
+                Control third = UiHelper.Field<Control>(dp, "Com_BusinessType_S");
+                Assert.True(third.Bottom <= third.Parent.ClientSize.Height);
+                Assert.True(UiHelper.Field<Control>(dp, "Label42").Left >= UiHelper.Field<Control>(dp, "txt_BK_SUM_ITM_NAME").Right);
+                Assert.True(UiHelper.Field<Control>(dp, "Label43").Left >= UiHelper.Field<Control>(dp, "txt_BK_TOT_PLT").Right);
+                // opened, the group's boxes (switched off) make their push buttons anew: a low button's text is drawn on them too
                 UiHelper.Call(UiHelper.Field<Control>(UiHelper.Field<DevExpress.XtraNavBar.NavBarGroup>(dp, "navBarGroup_DP"), "Header"), "OnClick", EventArgs.Empty);
                 UiHelper.WaitFor(() => false, 300);
                 Button clear = (Button)UiHelper.Field<Panel>(UiHelper.Field<ComboBoxEdit>(dp, "Combox_TC_TYPE_P"), "buttonPanel").Controls[0];

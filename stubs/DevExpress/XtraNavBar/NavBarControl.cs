@@ -130,6 +130,14 @@ namespace DevExpress.XtraNavBar
             AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);     // scrolls when the groups are higher than the bar
         }
 
+        /// <summary>A form scaled to its font scales the groups' client heights along with their containers and what they hold.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if ((specified & BoundsSpecified.Height) != 0) foreach (var g in Groups) g.GroupClientHeight = (int)Math.Round(g.GroupClientHeight * factor.Height);
+            Arrange();
+        }
+
         protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); Arrange(); }
         protected override void OnResize(EventArgs e) { base.OnResize(e); Arrange(); }
 
