@@ -234,6 +234,8 @@ namespace Services.UI.OrderBill
             this.Combox_BlanceMode_P.Properties.Appearance.Options.UseForeColor = true;
             this.Combox_BlanceMode_P.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            this.Combox_BlanceMode_P.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.Combox_BlanceMode_P.Properties.Items.AddRange(new object[] {
             "",
             "月结",

@@ -540,7 +540,7 @@ namespace Services.Tests
                     UiHelper.Field<CheckBox>(dp, "checkBox_P").Checked = true;
                     UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_P_QueryPopUp", null, null),
                         q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
-                    UiHelper.Type(dp, "Combox_BlanceMode_P", "月结");
+                    UiHelper.PickInList(UiHelper.Field<ComboBoxEdit>(dp, "Combox_BlanceMode_P"), "月结");     // with its arrow
                     UiHelper.Field<CheckBox>(dp, "check_BK_Deli_Flag").Checked = true;
                     UiHelper.Field<CheckBox>(dp, "checkBox_D").Checked = true;
                     UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_D_QueryPopUp", null, null),
@@ -553,6 +553,7 @@ namespace Services.Tests
                 DataRow[] plans = SqlDb.Query("SELECT t.*, d.TC_OUT_STOCK AS Line_OUT_STOCK FROM TB_CustPlan_TruckInfo t JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=t.TC_NO "
                     + "WHERE d.TC_WB_NO=@p0 ORDER BY t.TC_NO", null, wbNo).Tables[0].Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new object[] { "PS-软通提货", "DS-软通派送" }, plans.Select(p => p["TC_TYPE"]).ToArray());
+                Assert.Equal("月结", plans[0]["BlanceMode"]);
                 Assert.Equal("SZ01-深圳一号仓", plans[0]["TC_IN_STOCK"]);
                 Assert.Equal("HK01-香港仓", plans[1]["Line_OUT_STOCK"]);
                 foreach (DataRow plan in plans)
