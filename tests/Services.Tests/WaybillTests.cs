@@ -131,11 +131,13 @@ namespace Services.Tests
                 string wbNo = NewWaybill(list);
                 Find(list, wbNo);
                 List<string> boxes = null;
+                string pieces = null;
                 bool thirdRowShown = false;
                 UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btn_Edit_ItemClick", null, null),
                     d => boxes = UiHelper.AnswerMessageBoxes(() =>
                     {
                         WaitLoaded(d);
+                        pieces = UiHelper.Field<TextBox>(d, "txt_BK_TOT_PCS").Text;
                         Control third = UiHelper.Field<Control>(d, "Com_BusinessType_S");
                         thirdRowShown = third.Bottom <= third.Parent.ClientSize.Height;
                         UiHelper.Type(d, "txt_DeliOptInfo", "送货上门，先电话联系");
@@ -143,6 +145,7 @@ namespace Services.Tests
                     }));
                 Assert.Empty(UiHelper.Errors);
                 Assert.Contains("修改运单成功", boxes);
+                Assert.Equal("1", pieces);     // 总件数, a whole number
                 Assert.True(thirdRowShown);     // the 结算信息 group holds its third row (二程业务类型, 结算公司)
                 Assert.Equal("送货上门，先电话联系", Scalar("SELECT BK_DeliOptInfo FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
                 Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", wbNo));
