@@ -35,6 +35,21 @@ namespace DevExpress.XtraEditors
             base.OnLoad(e);
             WriteOnChange(this);
             DrawLowButtonTexts(this);
+            StackInOrder(this);
+        }
+
+        /// <summary>
+        /// Mono leaves a form's control under the ones after it when one between them shrinks to nothing while the form loads
+        /// (费用 hides its waybill group with Height 0, and its 合计 label lies over the status bar): they are stacked again in their order.
+        /// </summary>
+        static void StackInOrder(Control c)
+        {
+            Control[] children = new Control[c.Controls.Count];
+            c.Controls.CopyTo(children, 0);
+            if (!Array.Exists(children, k => k.Width == 0 || k.Height == 0)) return;
+            c.SuspendLayout();
+            for (int i = children.Length - 1; i >= 0; i--) children[i].BringToFront();
+            c.ResumeLayout(false);
         }
 
         /// <summary>
