@@ -487,8 +487,10 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             try
             {
                 Application.DoEvents();
-                // docked where its Designer places it: below the caption line that holds 全选/反选/全不选, not under them
-                Assert.Equal(new System.Drawing.Point(2, 21), UiHelper.Field<DevExpress.XtraGrid.GridControl>(b, "gridControl2").Location);
+                // docked below the caption line that holds 全选/反选/全不选, not under them (the form's scaling makes them reach below the line)
+                var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(b, "gridControl2");
+                Assert.Equal(2, grid.Left);
+                Assert.True(grid.Top >= UiHelper.Field<Control>(b, "btn_AllSlct").Bottom);
             }
             finally { b.Close(); }
         }

@@ -485,10 +485,12 @@ namespace Services.Tests
                 string wbNo = NewWaybill(list);
                 Find(list, wbNo);
                 List<string> boxes = null;
+                bool gridBelowButtons = false;
                 UiHelper.PickInDialog<Frm_B08B09OperateFee>(() => UiHelper.Call(list, "barButtonItem8_ItemClick", null, null),
                     f => boxes = UiHelper.AnswerMessageBoxes(() =>
                     {
                         UiHelper.WaitFor(() => false, 500);
+                        gridBelowButtons = UiHelper.Field<Control>(f, "gridControl_WB").Top >= UiHelper.Field<Control>(f, "btn_WB_All").Bottom;
                         UiHelper.Field<ComboBox>(f, "cmb_Ven").SelectedIndex = 0;
                         UiHelper.Call(f, "cmb_Ven_SelectedValueChanged", null, null);
                         UiHelper.Call(f, "btn_VenItm_All_Click", null, null);
@@ -499,6 +501,7 @@ namespace Services.Tests
                     }));
                 Assert.Empty(UiHelper.Errors);
                 Assert.Contains("保存成功。", boxes);
+                Assert.True(gridBelowButtons);     // the waybill grid below 全选/反选 in its group's caption line, its header (运单号码) not under them
                 Assert.Equal(200m, Scalar("SELECT Total_Amt FROM TB_OperateCostMain WHERE PC_NO=@p0", "PC-" + wbNo));
                 Assert.Equal(wbNo, Scalar("SELECT WB_No FROM TB_OperateCostByWB b JOIN TB_OperateCostMain m ON m.BillCode=b.BillCode WHERE m.PC_NO=@p0", "PC-" + wbNo));
             }

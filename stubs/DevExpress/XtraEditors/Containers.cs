@@ -35,7 +35,21 @@ namespace DevExpress.XtraEditors
             base.OnLoad(e);
             WriteOnChange(this);
             DrawLowButtonTexts(this);
+            KeepCaptionLines(this);
             StackInOrder(this);
+        }
+
+        /// <summary>
+        /// The Designers put buttons in a group's caption line (全选/反选 at y 0); the form scaled to this font makes them reach
+        /// below the line, over the grid docked in the group and its header: what is docked in the group starts below them.
+        /// </summary>
+        static void KeepCaptionLines(Control c)
+        {
+            foreach (Control child in c.Controls) KeepCaptionLines(child);
+            if (!(c is GroupBox)) return;
+            int top = c.DisplayRectangle.Top, bottom = top;
+            foreach (Control k in c.Controls) if (k is Button && k.Visible && k.Top < top) bottom = Math.Max(bottom, k.Bottom);
+            if (bottom > top) c.Padding = new Padding(c.Padding.Left, c.Padding.Top + bottom - top, c.Padding.Right, c.Padding.Bottom);
         }
 
         /// <summary>
