@@ -440,7 +440,7 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.None, Font = Font };
+            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle, BackColor = SystemColors.Window, Font = Font };     // Mono's ListBox has the control colour unless told
             foreach (object o in Properties.Items) list.Items.Add(o);
             if (list.Items.Count == 0) return null;
             int rows = Math.Min(list.Items.Count, Math.Max(Properties.DropDownRows, 1));
