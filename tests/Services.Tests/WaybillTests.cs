@@ -118,6 +118,8 @@ namespace Services.Tests
                 UiHelper.Call(list, "gridView1_FocusedRowChanged", null, null);
                 var ds = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(list, "dataSet_Main");
                 Assert.Equal(100m, ds.TB_CustBookingDetail.Single()["BK_ITM_QTY"]);
+                // the goods pane's grid lies below its caption (货物详细信息), not from the pane's top with its header under the caption
+                Assert.True(UiHelper.Field<Control>(list, "gridControl2").Top > 0);
             }
             finally { list.Close(); }
         }
@@ -131,15 +133,22 @@ namespace Services.Tests
                 string wbNo = NewWaybill(list);
                 Find(list, wbNo);
                 List<string> boxes = null;
+                string pieces = null;
+                bool thirdRowShown = false;
                 UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail>(() => UiHelper.Call(list, "btn_Edit_ItemClick", null, null),
                     d => boxes = UiHelper.AnswerMessageBoxes(() =>
                     {
                         WaitLoaded(d);
+                        pieces = UiHelper.Field<TextBox>(d, "txt_BK_TOT_PCS").Text;
+                        Control third = UiHelper.Field<Control>(d, "Com_BusinessType_S");
+                        thirdRowShown = third.Bottom <= third.Parent.ClientSize.Height;
                         UiHelper.Type(d, "txt_DeliOptInfo", "送货上门，先电话联系");
                         UiHelper.Call(d, "barButtonItem1_ItemClick", null, null);
                     }));
                 Assert.Empty(UiHelper.Errors);
                 Assert.Contains("修改运单成功", boxes);
+                Assert.Equal("1", pieces);     // 总件数, a whole number
+                Assert.True(thirdRowShown);     // the 结算信息 group holds its third row (二程业务类型, 结算公司)
                 Assert.Equal("送货上门，先电话联系", Scalar("SELECT BK_DeliOptInfo FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
                 Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", wbNo));
 
@@ -481,10 +490,12 @@ namespace Services.Tests
                 string wbNo = NewWaybill(list);
                 Find(list, wbNo);
                 List<string> boxes = null;
+                bool gridBelowButtons = false;
                 UiHelper.PickInDialog<Frm_B08B09OperateFee>(() => UiHelper.Call(list, "barButtonItem8_ItemClick", null, null),
                     f => boxes = UiHelper.AnswerMessageBoxes(() =>
                     {
                         UiHelper.WaitFor(() => false, 500);
+                        gridBelowButtons = UiHelper.Field<Control>(f, "gridControl_WB").Top >= UiHelper.Field<Control>(f, "btn_WB_All").Bottom;
                         UiHelper.Field<ComboBox>(f, "cmb_Ven").SelectedIndex = 0;
                         UiHelper.Call(f, "cmb_Ven_SelectedValueChanged", null, null);
                         UiHelper.Call(f, "btn_VenItm_All_Click", null, null);
@@ -495,6 +506,7 @@ namespace Services.Tests
                     }));
                 Assert.Empty(UiHelper.Errors);
                 Assert.Contains("保存成功。", boxes);
+                Assert.True(gridBelowButtons);     // the waybill grid below 全选/反选 in its group's caption line, its header (运单号码) not under them
                 Assert.Equal(200m, Scalar("SELECT Total_Amt FROM TB_OperateCostMain WHERE PC_NO=@p0", "PC-" + wbNo));
                 Assert.Equal(wbNo, Scalar("SELECT WB_No FROM TB_OperateCostByWB b JOIN TB_OperateCostMain m ON m.BillCode=b.BillCode WHERE m.PC_NO=@p0", "PC-" + wbNo));
             }
@@ -539,7 +551,7 @@ namespace Services.Tests
                     UiHelper.Field<CheckBox>(dp, "checkBox_P").Checked = true;
                     UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_P_QueryPopUp", null, null),
                         q => UiHelper.Call(q, "gridView1_DoubleClick", null, null));
-                    UiHelper.Type(dp, "Combox_BlanceMode_P", "月结");
+                    UiHelper.PickInList(UiHelper.Field<ComboBoxEdit>(dp, "Combox_BlanceMode_P"), "月结");     // with its arrow
                     UiHelper.Field<CheckBox>(dp, "check_BK_Deli_Flag").Checked = true;
                     UiHelper.Field<CheckBox>(dp, "checkBox_D").Checked = true;
                     UiHelper.PickInDialog<Frm_QuerySettleLine>(() => UiHelper.Call(dp, "Combox_TC_RTNAME_D_QueryPopUp", null, null),
@@ -552,6 +564,7 @@ namespace Services.Tests
                 DataRow[] plans = SqlDb.Query("SELECT t.*, d.TC_OUT_STOCK AS Line_OUT_STOCK, d.TC_CHG_WT FROM TB_CustPlan_TruckInfo t JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=t.TC_NO "
                     + "WHERE d.TC_WB_NO=@p0 ORDER BY t.TC_NO", null, wbNo).Tables[0].Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new object[] { "PS-软通提货", "DS-软通派送" }, plans.Select(p => p["TC_TYPE"]).ToArray());
+                Assert.Equal("月结", plans[0]["BlanceMode"]);
                 Assert.Equal("SZ01-深圳一号仓", plans[0]["TC_IN_STOCK"]);
                 Assert.Equal("HK01-香港仓", plans[1]["Line_OUT_STOCK"]);
                 foreach (DataRow plan in plans)
@@ -616,8 +629,13 @@ namespace Services.Tests
             dp.Show();
             try
             {
-                // opened, the group's boxes (switched off) make their push buttons anew: a low button's text is drawn on them too
                 WaitLoaded(dp);
+                // the 结算信息 group holds its third row (二程业务类型, 结算公司); 总板数/总箱数 stand right of the boxes to their left
+                Control third = UiHelper.Field<Control>(dp, "Com_BusinessType_S");
+                Assert.True(third.Bottom <= third.Parent.ClientSize.Height);
+                Assert.True(UiHelper.Field<Control>(dp, "Label42").Left >= UiHelper.Field<Control>(dp, "txt_BK_SUM_ITM_NAME").Right);
+                Assert.True(UiHelper.Field<Control>(dp, "Label43").Left >= UiHelper.Field<Control>(dp, "txt_BK_TOT_PLT").Right);
+                // opened, the group's boxes (switched off) make their push buttons anew: a low button's text is drawn on them too
                 UiHelper.Call(UiHelper.Field<Control>(UiHelper.Field<DevExpress.XtraNavBar.NavBarGroup>(dp, "navBarGroup_DP"), "Header"), "OnClick", EventArgs.Empty);
                 UiHelper.WaitFor(() => false, 300);
                 Button clear = (Button)UiHelper.Field<Panel>(UiHelper.Field<ComboBoxEdit>(dp, "Combox_TC_TYPE_P"), "buttonPanel").Controls[0];

@@ -35,6 +35,35 @@ namespace DevExpress.XtraEditors
             base.OnLoad(e);
             WriteOnChange(this);
             DrawLowButtonTexts(this);
+            KeepCaptionLines(this);
+            StackInOrder(this);
+        }
+
+        /// <summary>
+        /// The Designers put buttons in a group's caption line (全选/反选 at y 0); the form scaled to this font makes them reach
+        /// below the line, over the grid docked in the group and its header: what is docked in the group starts below them.
+        /// </summary>
+        static void KeepCaptionLines(Control c)
+        {
+            foreach (Control child in c.Controls) KeepCaptionLines(child);
+            if (!(c is GroupBox)) return;
+            int top = c.DisplayRectangle.Top, bottom = top;
+            foreach (Control k in c.Controls) if (k is Button && k.Visible && k.Top < top) bottom = Math.Max(bottom, k.Bottom);
+            if (bottom > top) c.Padding = new Padding(c.Padding.Left, c.Padding.Top + bottom - top, c.Padding.Right, c.Padding.Bottom);
+        }
+
+        /// <summary>
+        /// Mono leaves a form's control under the ones after it when one between them shrinks to nothing while the form loads
+        /// (费用 hides its waybill group with Height 0, and its 合计 label lies over the status bar): they are stacked again in their order.
+        /// </summary>
+        static void StackInOrder(Control c)
+        {
+            Control[] children = new Control[c.Controls.Count];
+            c.Controls.CopyTo(children, 0);
+            if (!Array.Exists(children, k => k.Width == 0 || k.Height == 0)) return;
+            c.SuspendLayout();
+            for (int i = children.Length - 1; i >= 0; i--) children[i].BringToFront();
+            c.ResumeLayout(false);
         }
 
         /// <summary>
@@ -240,6 +269,8 @@ namespace DevExpress.XtraEditors
         readonly Label caption = new Label { Dock = DockStyle.Top, Height = 18, Visible = false, BackColor = SystemColors.ControlDark, ForeColor = SystemColors.ControlLightLight };
         bool showCaption;
         public SplitGroupPanel() { Controls.Add(caption); }
+        /// <summary>The caption docks first, above the panel's own controls (a Fill-docked grid lies below it, not under it).</summary>
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); caption.SendToBack(); }
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; caption.Visible = value; } }
         public override string Text { get { return base.Text; } set { base.Text = value; caption.Text = value; } }
     }
