@@ -32,15 +32,17 @@ namespace Services.UI
             }
             public void Computer() {
                 LogAnyList.Clear();
-                // Iterates over a copy because List.ForEach throws if LogList is changed during
-                // the loop.
-                new List<ClickLogClass>(LogList).ForEach(log => {
+                // The log is saved on pool threads while a closing window's handler goes through
+                // LogList on the UI thread: the entries kept go into a new list that takes its
+                // place, and the list being gone through is not changed.
+                List<ClickLogClass> kept = new List<ClickLogClass>(LogList);
+                new List<ClickLogClass>(kept).ForEach(log => {
                     // Entries are dropped once server time passes midnight ten days after the open
                     // date, so anything opened on day 1 is kept until day 11 begins. Entries with
                     // no menu name are also dropped.
                     if (log.OpenTime.Date.AddDays(10) < CommonData.ServerTime
                         || string.IsNullOrEmpty(log.MenuName)) {
-                        LogList.Remove(log);
+                        kept.Remove(log);
                     } else {
                         ClickLogAnyClass logF = LogAnyList.Find(any => log.MenuName.Equals(any.MenuName));
                         if (null == logF) {
@@ -53,6 +55,7 @@ namespace Services.UI
                         logF.UseTimeSpan += log.CloseTime - log.OpenTime;
                     }
                 });
+                LogList = kept;
                 // Sorts by total time used, longest first, so the shortcut menu lists the
                 // most-used functions at the top.
                 LogAnyList.Sort((a,b) => {

@@ -146,6 +146,19 @@ namespace Services.Tests
             finally { Environment.CurrentDirectory = cwd; }
         }
 
+        [Fact]
+        public void UsageLog_SavedOnAPoolThread_LeavesTheListAClosingWindowGoesThrough()
+        {
+            // a window's closing handler goes through the log (UI thread) while a closed window's save drops the entries without a menu
+            Type result = typeof(FrmMain).GetNestedType("ClickLogResultClass", System.Reflection.BindingFlags.NonPublic);
+            object log = Activator.CreateInstance(result);
+            System.Reflection.FieldInfo field = result.GetField("LogList");
+            System.Collections.IList list = (System.Collections.IList)field.GetValue(log);
+            for (int i = 0; i < 2; i++) list.Add(Activator.CreateInstance(typeof(FrmMain).GetNestedType("ClickLogClass", System.Reflection.BindingFlags.NonPublic)));
+            foreach (object entry in list) result.GetMethod("Computer").Invoke(log, null);
+            Assert.Empty((System.Collections.IList)field.GetValue(log));
+        }
+
         private static bool ChangePassword(string oldPassword, string newPassword)
         {
             FrmChangePWD dialog = new FrmChangePWD();

@@ -25,7 +25,8 @@ namespace Services.Tests
         /// <summary>Waits for a detail screen's delayed second part of loading.</summary>
         internal static void WaitLoaded(Form f)
         {
-            Assert.True(UiHelper.WaitFor(() => !UiHelper.Field<bool>(f, "_isInitTime"), 5000));
+            // (the flag falls before the delayed part runs, which sets the waybill date)
+            Assert.True(UiHelper.WaitFor(() => !UiHelper.Field<bool>(f, "_isInitTime") && UiHelper.Field<DateEdit>(f, "date_BK_Date").Text != "", 5000));
             UiHelper.WaitFor(() => false, 300);
         }
 
