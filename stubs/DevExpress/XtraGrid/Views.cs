@@ -895,32 +895,17 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region display
-        /// <summary>A column's footer text: its SummaryItem over the rows shown, by the item's DisplayFormat; null when it has none.</summary>
+        /// <summary>A column's footer text: the sum that its SummaryItem asks for over the rows shown, by the item's DisplayFormat; null without one.</summary>
         internal string FooterText(GridColumn gc)
         {
             GridColumnSummaryItem si = gc?.SummaryItem;
-            if (si == null || si.SummaryType == SummaryItemType.None || si.SummaryType == SummaryItemType.Custom) return null;
+            if (si == null || si.SummaryType != SummaryItemType.Sum) return null;
             // the column's own field where the item names none, or one that the list lacks
             string field = FindProperty(si.FieldName) != null ? si.FieldName : gc.FieldName;
-            int n = DataRowCount;
-            List<decimal> values = new List<decimal>();
-            for (int r = 0; r < n; r++)
-            {
-                object v = GetRowCellValue(r, field);
-                decimal d;
-                if (v != null && !(v is DBNull) && decimal.TryParse(Convert.ToString(v), out d)) values.Add(d);
-            }
-            object result;
-            switch (si.SummaryType)
-            {
-                case SummaryItemType.Count: result = n; break;
-                case SummaryItemType.Sum: result = values.Sum(); break;
-                case SummaryItemType.Min: result = values.Count == 0 ? (object)"" : values.Min(); break;
-                case SummaryItemType.Max: result = values.Count == 0 ? (object)"" : values.Max(); break;
-                default: result = values.Count == 0 ? (object)"" : values.Average(); break;
-            }
-            if (!string.IsNullOrEmpty(si.DisplayFormat)) return string.Format(si.DisplayFormat, result);
-            return result is decimal m ? m.ToString("0.##") : result.ToString();
+            decimal sum = 0, d;
+            for (int r = 0; r < DataRowCount; r++)
+                if (decimal.TryParse(Convert.ToString(GetRowCellValue(r, field)), out d)) sum += d;
+            return string.IsNullOrEmpty(si.DisplayFormat) ? sum.ToString("0.##") : string.Format(si.DisplayFormat, sum);
         }
 
         /// <summary>Text of a cell: the column's editor or DisplayFormat, then CustomColumnDisplayText.</summary>
