@@ -63,7 +63,7 @@ CREATE TABLE TB_CustBookingInfo (
     BK_TOT_PCS numeric(18,0) DEFAULT 0,
     BK_TOT_PLT numeric(18,0) DEFAULT 0,
     BK_TOT_CTN numeric(18,0) DEFAULT 0,
-    BK_TOT_QTY numeric(18,4) DEFAULT 0,
+    BK_TOT_QTY numeric(18,0) DEFAULT 0,
     BK_TOT_QTY_UNIT citext,
     BK_TOT_PackType citext,
     BK_ToT_VOL numeric(18,4) DEFAULT 0,
@@ -122,7 +122,7 @@ CREATE TABLE TB_CustBookingDetail (
     BK_PACKTYPE citext,
     BK_ITM_NO citext,
     BK_ITM_NAME citext,
-    BK_ITM_QTY numeric(18,4) DEFAULT 0,
+    BK_ITM_QTY numeric(18,0) DEFAULT 0,
     BK_ITM_QTY_UNIT citext,
     BK_ITM_PRICE numeric(18,4) DEFAULT 0,
     BK_ITM_AMT numeric(18,4) DEFAULT 0,
@@ -166,7 +166,7 @@ CREATE TABLE TB_CustBookingPacking (
 
 CREATE TABLE TB_LabelList (
     BK_WB_NO citext,
-    BK_PCS numeric(18,4) DEFAULT 0,
+    BK_PCS numeric(18,0) DEFAULT 0,
     BK_PLT numeric(18,0) DEFAULT 0,
     BK_CTN numeric(18,0) DEFAULT 0,
     BK_WT numeric(18,4) DEFAULT 0,

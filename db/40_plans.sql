@@ -29,7 +29,7 @@ ALTER TABLE TB_TransTruckDet
 CREATE TABLE TB_CustPlan_TruckLabel (
     TC_NO citext NOT NULL,
     BK_WB_NO citext,
-    BK_PCS numeric(18,4) DEFAULT 0,
+    BK_PCS numeric(18,0) DEFAULT 0,
     BK_PLT numeric(18,0) DEFAULT 0,
     BK_CTN numeric(18,0) DEFAULT 0,
     BK_WT numeric(18,4) DEFAULT 0,

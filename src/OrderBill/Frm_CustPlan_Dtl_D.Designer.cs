@@ -94,6 +94,11 @@ namespace Services.UI.OrderBill
             this.Combox_TC_TYPE.Properties.Items.AddRange(new object[] { "DS-软通派送", "DC-客户自提" });
             this.Combox_TC_TRUCK_TYPE.Properties.Items.AddRange(new object[] { "CN-国内车", "HH-港车" });
             this.Combox_TC_TYPE.EditValueChanged += new System.EventHandler(this.Combox_TC_TYPE_EditValueChanged);
+            // 参照选择按 Tag 取所选行的列：客户 Code、Name，联系人 Name、Link_Phone、Cust_Address
+            this.Combox_TC_ConsigneeName.Tag = this.Combox_TC_Deli_Person.Tag = "Name";
+            this.TextBox_TC_ConsigneeCode.Tag = "Code";
+            this.TextBox_TC_Deli_Tel.Tag = "Link_Phone";
+            this.TextBox_TC_DeliAddrInfo.Tag = "Cust_Address";
             // 
             // groupControl_Account: 结算
             // 
@@ -106,6 +111,8 @@ namespace Services.UI.OrderBill
             this.Combox_BlanceMode.Properties.Items.AddRange(new object[] { "", "月结", "现金" });
             this.Combox_BlanceMode.TextChanged += new System.EventHandler(this.Combox_Payment_TextChanged);
             this.Combox_TC_BillCustName.TextChanged += new System.EventHandler(this.Combox_Payment_TextChanged);
+            this.Combox_TC_BillCustName.Tag = "Name";
+            this.TextBox_TC_BillCustCode.Tag = "Code";
             this.Combox_TC_RTNAME.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.Combox_TC_RTNAME_QueryPopUp);
             // 
             // panelControl2: 派送方式

@@ -104,6 +104,11 @@ namespace Services.UI.OrderBill
             this.Combox_TC_TYPE.Properties.Items.AddRange(new object[] { "PS-软通提货", "PC-客户自送" });
             this.Combox_TC_TRUCK_TYPE.Properties.Items.AddRange(new object[] { "CN-国内车", "HH-港车" });
             this.Combox_TC_TYPE.EditValueChanged += new System.EventHandler(this.Combox_TC_TYPE_EditValueChanged);
+            // 参照选择按 Tag 取所选行的列：客户 Code、Name，联系人 Name、Link_Phone、Cust_Address
+            this.Combox_TC_ShipperName.Tag = this.Combox_TC_Pick_Person.Tag = "Name";
+            this.TextBox_TC_ShipperCode.Tag = "Code";
+            this.TextBox_TC_Pick_Tel.Tag = "Link_Phone";
+            this.TextBox_TC_PickAddrInfo.Tag = "Cust_Address";
             // 
             // groupControl_Account: 结算
             // 
@@ -116,6 +121,8 @@ namespace Services.UI.OrderBill
             this.Combox_BlanceMode.Properties.Items.AddRange(new object[] { "", "月结", "现金" });
             this.Combox_BlanceMode.TextChanged += new System.EventHandler(this.Combox_Payment_TextChanged);
             this.Combox_TC_BillCustName.TextChanged += new System.EventHandler(this.Combox_Payment_TextChanged);
+            this.Combox_TC_BillCustName.Tag = "Name";
+            this.TextBox_TC_BillCustCode.Tag = "Code";
             this.Combox_TC_RTNAME.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.Combox_TC_RTNAME_QueryPopUp);
             // 
             // panelControl2: 提货方式

@@ -99,7 +99,9 @@ namespace Services.Tests
 
         private static string BoxText(Form f)
         {
-            string text = f.Text;
+            // Mono's message box draws its text itself: it is kept in a field of the form
+            var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            string text = f.Text + (field == null ? "" : "|" + field.GetValue(f));
             foreach (Control x in f.Controls) text += "|" + x.Text;
             return text;
         }
@@ -588,6 +590,30 @@ namespace Services.Tests
             });
             Assert.Equal(1500m, Scalar("SELECT PC_AMT FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             Assert.Equal(1500m, ListRows(list).Select("PC_NO='" + pcNo + "'")[0]["PC_AMT"]);
+            list.Close();
+        }
+
+        [Fact]
+        public void AuditedOrder_FreightChangeAndSave_AreRefusedAndChangeNothing()
+        {
+            Frm_TransTruckInfo_CnHK list = Open("Frm_TransTruckInfo_Cn");
+            string pcNo = NewOrder(list, "CN-国内车", "300", "", null);
+            // 应付运输费用's 审核 (the payables screens)
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET AP_SIGN_STATUS='Y', AP_SIGN_NAME='admin' WHERE PC_NO=@p0", pcNo);
+            Focus(list, pcNo);
+            var boxes = WithDialog<TB_TransTruckInfo_EditFree>(() => UiHelper.Call(list, "btn_EditFree_Click", null, null), ef =>
+            {
+                UiHelper.Field<TextEdit>(ef, "TextBox_PC_AMT").Text = "1900";
+                UiHelper.Call(ef, "btn_EditFree_OK_Click", null, null);
+            });
+            Assert.Contains(boxes, b => b.Contains("已审核，不能修改运费。"));
+            boxes = WithDialog<Frm_TransTruckInfo_Dtl_CnHK>(() => UiHelper.Call(list, "btn_Edit_Click", null, null), dtl =>
+            {
+                UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "350";
+                UiHelper.Call(dtl, "btn_Save_Click", null, null);
+            });
+            Assert.Contains(boxes, b => b.Contains("应付结算已审核，不能修改保存。"));
+            Assert.Equal(new object[] { 300m, 300m }, SqlDb.Query("SELECT PC_AMT, PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", null, pcNo).Tables[0].Rows[0].ItemArray);
             list.Close();
         }
 

@@ -120,6 +120,17 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             return p;
         }
 
+        /// <summary>The delivery screen shown, with the warehouse, payment, start and operating company filled in.</summary>
+        private static Frm_CustPlan_Dtl_D Delivery(Frm_CustPlan_Dtl_D d)
+        {
+            d.Show();
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_IN_STOCK").EditValue = "SZ01-深圳一号仓";
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_BlanceMode").EditValue = "现金";
+            UiHelper.Field<DateEdit>(d, "Date_TC_Plan_StartDateTime_").EditValue = DateTime.Today.AddDays(1);
+            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_OPT_CODE").EditValue = "SZX-深圳公司";
+            return d;
+        }
+
         [Fact]
         public void PickupPlan_New_SavesPlanWithWaybillAndLabels()
         {
@@ -189,6 +200,28 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             var texts = Boxes(() => UiHelper.Call(p, "btn_Save_ItemClick", null, null));
             Assert.Contains(texts, t => t.Contains("提货安排成功"));
             Assert.NotNull(One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb));
+        }
+
+        [Fact]
+        public void PickupPlan_CustomersTypedInTheirLookups_FillTheirBoxesAndSave()
+        {
+            string wb = Waybill();
+            Frm_CustPlan_Dtl_P_N p = NewPickup(wb);
+            UiHelper.Field<ComboBoxEdit>(p, "Combox_TC_TYPE").EditValue = "PS-软通提货";
+            UiHelper.Field<ComboBoxEdit>(p, "Combox_BlanceMode").EditValue = "现金";
+            // typed and Return, as the boxes' hint says: the lookup fills the name and the code
+            foreach (var typed in new[] { Tuple.Create("Combox_TC_ShipperName", "Hong Kong"), Tuple.Create("Combox_TC_BillCustName", "South") })
+            {
+                ComboBoxEdit box = UiHelper.Field<ComboBoxEdit>(p, typed.Item1);
+                box.Text = typed.Item2;
+                UiHelper.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            }
+            Assert.Equal("C0002", UiHelper.Field<TextBox>(p, "TextBox_TC_ShipperCode").Text);
+            var texts = Boxes(() => UiHelper.Call(p, "btn_Save_ItemClick", null, null));
+            Assert.Contains(texts, t => t.Contains("提货安排成功"));
+            DataRow plan = SqlDb.Query("SELECT m.* FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0", null, wb).Tables[0].Rows[0];
+            Assert.Equal(new object[] { "C0002", "香港贸易有限公司", "C0001", "华南电子有限公司" },
+                new[] { plan["TC_ShipperCode"], plan["TC_ShipperName"], plan["TC_BillCustCode"], plan["TC_BillCustName"] });
         }
 
         /// <summary>A plan (TC, 出库计划) or a booking (PC, 订车) made through 订车管理's detail screen; returns its number.</summary>
@@ -325,12 +358,7 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             object batch = One("SELECT m.TC_NO FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0 AND m.TC_OPT_TYPE='DS'", wb1);
             Assert.Equal(new object[] { wb1 }, FoundByFind(batch.ToString()));
 
-            var d = new Frm_CustPlan_Dtl_D(WinOperateType.New, WaybillAndLabels(wb2));
-            d.Show();
-            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_IN_STOCK").EditValue = "SZ01-深圳一号仓";
-            UiHelper.Field<ComboBoxEdit>(d, "Combox_BlanceMode").EditValue = "现金";
-            UiHelper.Field<DateEdit>(d, "Date_TC_Plan_StartDateTime_").EditValue = DateTime.Today.AddDays(1);
-            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_OPT_CODE").EditValue = "SZX-深圳公司";
+            var d = Delivery(new Frm_CustPlan_Dtl_D(WinOperateType.New, WaybillAndLabels(wb2)));
             var texts = Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
             object dp = One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0", wb2);
             Assert.True(dp != null, string.Join(" | ", texts));
@@ -518,15 +546,78 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             Assert.Equal(tc, UiHelper.Field<Services.MODEL.OrderBill.DataSet_CustPlan_Lable>(dp, "dataSet_M").TB_CustPlan_TruckInfo.Rows[0]["TC_NO"]);
             dp.Close();
 
-            var d = new Frm_CustPlan_Dtl_D(WinOperateType.Edit, tc);
-            d.Show();
-            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_IN_STOCK").EditValue = "SZ01-深圳一号仓";
-            UiHelper.Field<ComboBoxEdit>(d, "Combox_BlanceMode").EditValue = "现金";
-            UiHelper.Field<DateEdit>(d, "Date_TC_Plan_StartDateTime_").EditValue = DateTime.Today.AddDays(1);
-            UiHelper.Field<ComboBoxEdit>(d, "Combox_TC_OPT_CODE").EditValue = "SZX-深圳公司";
+            var d = Delivery(new Frm_CustPlan_Dtl_D(WinOperateType.Edit, tc));
             var texts = Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
             Assert.Contains(texts, t => t.Contains("派送安排成功") || t.Contains("修改"));
             Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", tc));
+        }
+
+        [Fact]
+        public void DeliveryPlan_ByLabels_TakesTheirShareOfTheQuantity()
+        {
+            string wb = Waybill();
+            SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_TOT_PCS=15, BK_TOT_QTY=150 WHERE BK_WB_NO=@p0; UPDATE TB_LabelList SET BK_PCS=6 WHERE BK_WB_NO=@p0", wb);
+            var d = Delivery(new Frm_CustPlan_Dtl_D(WinOperateType.New, WaybillAndLabels(wb)));
+            // 部分派送, one label (6 of 15 pieces) ticked: ceil(6 / 15 x 150)
+            ((RadioButton)UiHelper.Field<RadioGroup>(d, "radioGroup1").Controls[1]).PerformClick();
+            var labels = UiHelper.Field<DevExpress.XtraGrid.GridControl>(d, "gridControl_Label");
+            PayablesTests.ClickCell(labels, 0, ((DevExpress.XtraGrid.Views.Grid.GridView)labels.MainView).Columns["Selected"]);
+            Assert.Equal("60", UiHelper.Field<TextBox>(d, "TextBox_TC_TOT_QTY").Text);
+            Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
+            DataRow plan = SqlDb.Query("SELECT m.* FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0", null, wb).Tables[0].Rows[0];
+            Assert.Equal(new object[] { 6m, 60m }, new[] { plan["TC_TOT_PCS"], plan["TC_TOT_QTY"] });
+        }
+
+        [Fact]
+        public void LoadPlan_PlansOnTheOrderAreDispatched_TakenOffOnesReturn_CopiesStartUnloaded()
+        {
+            string wb1 = Waybill(), wb2 = Waybill();
+            string tc1 = Booking(Tc_Type.TC, "TC", wb1), tc2 = Booking(Tc_Type.TC, "TC", wb2);
+            // 配载管理(国内) -> 新增 -> 查找 -> both plans' lines ticked -> 保存
+            var dtl = new Services.UI.Truck.Frm_ScheduleTruck_Cn_Dtl(WinOperateType.New, "");
+            dtl.Show();
+            UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CN-国内车";
+            UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT").Text = "600";
+            Drive<Services.UI.Truck.Frm_ScheduleTruck_Cn_Find>(() => UiHelper.Call(dtl, "btn_Find_Click", null, null), find =>
+            {
+                CheckedListBoxControl clb = UiHelper.Field<CheckedListBoxControl>(find, "CLB_Out");
+                for (int i = 0; i < clb.ItemCount; i++) clb.SetItemChecked(i, true);
+                UiHelper.Call(find, "btn_Query_ItemClick", null, null);
+                foreach (DataRow r in UiHelper.Field<Services.MODEL.Truck.DataSetTB_TransTruckInfo>(find, "dataSet_Out").TB_CustPlan_TruckDetail.Rows)
+                    r["Selected"] = tc1.Equals(r["TC_NO"]) || tc2.Equals(r["TC_NO"]);
+                UiHelper.Call(find, "btn_save_ItemClick", null, null);
+            });
+            Boxes(() => UiHelper.Call(dtl, "btn_Save_Click", null, null));
+            string pc = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_NO").Text;
+            dtl.Close();
+            Func<string, object[]> state = tc => SqlDb.Query("SELECT TC_STATUS, TC_PC_NO FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", null, tc).Tables[0].Rows[0].ItemArray;
+            Assert.Equal(new object[] { "Y", pc }, state(tc1));
+            Assert.Equal(new object[] { "Y", pc }, state(tc2));
+
+            // 订车管理: a loaded plan can't be deleted; its copy is a new, unloaded plan that 查找 lists
+            var f = OutStock(0, tc1);
+            Assert.Contains("已派车，不能删除。", Boxes(() => UiHelper.Call(f, "bar_DC_Del_ItemClick", null, null)));
+            f.Close();
+            Assert.NotNull(One("SELECT TC_NO FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", tc1));
+            var copy = new Frm_CustPlan_OutStock_Dtl(WinOperateType.Copy, Tc_Type.TC, tc1);
+            copy.Show();
+            Boxes(() => UiHelper.Call(copy, "btn_Save_ItemClick", null, null));
+            string tc3 = One("SELECT TC_NO FROM TB_CustPlan_TruckDetail WHERE TC_WB_NO=@p0 ORDER BY TC_NO DESC LIMIT 1", wb1).ToString();
+            Assert.Equal(new object[] { "N", DBNull.Value }, state(tc3));
+            Assert.Equal(new object[] { wb1 }, FoundByFind(tc3));
+
+            // 修改 the order: the second waybill taken off, saved: its plan is unloaded again
+            dtl = new Services.UI.Truck.Frm_ScheduleTruck_Cn_Dtl(WinOperateType.Edit, pc);
+            dtl.Show();
+            var lines = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(dtl, "gridView_Dtl");
+            for (int i = 0; i < lines.DataRowCount; i++)
+                if (wb2.Equals(lines.GetDataRow(i)["TC_WB_NO"])) lines.FocusedRowHandle = i;
+            UiHelper.Call(dtl, "btn_DelWB_Click", null, null);
+            Boxes(() => UiHelper.Call(dtl, "btn_Save_Click", null, null));
+            dtl.Close();
+            Assert.Equal(new object[] { "Y", pc }, state(tc1));
+            Assert.Equal(new object[] { "N", DBNull.Value }, state(tc2));
+            Assert.Equal(new object[] { wb2 }, FoundByFind(tc2));
         }
 
         [Fact]

@@ -81,12 +81,15 @@ ON CONFLICT (Seq_Prefix, Seq_Date) DO UPDATE SET Seq_No = T_CommonSeq.Seq_No + 1
 
         /// <summary>
         /// 保存派车单：派车单（未发车时有车牌为 1，无车牌为待报价 0）、所派运单（TB_CustPlan_TruckDetail 的 TC_WB_NO）、费用；
-        /// 配载来的计划记下派车单号；由询价成交时（ExtendedProperties InvitID）询价置为已成交。
+        /// 配载来的计划记下派车单号并为已派车（TC_STATUS Y），移出的计划退回未派车；由询价成交时（ExtendedProperties InvitID）询价置为已成交。
+        /// 应付已审核的派车单不能保存。
         /// </summary>
         public object SaveEntity(DataSetTB_TransTruckInfo ds)
         {
             DataRow m = ds.TB_TransTruckInfo.Rows[0];
             string pcNo = m["PC_NO"].ToString();
+            if (Audited(pcNo))
+                return new ReturnValuesClass(false, "应付结算已审核，不能修改保存。").Serialize();
             string status = m["PC_STATUS"].ToString();
             if (status == "" || status == "0" || status == "1")
                 m["PC_STATUS"] = string.IsNullOrEmpty(m["PC_CAR_NO"].ToString()) ? "0" : "1";
@@ -99,13 +102,13 @@ ON CONFLICT (Seq_Prefix, Seq_Date) DO UPDATE SET Seq_No = T_CommonSeq.Seq_No + 1
         || CASE WHEN v.Vehicle_Manage_Type='挂靠车' THEN '挂靠车' WHEN v.Vehicle_Manage_Type IN ('自营车','中港车') THEN '自营车' ELSE '外请车' END END
 FROM TB_TransTruckInfo p LEFT JOIN LATERAL (SELECT * FROM T_transVehicle_Info i WHERE i.Landmass_Mark=p.PC_CAR_NO ORDER BY i.RowID LIMIT 1) v ON true
 WHERE t.PC_NO=@p0 AND p.PC_NO=t.PC_NO", pcNo);
-            SqlDb.Execute("DELETE FROM TB_TransTruckDet WHERE PC_NO=@p0", pcNo);
+            SqlDb.Execute("DELETE FROM TB_TransTruckDet WHERE PC_NO=@p0; UPDATE TB_CustPlan_TruckInfo SET TC_STATUS='N', TC_PC_NO=NULL WHERE TC_PC_NO=@p0", pcNo);
             foreach (DataRow r in ds.TB_CustPlan_TruckDetail.Rows)
             {
                 if (r.RowState == DataRowState.Deleted) continue;
                 SqlDb.Execute("INSERT INTO TB_TransTruckDet (PC_NO, PC_WB_NO) VALUES (@p0, @p1) ON CONFLICT DO NOTHING", pcNo, r["TC_WB_NO"].ToString());
                 if (!string.IsNullOrEmpty(r["TC_NO"].ToString()))
-                    SqlDb.Execute("UPDATE TB_CustPlan_TruckInfo SET TC_PC_NO=@p1 WHERE TC_NO=@p0", r["TC_NO"].ToString(), pcNo);
+                    SqlDb.Execute("UPDATE TB_CustPlan_TruckInfo SET TC_PC_NO=@p1, TC_STATUS='Y' WHERE TC_NO=@p0", r["TC_NO"].ToString(), pcNo);
             }
             SaveCosts(pcNo, null, ds.TB_TransTruck_Cost);
             if (ds.ExtendedProperties.ContainsKey("InvitID"))
@@ -118,15 +121,23 @@ WHERE t.PC_NO=@p0 AND p.PC_NO=t.PC_NO", pcNo);
             return new ReturnValuesClass(true, "派车单" + pcNo + "保存成功。").Serialize();
         }
 
-        /// <summary>修改运费：运费、折人民币及总运费</summary>
+        /// <summary>修改运费：运费、折人民币及总运费（应付已审核的不能改）</summary>
         public object EditFree(string PC_NO, string amountText)
         {
             decimal amt;
             if (!decimal.TryParse((amountText ?? "").Replace(",", ""), out amt))
                 return new ReturnValuesClass(false, "运费不是数字。").Serialize();
+            if (Audited(PC_NO))
+                return new ReturnValuesClass(false, "已审核，不能修改运费。").Serialize();
             int n = SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_AMT=@p1, ModifyDate=getdate() WHERE PC_NO=@p0", PC_NO, amt);
             SetTotals(PC_NO);
             return new ReturnValuesClass(n > 0, n > 0 ? "运费已修改。" : "派车单不存在。").Serialize();
+        }
+
+        /// <summary>派车单的应付已经财务审核（AP_SIGN_STATUS Y）</summary>
+        private static bool Audited(string pcNo)
+        {
+            return SqlDb.Scalar("SELECT 1 FROM TB_TransTruckInfo WHERE PC_NO=@p0 AND isnull(AP_SIGN_STATUS,'')='Y'", pcNo) != null;
         }
 
         /// <summary>运费折人民币，及总额（运费+补贴+异常+代垫-借款，费用按派车单汇率折人民币）</summary>

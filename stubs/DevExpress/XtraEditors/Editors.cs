@@ -394,7 +394,7 @@ namespace DevExpress.XtraEditors
 
         public virtual void ClosePopup()
         {
-            if (dropDown != null && dropDown.Visible) dropDown.Close();
+            if (dropDown != null && dropDown.Visible) ((PopupDropDown)dropDown).Dismiss();
         }
     }
 
@@ -403,6 +403,17 @@ namespace DevExpress.XtraEditors
     sealed class PopupDropDown : ToolStripDropDown
     {
         protected override bool ProcessDialogKey(Keys keyData) { return keyData != Keys.Escape && ContainsFocus ? false : base.ProcessDialogKey(keyData); }
+
+        static readonly System.Reflection.MethodInfo DismissCore = typeof(ToolStripDropDown).GetMethod("Dismiss",
+            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(ToolStripDropDownCloseReason) }, null);
+
+        /// <summary>Closes the way Mono closes a pop-up clicked away, which also gives the keyboard back: after Close alone Mono went
+        /// on handing the pop-up, hidden, the keys typed into a box where it had stood.</summary>
+        public void Dismiss()
+        {
+            if (DismissCore != null) DismissCore.Invoke(this, new object[] { ToolStripDropDownCloseReason.CloseCalled });
+            else Close();
+        }
     }
 
     /// <summary>Text box with a drop-down list of Properties.Items.</summary>

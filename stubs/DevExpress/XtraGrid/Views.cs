@@ -569,8 +569,8 @@ namespace DevExpress.XtraGrid.Views.Base
             detailGrid.MainView = level.LevelTemplate;
             detailGrid.DataSource = rows;
             int count = (detailGrid.MainView as ColumnView)?.DataRowCount ?? 0;
-            // the master row grows by the detail's height, its cells keep to the top part
-            detailHeight = Math.Min(200, (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + Math.Max(count, 1) * detailGrid.RowTemplate.Height + 20);
+            // the master row grows by the detail's height (its footer strip included), its cells keep to the top part
+            detailHeight = Math.Min(200, (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + Math.Max(count, 1) * detailGrid.RowTemplate.Height + 20 + detailGrid.FooterHeight);
             DataGridViewRow master = grid.Rows[expandedRow];
             master.DefaultCellStyle.Padding = new Padding(0, 0, 0, detailHeight);
             master.Height += detailHeight;
@@ -1112,6 +1112,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             GridColumn gc = ColumnOf(grid.Columns[e.ColumnIndex]);
             if (gc != null && (UsesOverlayEditor(gc) || gc.ColumnEdit is RepositoryItemComboBox)) StartEdit(e.RowIndex, gc);
+            // a check box clicked is posted at once (Mono's cell keeps the tick in its edit until the cell is left)
+            if (grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && grid.IsCurrentCellInEditMode) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
