@@ -11,6 +11,30 @@ namespace Services.PUBLIC
     {
         private const string ExcelFilter = "Excel 文件|*.xls;*.xlsx|所有文件|*.*";
 
+        /// <summary>
+        /// 显示对话框，是否按了确定；之后焦点回到打开对话框前的控件（Mono 关闭对话框后不把焦点交还任何窗口，点击 RichTextBox 等也取不回焦点）
+        /// </summary>
+        private static bool Show(CommonDialog dlg)
+        {
+            Control focused = null;
+            foreach (Form f in Application.OpenForms)
+                if (f.ContainsFocus) { focused = FocusedControl(f.Controls) ?? f; break; }
+            bool ok = dlg.ShowDialog() == DialogResult.OK;
+            if (focused != null && !focused.CanFocus) focused = focused.FindForm();
+            if (focused != null && focused.CanFocus) focused.Focus();
+            return ok;
+        }
+
+        private static Control FocusedControl(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if (c.Focused) return c;
+                if (c.ContainsFocus) return FocusedControl(c.Controls) ?? c;
+            }
+            return null;
+        }
+
         private static string ShowSave(string title, string filter, string fileName, string defaultExt)
         {
             using (SaveFileDialog dlg = new SaveFileDialog())
@@ -21,7 +45,7 @@ namespace Services.PUBLIC
                 dlg.AddExtension = true;
                 dlg.FileName = fileName == null ? "" : Path.GetFileName(fileName);
                 dlg.RestoreDirectory = true;
-                return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : "";
+                return Show(dlg) ? dlg.FileName : "";
             }
         }
 
@@ -58,7 +82,7 @@ namespace Services.PUBLIC
         {
             using (OpenFileDialog dlg = CreateOpen("打开 Excel 文件", ExcelFilter, restoreDirectory))
             {
-                return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : "";
+                return Show(dlg) ? dlg.FileName : "";
             }
         }
 
@@ -67,7 +91,7 @@ namespace Services.PUBLIC
         {
             using (OpenFileDialog dlg = CreateOpen("打开文件", "所有文件|*.*", restoreDirectory))
             {
-                return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : "";
+                return Show(dlg) ? dlg.FileName : "";
             }
         }
 
@@ -78,7 +102,7 @@ namespace Services.PUBLIC
             {
                 dlg.Multiselect = true;
                 if (!string.IsNullOrEmpty(initialDirectory)) dlg.InitialDirectory = initialDirectory;
-                return dlg.ShowDialog() == DialogResult.OK ? string.Join(",", dlg.FileNames) : "";
+                return Show(dlg) ? string.Join(",", dlg.FileNames) : "";
             }
         }
 
@@ -87,7 +111,7 @@ namespace Services.PUBLIC
         {
             using (FolderBrowserDialog dlg = new FolderBrowserDialog())
             {
-                return dlg.ShowDialog() == DialogResult.OK ? dlg.SelectedPath : "";
+                return Show(dlg) ? dlg.SelectedPath : "";
             }
         }
     }

@@ -287,6 +287,21 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void Dispatch_FreightMistyped_GivesNoErrorWhileTyping_SaveRefusesIt()
+        {
+            Frm_TransTruckInfo_Dtl_CnHK dtl = Show(new Frm_TransTruckInfo_Dtl_CnHK(Services.UI.CommonFunction.WinOperateType.New, ""));
+            try
+            {
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_PC_TRUCK_TYPE").EditValue = "CN-国内车";
+                TextEdit amt = UiHelper.Field<TextEdit>(dtl, "TextBox_PC_AMT");
+                UiHelper.TypeKeys(amt, "500x7");
+                Assert.Equal("500x7", amt.Text);
+                Assert.Contains("运费必须为数字。", UiHelper.AnswerMessageBoxes(() => UiHelper.Call(dtl, "btn_Save_Click", null, null)));
+            }
+            finally { dtl.Close(); }
+        }
+
+        [Fact]
         public void DispatchList_KeepsToItsPurposeAndGroup()
         {
             Frm_TransTruckInfo_CnHK hk = Show(new Frm_TransTruckInfo_CnHK());

@@ -194,10 +194,10 @@ namespace Services.Tests
         {
             int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == column.Caption && c.Visible).Index;
             System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(col, row, false);
-            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
-            UiHelper.Call(grid, "OnMouseDown", e);
-            UiHelper.Call(grid, "OnMouseUp", e);
-            UiHelper.Call(grid, "OnMouseClick", e);
+            // the button's messages through the grid's window procedure, which raises the click events in Mono's order
+            IntPtr at = (IntPtr)((r.Y + r.Height / 2) << 16 | (r.X + r.Width / 2));
+            foreach (int msg in new[] { 0x0201, 0x0202 })
+                UiHelper.Call(grid, "WndProc", Message.Create(grid.Handle, msg, (IntPtr)(msg == 0x0201 ? 1 : 0), at));
             UiHelper.WaitFor(() => false, 300);
         }
 
@@ -237,12 +237,12 @@ namespace Services.Tests
         }
 
         /// <summary>Drives the modal statement window opened by 生成对账单 (or saves nothing when drive returns false).</summary>
-        private static List<string> WithStatementWindow(Action open, Func<Frm_MakeBill_ForTraffic_ST, bool> drive)
+        private static List<string> WithStatementWindow<T>(Action open, Func<T, bool> drive) where T : Form
         {
             var timer = new Timer { Interval = 300 };
             timer.Tick += delegate
             {
-                var f = Application.OpenForms.OfType<Frm_MakeBill_ForTraffic_ST>().FirstOrDefault(x => x.Visible);
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
                 if (f == null) return;
                 timer.Stop();
                 if (!drive(f)) f.Close();
@@ -267,7 +267,7 @@ namespace Services.Tests
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_audit_ItemClick", null, null));
                 foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
                 decimal money = 0;
-                WithStatementWindow(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
+                WithStatementWindow<Frm_MakeBill_ForTraffic_ST>(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
                 {
                     UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = month;
                     CheckedListBoxControl months = UiHelper.Field<CheckedListBoxControl>(f, "checkedListBoxControl_mf");
@@ -330,6 +330,28 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void MakeBill_OrderWithoutCar_IsBilledForItsFreight()
+        {
+            string pc = Dispatch("N1", "000100", null, null, 900, 0);
+            Frm_PayForFee pay = OpenPayForFee(pc);
+            try
+            {
+                foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_audit_ItemClick", null, null));
+                foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
+                WithStatementWindow<Frm_MakeBill_ForTraffic>(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
+                {
+                    UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = "04";
+                    UiHelper.Call(f, "btn_Save_Click", null, null);
+                    return true;
+                });
+                Assert.Equal("Y", Value("SELECT AP_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
+                Assert.Equal(900m, Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE Bill_No=(SELECT AP_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0)", pc)));
+            }
+            finally { pay.Close(); }
+        }
+
+        [Fact]
         public void MakeBill_ST_RefusesAPeriodAlreadyBilled()
         {
             string car = "粤Y" + _id;
@@ -342,7 +364,7 @@ namespace Services.Tests
                 foreach (DataRow r in PayRows(pay).Rows) { r["Selected"] = true; r["AP_SIGN_STATUS"] = "Y"; }
                 string monthLeft = null;
                 int bills = -1;
-                var boxes = WithStatementWindow(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
+                var boxes = WithStatementWindow<Frm_MakeBill_ForTraffic_ST>(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
                 {
                     UiHelper.AnswerMessageBoxes(() => UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = "03");
                     monthLeft = UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text;

@@ -558,11 +558,17 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             string wb = Waybill();
             SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_TOT_PCS=15, BK_TOT_QTY=150 WHERE BK_WB_NO=@p0; UPDATE TB_LabelList SET BK_PCS=6 WHERE BK_WB_NO=@p0", wb);
             var d = Delivery(new Frm_CustPlan_Dtl_D(WinOperateType.New, WaybillAndLabels(wb)));
-            // 部分派送, one label (6 of 15 pieces) ticked: ceil(6 / 15 x 150)
+            // 部分派送, one label (6 of 15 pieces) ticked: ceil(6 / 15 x 150); the totals follow each tick at once, in the current row or not
             ((RadioButton)UiHelper.Field<RadioGroup>(d, "radioGroup1").Controls[1]).PerformClick();
             var labels = UiHelper.Field<DevExpress.XtraGrid.GridControl>(d, "gridControl_Label");
-            PayablesTests.ClickCell(labels, 0, ((DevExpress.XtraGrid.Views.Grid.GridView)labels.MainView).Columns["Selected"]);
-            Assert.Equal("60", UiHelper.Field<TextBox>(d, "TextBox_TC_TOT_QTY").Text);
+            var selected = ((DevExpress.XtraGrid.Views.Grid.GridView)labels.MainView).Columns["Selected"];
+            var qty = UiHelper.Field<TextBox>(d, "TextBox_TC_TOT_QTY");
+            PayablesTests.ClickCell(labels, 0, selected);
+            Assert.Equal("60", qty.Text);
+            PayablesTests.ClickCell(labels, 1, selected);
+            Assert.Equal("120", qty.Text);
+            PayablesTests.ClickCell(labels, 0, selected);
+            Assert.Equal("60", qty.Text);
             Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
             DataRow plan = SqlDb.Query("SELECT m.* FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0", null, wb).Tables[0].Rows[0];
             Assert.Equal(new object[] { 6m, 60m }, new[] { plan["TC_TOT_PCS"], plan["TC_TOT_QTY"] });
@@ -593,6 +599,9 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             Func<string, object[]> state = tc => SqlDb.Query("SELECT TC_STATUS, TC_PC_NO FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", null, tc).Tables[0].Rows[0].ItemArray;
             Assert.Equal(new object[] { "Y", pc }, state(tc1));
             Assert.Equal(new object[] { "Y", pc }, state(tc2));
+            // the order's totals are the sums of its waybills (2 plt, 300 kg each), also after one is taken off
+            Func<object[]> totals = () => SqlDb.Query("SELECT PC_TOT_PLT, PC_TOT_WT FROM TB_TransTruckInfo WHERE PC_NO=@p0", null, pc).Tables[0].Rows[0].ItemArray;
+            Assert.Equal(new object[] { 4m, 600m }, totals());
 
             // 订车管理: a loaded plan can't be deleted; its copy is a new, unloaded plan that 查找 lists
             var f = OutStock(0, tc1);
@@ -617,6 +626,7 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             dtl.Close();
             Assert.Equal(new object[] { "Y", pc }, state(tc1));
             Assert.Equal(new object[] { "N", DBNull.Value }, state(tc2));
+            Assert.Equal(new object[] { 2m, 300m }, totals());
             Assert.Equal(new object[] { wb2 }, FoundByFind(tc2));
         }
 

@@ -116,6 +116,8 @@ namespace Services.Tests
                     new[] { row["BK_BillCustCode"], row["BK_ShipperCode"], row["BK_ConsigneeCode"], row["BK_PriceType"], row["BK_BusinessType"], row["BK_BROKER_SEL"] });
                 Assert.Equal(wbNo, row["BK_CHG_WB_NO"]);
                 Assert.Equal("N", row["BK_STATUS"]);
+                // the order date is the day it was saved (the screen hands it on empty, as 1900-01-01)
+                Assert.Equal(DateTime.Today, ((DateTime)SqlDb.Scalar("SELECT BK_OrderCreateDate FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo)).Date);
                 UiHelper.Call(list, "gridView1_FocusedRowChanged", null, null);
                 var ds = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(list, "dataSet_Main");
                 Assert.Equal(100m, ds.TB_CustBookingDetail.Single()["BK_ITM_QTY"]);

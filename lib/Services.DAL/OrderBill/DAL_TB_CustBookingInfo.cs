@@ -186,7 +186,8 @@ namespace Services.DAL.OrderBill
             bk["BK_WB_NO"] = wbNo;
             CheckSplitCharge(bk, wbNo);
             if (string.IsNullOrEmpty(Convert.ToString(bk["BK_STATUS"]))) bk["BK_STATUS"] = "N";
-            if (bk["BK_OrderCreateDate"] == DBNull.Value) bk["BK_OrderCreateDate"] = DateTime.Now;
+            // 下单日期：未填（空值，或屏幕保存前填入的空日期 1900-01-01）取当前时间
+            if (bk["BK_OrderCreateDate"] == DBNull.Value || DateTimeMethod.IsEmpty(Convert.ToDateTime(bk["BK_OrderCreateDate"]))) bk["BK_OrderCreateDate"] = DateTime.Now;
             object ordNo = ds.ExtendedProperties["BK_OrdNo"];
             if (ordNo != null) bk["BK_OrdNo"] = ordNo;
             CommonClass.UseCommonSeqWithDate("HK", Convert.ToString(bk["BK_OrdNo"]));

@@ -100,7 +100,7 @@ namespace Services.DAL.Pay
                 vals.Insert(0, billNo);
                 SqlDb.Execute("INSERT INTO T_AttemBlanceBill_ST (Bill_No, " + string.Join(", ", cols) + ") VALUES ("
                     + string.Join(",", Enumerable.Range(0, vals.Count).Select(i => "@p" + i)) + ")", vals.ToArray());
-                foreach (DataRow r in ds.V_TransTruckInfo_PayForFee.Select("CarFirst='" + b["FirstCarNumber"].ToString().Replace("'", "''") + "'"))
+                foreach (DataRow r in ds.V_TransTruckInfo_PayForFee.Select("ISNULL(CarFirst,'')='" + b["FirstCarNumber"].ToString().Replace("'", "''") + "'"))
                     SqlDb.Execute("UPDATE TB_TransTruckInfo SET AP_STATUS='Y', AP_NO=@p1, AP_PERIOD=@p2, WayB_AccountMan=@p3 WHERE PC_NO=@p0",
                         r["PC_NO"].ToString(), billNo, b["Bill_Year"] + "-" + b["Bill_Month"], b["Recorder"].ToString());
                 billNos.Add(billNo);

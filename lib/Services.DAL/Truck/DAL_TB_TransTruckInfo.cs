@@ -80,7 +80,7 @@ ON CONFLICT (Seq_Prefix, Seq_Date) DO UPDATE SET Seq_No = T_CommonSeq.Seq_No + 1
         }
 
         /// <summary>
-        /// 保存派车单：派车单（未发车时有车牌为 1，无车牌为待报价 0）、所派运单（TB_CustPlan_TruckDetail 的 TC_WB_NO）、费用；
+        /// 保存派车单：派车单（未发车时有车牌为 1，无车牌为待报价 0）、所派运单（TB_CustPlan_TruckDetail 的 TC_WB_NO，合计取所派运单之和）、费用；
         /// 配载来的计划记下派车单号并为已派车（TC_STATUS Y），移出的计划退回未派车；由询价成交时（ExtendedProperties InvitID）询价置为已成交。
         /// 应付已审核的派车单不能保存。
         /// </summary>
@@ -110,6 +110,7 @@ WHERE t.PC_NO=@p0 AND p.PC_NO=t.PC_NO", pcNo);
                 if (!string.IsNullOrEmpty(r["TC_NO"].ToString()))
                     SqlDb.Execute("UPDATE TB_CustPlan_TruckInfo SET TC_PC_NO=@p1, TC_STATUS='Y' WHERE TC_NO=@p0", r["TC_NO"].ToString(), pcNo);
             }
+            DAL_CustPlan_TruckLabel.RefreshPc(pcNo);
             SaveCosts(pcNo, null, ds.TB_TransTruck_Cost);
             if (ds.ExtendedProperties.ContainsKey("InvitID"))
             {

@@ -169,7 +169,7 @@ namespace Services.UI.Balance.Pay
             foreach (DataRow r in vt.Select("", "CarFirst"))
             {
                 string car = r["CarFirst"].ToString();
-                string f = string.Format("CarFirst='{0}'", car.Replace("'", "''"));
+                string f = string.Format("ISNULL(CarFirst,'')='{0}'", car.Replace("'", "''"));
                 if (dataSet_Data.T_AttemBlanceBill_ST.Select("FirstCarNumber='" + car.Replace("'", "''") + "'").Length > 0) continue;
                 DataSetTransTruckInfo_PayForFee.T_AttemBlanceBill_STRow b = dataSet_Data.T_AttemBlanceBill_ST.NewT_AttemBlanceBill_STRow();
                 b.Bill_BalanceCustCode = r["PC_VENCODE"].ToString();

@@ -98,9 +98,10 @@ namespace DevExpress.XtraEditors
         {
             foreach (Binding b in c.DataBindings)
             {
-                if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation) continue;
-                b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
                 b.Parse += SafeParse;
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged) continue;
+                b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
                 Binding bound = b;
                 EventHandler write = (s, e) => Write(bound);
                 EventDescriptor changed = TypeDescriptor.GetEvents(c)[b.PropertyName + "Changed"];

@@ -377,6 +377,9 @@ namespace DevExpress.XtraEditors
             content.Location = Point.Empty;     // the host keeps a control where it stood: a panel from the form would sit at its designer place
             content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
+            // Mono's host disposes what it holds also from its finalizer, whose X calls end the program with an unhandled exception
+            // (at the latest when the program ends and Mono finalizes every object): the pop-up's host is never finalized
+            GC.SuppressFinalize(host);
             dropDown = new PopupDropDown { Padding = Padding.Empty, BindingContext = BindingContext, Font = font };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) =>
@@ -596,7 +599,9 @@ namespace DevExpress.XtraEditors
             Location = Point.Empty;
             base.Visible = true;
             ToolStripDropDown dd = new ToolStripDropDown { Padding = Padding.Empty, BindingContext = bc, Font = font };
-            dd.Items.Add(new ToolStripControlHost(this) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = Size });
+            ToolStripControlHost host = new ToolStripControlHost(this) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = Size };
+            GC.SuppressFinalize(host);     // as PopupBaseEdit's: its finalizer would dispose this panel of the form, off the UI thread
+            dd.Items.Add(host);
             dd.Show(Control.MousePosition);
         }
     }

@@ -148,6 +148,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellDirtyStateChanged += Grid_CurrentCellDirtyStateChanged;
             g.CellBeginEdit += Grid_CellBeginEdit;
             g.CellClick += Grid_CellClick;
+            g.CellContentClick += Grid_CellContentClick;
             g.CellMouseClick += Grid_CellMouseClick;
             g.ColumnWidthChanged += Grid_ColumnWidthChanged;
             g.MouseUp += Grid_MouseUp;
@@ -177,6 +178,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellDirtyStateChanged -= Grid_CurrentCellDirtyStateChanged;
             g.CellBeginEdit -= Grid_CellBeginEdit;
             g.CellClick -= Grid_CellClick;
+            g.CellContentClick -= Grid_CellContentClick;
             g.CellMouseClick -= Grid_CellMouseClick;
             g.ColumnWidthChanged -= Grid_ColumnWidthChanged;
             g.MouseUp -= Grid_MouseUp;
@@ -1112,8 +1114,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             GridColumn gc = ColumnOf(grid.Columns[e.ColumnIndex]);
             if (gc != null && (UsesOverlayEditor(gc) || gc.ColumnEdit is RepositoryItemComboBox)) StartEdit(e.RowIndex, gc);
-            // a check box clicked is posted at once (Mono's cell keeps the tick in its edit until the cell is left)
-            if (grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && grid.IsCurrentCellInEditMode) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>A check box clicked (or toggled with Space) is posted at once: Mono toggles it after CellClick and keeps the tick in
+        /// the cell's edit until the cell is left.</summary>
+        void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && grid.IsCurrentCellInEditMode) grid.EndEdit();
         }
 
         void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
