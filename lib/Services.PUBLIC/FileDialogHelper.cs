@@ -16,11 +16,13 @@ namespace Services.PUBLIC
         /// </summary>
         private static bool Show(CommonDialog dlg)
         {
+            Form form = null;
             Control focused = null;
             foreach (Form f in Application.OpenForms)
-                if (f.ContainsFocus) { focused = FocusedControl(f.Controls) ?? f; break; }
+                if (f.ContainsFocus) { form = f; focused = FocusedControl(f.Controls); break; }
             bool ok = dlg.ShowDialog() == DialogResult.OK;
-            if (focused != null && !focused.CanFocus) focused = focused.FindForm();
+            // 控件已不可用（如表格中已关闭的编辑框）时给其窗体
+            if (focused == null || !focused.CanFocus) focused = form;
             if (focused != null && focused.CanFocus) focused.Focus();
             return ok;
         }
