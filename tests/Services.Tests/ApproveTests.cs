@@ -163,8 +163,7 @@ namespace Services.Tests
             RichTextBox remark = UiHelper.Field<RichTextBox>(frm, "richText_ApproveRemark");
             UiHelper.Field<Button>(frm, "btn_AddAttach").Focus();     // as its click leaves it
             WithFileDialog(TempFile("附件说明.txt", 10), () => UiHelper.Call(frm, "btn_AddAttach_Click", null, null));
-            foreach (int msg in new[] { 0x0201, 0x0202 })
-                UiHelper.Call(remark, "WndProc", Message.Create(remark.Handle, msg, (IntPtr)(msg == 0x0201 ? 1 : 0), (IntPtr)(5 << 16 | 5)));
+            UiHelper.Click(remark, 5, 5);
             Assert.True(remark.Focused);
             frm.Close();
         }

@@ -194,10 +194,7 @@ namespace Services.Tests
         {
             int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == column.Caption && c.Visible).Index;
             System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(col, row, false);
-            // the button's messages through the grid's window procedure, which raises the click events in Mono's order
-            IntPtr at = (IntPtr)((r.Y + r.Height / 2) << 16 | (r.X + r.Width / 2));
-            foreach (int msg in new[] { 0x0201, 0x0202 })
-                UiHelper.Call(grid, "WndProc", Message.Create(grid.Handle, msg, (IntPtr)(msg == 0x0201 ? 1 : 0), at));
+            UiHelper.Click(grid, r.X + r.Width / 2, r.Y + r.Height / 2);
             UiHelper.WaitFor(() => false, 300);
         }
 

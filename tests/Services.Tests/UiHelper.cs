@@ -135,6 +135,14 @@ namespace Services.Tests
             foreach (char ch in text) wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x0102, (IntPtr)ch, IntPtr.Zero) });
         }
 
+        /// <summary>Clicks the control at (x, y) as the mouse would: the button's messages through its window procedure, which
+        /// raises the click events in Mono's order.</summary>
+        public static void Click(Control c, int x, int y)
+        {
+            foreach (int msg in new[] { 0x0201, 0x0202 })
+                Call(c, "WndProc", Message.Create(c.Handle, msg, (IntPtr)(msg == 0x0201 ? 1 : 0), (IntPtr)(y << 16 | x)));
+        }
+
         /// <summary>Clicks the first button of an editor (its arrow) as the mouse would: nothing happens while it is disabled.</summary>
         public static void ClickArrow(DevExpress.XtraEditors.ButtonEdit box)
         {
