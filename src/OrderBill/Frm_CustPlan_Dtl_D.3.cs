@@ -69,7 +69,8 @@ namespace Services.UI.OrderBill
                         // Quantity is the booking's total scaled by the share of pieces ticked,
                         // rounded up so a partial share never reads zero. Example: 30 of 120
                         // pieces with total quantity 50 gives 0.25 × 50 = 12.5, shown as 13.
-                        _BK_TOT_QTY_Calculate = (System.Math.Ceiling(Proportion*_BK_TOT_QTY));
+                        // Computed from the whole numbers (pieces × quantity ÷ total pieces), not from the float share.
+                        _BK_TOT_QTY_Calculate = (double)System.Math.Ceiling((decimal)System.Math.Min(_Current_PCS, _BK_TOT_PCS) * _BK_TOT_QTY / _BK_TOT_PCS);
                     }
                 }
 

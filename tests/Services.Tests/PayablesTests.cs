@@ -327,10 +327,12 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void MakeBill_OrderWithoutCar_IsBilledForItsFreight()
+        public void MakeBill_OrdersWithoutCar_AreBilledForTheirFreightOnTheirSuppliersBills()
         {
-            string pc = Dispatch("N1", "000100", null, null, 900, 0);
-            Frm_PayForFee pay = OpenPayForFee(pc);
+            // two suppliers' orders without a car; a third supplier's no-car bill of the month refuses neither
+            string pc = Dispatch("N1", _id + "A", null, null, 400, 0), pc2 = Dispatch("N2", _id + "B", null, null, 300, 0);
+            SqlDb.Execute("INSERT INTO T_AttemBlanceBill (Bill_BalanceCustCode, FirstCarNumber, Bill_Year, Bill_Month) VALUES (@p0, '', @p1, '04')", _id + "C", DateTime.Now.Year.ToString());
+            Frm_PayForFee pay = OpenPayForFee(_id + "N");
             try
             {
                 foreach (DataRow r in PayRows(pay).Rows) r["Selected"] = true;
@@ -339,11 +341,14 @@ namespace Services.Tests
                 WithStatementWindow<Frm_MakeBill_ForTraffic>(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null), f =>
                 {
                     UiHelper.Field<ComboBoxEdit>(f, "comboBox_Range_M").Text = "04";
-                    UiHelper.Call(f, "btn_Save_Click", null, null);
-                    return true;
+                    // a refused save leaves the window open: it is closed
+                    return UiHelper.AnswerMessageBoxes(() => UiHelper.Call(f, "btn_Save_Click", null, null)).Any(t => t.StartsWith("账单已生成"));
                 });
-                Assert.Equal("Y", Value("SELECT AP_STATUS FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc));
-                Assert.Equal(900m, Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE Bill_No=(SELECT AP_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0)", pc)));
+                foreach (var order in new[] { new { pc, ven = _id + "A", money = 400m }, new { pc = pc2, ven = _id + "B", money = 300m } })
+                {
+                    DataRow bill = SqlDb.Query("SELECT b.* FROM T_AttemBlanceBill b JOIN TB_TransTruckInfo t ON t.AP_NO=b.Bill_No AND t.AP_STATUS='Y' WHERE t.PC_NO=@p0", null, order.pc).Tables[0].Rows[0];
+                    Assert.Equal(new object[] { order.ven, order.money }, new[] { bill["Bill_BalanceCustCode"], Convert.ToDecimal(bill["Bill_Money"]) });
+                }
             }
             finally { pay.Close(); }
         }

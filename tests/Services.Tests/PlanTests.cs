@@ -547,31 +547,41 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             dp.Close();
 
             var d = Delivery(new Frm_CustPlan_Dtl_D(WinOperateType.Edit, tc));
+            // a date typed key by key stands, as on 新增 (the box had rewritten "2026-1" as 2026-01-01 00:00)
+            var arrive = UiHelper.Field<DateEdit>(d, "Date_TC_Plan_ArriveDateTime");
+            string typed = DateTime.Today.AddDays(3).ToString("yyyy-MM-dd") + " 12:00";
+            arrive.SelectAll();
+            UiHelper.TypeKeys(arrive, typed);
+            Assert.Equal(typed, arrive.Text);
             var texts = Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
             Assert.Contains(texts, t => t.Contains("派送安排成功") || t.Contains("修改"));
             Assert.Equal(2L, One("SELECT COUNT(*) FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", tc));
+            DataRow plan = SqlDb.Query("SELECT * FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0", null, tc).Tables[0].Rows[0];
+            Assert.Equal(DateTime.Today.AddDays(3).AddHours(12), plan["TC_Plan_ArriveDateTime"]);
+            Assert.True((DateTime)plan["ModifyDate"] > DateTime.Now.AddMinutes(-1), "修改时间 " + plan["ModifyDate"]);
         }
 
         [Fact]
         public void DeliveryPlan_ByLabels_TakesTheirShareOfTheQuantity()
         {
             string wb = Waybill();
-            SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_TOT_PCS=15, BK_TOT_QTY=150 WHERE BK_WB_NO=@p0; UPDATE TB_LabelList SET BK_PCS=6 WHERE BK_WB_NO=@p0", wb);
+            SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_TOT_PCS=15, BK_TOT_QTY=150 WHERE BK_WB_NO=@p0; UPDATE TB_LabelList SET BK_PCS=CASE WHEN BK_CARGO_ID LIKE '%-1' THEN 3 ELSE 5 END WHERE BK_WB_NO=@p0", wb);
             var d = Delivery(new Frm_CustPlan_Dtl_D(WinOperateType.New, WaybillAndLabels(wb)));
-            // 部分派送, one label (6 of 15 pieces) ticked: ceil(6 / 15 x 150); the totals follow each tick at once, in the current row or not
+            // 部分派送, labels of 3 and 5 of 15 pieces ticked: ceil(pieces / 15 x 150), 8 pieces exactly 80 (a float share read 81);
+            // the totals follow each tick at once, in the current row or not
             ((RadioButton)UiHelper.Field<RadioGroup>(d, "radioGroup1").Controls[1]).PerformClick();
             var labels = UiHelper.Field<DevExpress.XtraGrid.GridControl>(d, "gridControl_Label");
             var selected = ((DevExpress.XtraGrid.Views.Grid.GridView)labels.MainView).Columns["Selected"];
             var qty = UiHelper.Field<TextBox>(d, "TextBox_TC_TOT_QTY");
             PayablesTests.ClickCell(labels, 0, selected);
-            Assert.Equal("60", qty.Text);
+            Assert.Equal("30", qty.Text);
             PayablesTests.ClickCell(labels, 1, selected);
-            Assert.Equal("120", qty.Text);
+            Assert.Equal("80", qty.Text);
             PayablesTests.ClickCell(labels, 0, selected);
-            Assert.Equal("60", qty.Text);
+            Assert.Equal("50", qty.Text);
             Boxes(() => UiHelper.Call(d, "btn_Save_ItemClick", null, null));
             DataRow plan = SqlDb.Query("SELECT m.* FROM TB_CustPlan_TruckInfo m JOIN TB_CustPlan_TruckDetail d ON d.TC_NO=m.TC_NO WHERE d.TC_WB_NO=@p0", null, wb).Tables[0].Rows[0];
-            Assert.Equal(new object[] { 6m, 60m }, new[] { plan["TC_TOT_PCS"], plan["TC_TOT_QTY"] });
+            Assert.Equal(new object[] { 5m, 50m }, new[] { plan["TC_TOT_PCS"], plan["TC_TOT_QTY"] });
         }
 
         [Fact]

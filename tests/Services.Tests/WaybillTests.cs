@@ -116,8 +116,9 @@ namespace Services.Tests
                     new[] { row["BK_BillCustCode"], row["BK_ShipperCode"], row["BK_ConsigneeCode"], row["BK_PriceType"], row["BK_BusinessType"], row["BK_BROKER_SEL"] });
                 Assert.Equal(wbNo, row["BK_CHG_WB_NO"]);
                 Assert.Equal("N", row["BK_STATUS"]);
-                // the order date is the day it was saved (the screen hands it on empty, as 1900-01-01)
+                // the order date and 录入时间 are the day it was saved (the screen hands them on empty, as 1900-01-01)
                 Assert.Equal(DateTime.Today, ((DateTime)SqlDb.Scalar("SELECT BK_OrderCreateDate FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo)).Date);
+                Assert.Equal(DateTime.Today, ((DateTime)row["RecordDate"]).Date);
                 UiHelper.Call(list, "gridView1_FocusedRowChanged", null, null);
                 var ds = UiHelper.Field<Services.MODEL.OrderBill.DataSetTB_CustBookingInfo>(list, "dataSet_Main");
                 Assert.Equal(100m, ds.TB_CustBookingDetail.Single()["BK_ITM_QTY"]);
@@ -153,6 +154,7 @@ namespace Services.Tests
                 Assert.Equal("1", pieces);     // 总件数, a whole number
                 Assert.True(thirdRowShown);     // the 结算信息 group holds its third row (二程业务类型, 结算公司)
                 Assert.Equal("送货上门，先电话联系", Scalar("SELECT BK_DeliOptInfo FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo));
+                Assert.True((DateTime)Scalar("SELECT ModifyDate FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", wbNo) > DateTime.Now.AddMinutes(-1));   // 修改时间
                 Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", wbNo));
 
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(list, "btn_audit_ItemClick", null, null));
@@ -198,6 +200,7 @@ namespace Services.Tests
             try
             {
                 string wbNo = NewWaybill(list);
+                SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_OrderCreateDate=getdate() - interval '5 day' WHERE BK_WB_NO=@p0", wbNo);
                 var numbers = new List<string>();
                 foreach (string action in new[] { "btn_Copy_ItemClick", "btn_CopyWithGoods_ItemClick" })
                 {
@@ -220,6 +223,7 @@ namespace Services.Tests
                 Assert.Equal(30m, Scalar("SELECT BK_ITM_QTY FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", numbers[0]));
                 Assert.Equal(100m, Scalar("SELECT BK_ITM_QTY FROM TB_CustBookingDetail WHERE BK_WB_NO=@p0", numbers[1]));
                 Assert.Equal("RP0001", Scalar("SELECT BK_RP_NO FROM TB_CustBookingInfo WHERE BK_WB_NO=@p0", numbers[1]));
+                Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM TB_CustBookingInfo WHERE BK_WB_NO IN (@p0,@p1) AND BK_OrderCreateDate::date=current_date", numbers[0], numbers[1]));   // a copy is ordered today
 
                 Find(list, wbNo);
                 List<string> split = null;

@@ -118,6 +118,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
                 m["RecordDate"] = DateTime.Now;
             }
             Save(m, head, p + "_NO", isNew);
+            if (!isNew) SqlDb.Execute("UPDATE " + head + " SET ModifyDate=getdate() WHERE " + p + "_NO=@p0", no);
             if (m.Table.Columns.Contains("PrevNo") && m["PrevNo"].ToString() != "")
                 SqlDb.Execute("UPDATE " + head + " SET " + p + "_NEXT_NO=@p1 WHERE " + p + "_NO=@p0", m["PrevNo"].ToString(), no);
             SqlDb.Execute("DELETE FROM " + det + " WHERE " + p + "_NO=@p0", no);
@@ -230,7 +231,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             if (SqlDb.Scalar("SELECT 1 FROM TB_CustPlan_TruckInfo WHERE TC_NO=@p0 AND isnull(TC_STATUS,'') IN ('','N')", no) == null)
                 return new ReturnValuesClass(false, "已派车，不能修改。").Serialize();
             Save(m, "TB_CustPlan_TruckInfo", "TC_NO", false);
-            SqlDb.Execute("DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", no);
+            SqlDb.Execute("UPDATE TB_CustPlan_TruckInfo SET ModifyDate=getdate() WHERE TC_NO=@p0; DELETE FROM TB_CustPlan_TruckLabel WHERE TC_NO=@p0", no);
             SaveLabels(no, ds);
             RefreshTc(no, false);
             return new ReturnValuesClass(true, "").Serialize();
@@ -242,6 +243,7 @@ UPDATE TB_TransTruckInfo m SET PC_TOT_PCS=s.pcs, PC_TOT_PLT=s.plt, PC_TOT_CTN=s.
             Save(ds.Tables["TB_CustPlan_TruckInfo"].Rows[0], "TB_CustPlan_TruckInfo", "TC_NO", false, "TC_ShipperName", "TC_ShipperCode",
                 "TC_ConsigneeName", "TC_ConsigneeCode", "TC_PickAddrInfo", "TC_DeliAddrInfo", "TC_Pick_Person", "TC_Pick_Tel",
                 "TC_Deli_Person", "TC_Deli_Tel", "TC_OPT_Info", "Modifier");
+            SqlDb.Execute("UPDATE TB_CustPlan_TruckInfo SET ModifyDate=getdate() WHERE TC_NO=@p0", ds.Tables["TB_CustPlan_TruckInfo"].Rows[0]["TC_NO"].ToString());
             return new ReturnValuesClass(true, "").Serialize();
         }
 

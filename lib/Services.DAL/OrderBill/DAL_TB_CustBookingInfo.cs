@@ -83,14 +83,14 @@ namespace Services.DAL.OrderBill
             return ds;
         }
 
-        /// <summary>复制运单：同 getEntityAndPriceLine，去掉单号、状态、入库与签收信息</summary>
+        /// <summary>复制运单：同 getEntityAndPriceLine，去掉单号、状态、入库与签收信息及下单日期（保存时取当天）</summary>
         public DataSet copyEntityAndPriceLine(string BK_WB_NO)
         {
             DataSet ds = getEntityAndPriceLine(BK_WB_NO);
             foreach (DataRow r in ds.Tables["TB_CustBookingInfo"].Rows)
             {
                 foreach (string c in new[] { "BK_WB_NO", "BK_Old_WB_NO", "BK_CHG_WB_NO", "BK_CHG_WB_NO_S", "BK_OrdNo", "BK_STATUS", "BK_RPT_STATUS",
-                    "BK_SignName", "BK_SignDesc", "BK_SignDateTime", "BK_SignRMK", "BK_SignStatus", "BK_CancelState", "Recorder", "RecordDate", "Modifier", "ModifyDate" })
+                    "BK_SignName", "BK_SignDesc", "BK_SignDateTime", "BK_SignRMK", "BK_SignStatus", "BK_CancelState", "Recorder", "RecordDate", "Modifier", "ModifyDate", "BK_OrderCreateDate" })
                     r[c] = DBNull.Value;
             }
             foreach (DataRow r in ds.Tables["TB_CustBookingDetail"].Rows) r["BK_WB_NO"] = DBNull.Value;
@@ -161,6 +161,7 @@ namespace Services.DAL.OrderBill
             if (status == null || "D".Equals(status)) return new ReturnValuesClass(false, "运单不存在：" + wbNo).Serialize();
             if ("Y".Equals(status)) return new ReturnValuesClass(false, "运单已审核，不能修改。").Serialize();
             CheckSplitCharge(bk, wbNo);
+            bk["ModifyDate"] = DateTime.Now;
             CommonClass.UpdateRow("TB_CustBookingInfo", bk, "BK_WB_NO");
             SaveLines(ds, wbNo);
             return new ReturnValuesClass(true, "").Serialize();
@@ -190,6 +191,7 @@ namespace Services.DAL.OrderBill
             if (bk["BK_OrderCreateDate"] == DBNull.Value || DateTimeMethod.IsEmpty(Convert.ToDateTime(bk["BK_OrderCreateDate"]))) bk["BK_OrderCreateDate"] = DateTime.Now;
             object ordNo = ds.ExtendedProperties["BK_OrdNo"];
             if (ordNo != null) bk["BK_OrdNo"] = ordNo;
+            bk["RecordDate"] = DateTime.Now;
             CommonClass.UseCommonSeqWithDate("HK", Convert.ToString(bk["BK_OrdNo"]));
             CommonClass.InsertRow("TB_CustBookingInfo", bk);
             SaveLines(ds, wbNo);

@@ -76,16 +76,16 @@ namespace Services.DAL.Pay
         }
 
         /// <summary>
-        /// 生成挂靠车对账单：每车一张 T_AttemBlanceBill（同车同月已有账单则不生成）及其计算明细 T_AttemBlanceBill_ST，
-        /// 该车的派车单记为已生成账单（AP_STATUS、AP_NO、AP_PERIOD）
+        /// 生成挂靠车对账单：供应商的每车（或无车）一张 T_AttemBlanceBill（同供应商同车同月已有账单则不生成）及其计算明细
+        /// T_AttemBlanceBill_ST，该供应商该车的派车单记为已生成账单（AP_STATUS、AP_NO、AP_PERIOD）
         /// </summary>
         public object MakeTrafficBill_ST(DataSetTransTruckInfo_PayForFee ds)
         {
             List<string> billNos = new List<string>();
             foreach (DataRow b in ds.T_AttemBlanceBill_ST.Rows)
             {
-                object had = SqlDb.Scalar("SELECT Bill_No FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0 AND Bill_Year=@p1 AND Bill_Month=@p2",
-                    b["FirstCarNumber"].ToString(), b["Bill_Year"].ToString(), b["Bill_Month"].ToString());
+                object had = SqlDb.Scalar("SELECT Bill_No FROM T_AttemBlanceBill WHERE isnull(FirstCarNumber,'')=@p0 AND Bill_Year=@p1 AND Bill_Month=@p2 AND isnull(Bill_BalanceCustCode,'')=@p3",
+                    b["FirstCarNumber"].ToString(), b["Bill_Year"].ToString(), b["Bill_Month"].ToString(), b["Bill_BalanceCustCode"].ToString());
                 if (had != null)
                     return new ReturnValuesClass(false, string.Format("{0},{1}-{2}已经生成了账单.", b["FirstCarNumber"], b["Bill_Year"], b["Bill_Month"])).Serialize();
             }
@@ -100,7 +100,8 @@ namespace Services.DAL.Pay
                 vals.Insert(0, billNo);
                 SqlDb.Execute("INSERT INTO T_AttemBlanceBill_ST (Bill_No, " + string.Join(", ", cols) + ") VALUES ("
                     + string.Join(",", Enumerable.Range(0, vals.Count).Select(i => "@p" + i)) + ")", vals.ToArray());
-                foreach (DataRow r in ds.V_TransTruckInfo_PayForFee.Select("ISNULL(CarFirst,'')='" + b["FirstCarNumber"].ToString().Replace("'", "''") + "'"))
+                foreach (DataRow r in ds.V_TransTruckInfo_PayForFee.Select("ISNULL(CarFirst,'')='" + b["FirstCarNumber"].ToString().Replace("'", "''")
+                    + "' AND ISNULL(PC_VENCODE,'')='" + b["Bill_BalanceCustCode"].ToString().Replace("'", "''") + "'"))
                     SqlDb.Execute("UPDATE TB_TransTruckInfo SET AP_STATUS='Y', AP_NO=@p1, AP_PERIOD=@p2, WayB_AccountMan=@p3 WHERE PC_NO=@p0",
                         r["PC_NO"].ToString(), billNo, b["Bill_Year"] + "-" + b["Bill_Month"], b["Recorder"].ToString());
                 billNos.Add(billNo);

@@ -142,7 +142,7 @@ namespace Services.UI.Balance.Pay
             comboBox_Range_Y.Text = now.Year.ToString();
         }
 
-        /// <summary>选定年月后：已有该月账单的车不能再生成，否则按车计算账单</summary>
+        /// <summary>选定年月后：供应商的车（或无车）已有该月账单的不能再生成，否则按供应商、车计算账单</summary>
         private void comboBox_Range_TextChanged(object sender, EventArgs e)
         {
             dataSet_Data.T_AttemBlanceBill_ST.Clear();
@@ -150,9 +150,9 @@ namespace Services.UI.Balance.Pay
             if (string.IsNullOrEmpty(y) || string.IsNullOrEmpty(m)) return;
             string carNos = "";
             foreach (DataRow r in dataSet_Data.V_TransTruckInfo_PayForFee.Rows)
-                carNos += (carNos.Length > 0 ? "," : "") + "'" + r["CarFirst"].ToString().Replace("'", "''") + "'";
+                carNos += (carNos.Length > 0 ? " OR " : "") + "(" + billFilter(r, "Bill_BalanceCustCode", "FirstCarNumber") + ")";
             object obj = CommonQuery.querySingleValueFrmQry(string.Format(
-                "SELECT TOP 1 FirstCarNumber FROM dbo.T_AttemBlanceBill WHERE Bill_Year='{0}' AND Bill_Month='{1}' AND FirstCarNumber IN ({2})", y, m, carNos));
+                "SELECT TOP 1 ISNULL(FirstCarNumber,'')+'('+ISNULL(Bill_BalanceCust,'')+')' FROM dbo.T_AttemBlanceBill WHERE Bill_Year='{0}' AND Bill_Month='{1}' AND ({2})", y, m, carNos));
             if (StringMethod.IsNotNullAndEmpty(obj))
             {
                 MsgMethod.Alert(string.Format("{0},{1}-{2}已经生成了账单.", obj, y, m));
@@ -162,15 +162,15 @@ namespace Services.UI.Balance.Pay
             computeMonthBill(y, m, CommonData.UserIdName);
         }
 
-        /// <summary>每车一张账单：运费、代垫、异常、补贴（均折人民币）合计为产值，扣除借款及手续费（折人民币）为应付</summary>
+        /// <summary>供应商的每车（无车的派车单合为一车）一张账单：运费、代垫、异常、补贴（均折人民币）合计为产值，扣除借款及手续费（折人民币）为应付</summary>
         private void computeMonthBill(string year, string month, string recorder)
         {
             DataSetTransTruckInfo_PayForFee.V_TransTruckInfo_PayForFeeDataTable vt = dataSet_Data.V_TransTruckInfo_PayForFee;
-            foreach (DataRow r in vt.Select("", "CarFirst"))
+            foreach (DataRow r in vt.Select("", "CarFirst, PC_VENCODE"))
             {
                 string car = r["CarFirst"].ToString();
-                string f = string.Format("ISNULL(CarFirst,'')='{0}'", car.Replace("'", "''"));
-                if (dataSet_Data.T_AttemBlanceBill_ST.Select("FirstCarNumber='" + car.Replace("'", "''") + "'").Length > 0) continue;
+                string f = billFilter(r, "PC_VENCODE", "CarFirst");
+                if (dataSet_Data.T_AttemBlanceBill_ST.Select(billFilter(r, "Bill_BalanceCustCode", "FirstCarNumber")).Length > 0) continue;
                 DataSetTransTruckInfo_PayForFee.T_AttemBlanceBill_STRow b = dataSet_Data.T_AttemBlanceBill_ST.NewT_AttemBlanceBill_STRow();
                 b.Bill_BalanceCustCode = r["PC_VENCODE"].ToString();
                 b.Bill_BalanceCust = r["PC_VENNAME"].ToString();
@@ -193,6 +193,13 @@ namespace Services.UI.Balance.Pay
                 dataSet_Data.T_AttemBlanceBill_ST.AddT_AttemBlanceBill_STRow(b);
             }
             dataSet_Data.T_AttemBlanceBill_ST.AcceptChanges();
+        }
+
+        /// <summary>与派车单 r 同供应商、同车（或同为无车）的条件：列名 venCol、carCol</summary>
+        private static string billFilter(DataRow r, string venCol, string carCol)
+        {
+            return string.Format("ISNULL({0},'')='{1}' AND ISNULL({2},'')='{3}'",
+                venCol, r["PC_VENCODE"].ToString().Replace("'", "''"), carCol, r["CarFirst"].ToString().Replace("'", "''"));
         }
 
         /// <summary>派车单的费用（记在派车单的币种）按其汇率折人民币合计，汇率为 0 按 1，如运费折人民币</summary>

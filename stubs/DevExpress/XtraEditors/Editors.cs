@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
         static readonly ToolTip toolTips = new ToolTip();
         readonly RepositoryItem properties;
         object editValue;
-        bool settingText, textChangedLater, textChangedPending;
+        bool settingText, parsingText, textChangedLater, textChangedPending;
         string toolTip;
 
         [ThreadStatic] static RepositoryItem pendingItem;
@@ -82,7 +82,8 @@ namespace DevExpress.XtraEditors
             if (SameValue(editValue, value))
             {
                 editValue = value;      // null and DBNull are the same empty value, but the editor gives back the one it was given
-                if (updateText) RefreshText();
+                // the value just typed, fed back by a binding that wrote it into its row, leaves the text being typed ("2026-1") as it is
+                if (updateText && !parsingText) RefreshText();
                 return;
             }
             ChangingEventArgs ch = new ChangingEventArgs(editValue, value);
@@ -149,7 +150,12 @@ namespace DevExpress.XtraEditors
 
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!settingText) SetEditValue(ParseEditText(base.Text), false);
+            if (!settingText)
+            {
+                parsingText = true;
+                try { SetEditValue(ParseEditText(base.Text), false); }
+                finally { parsingText = false; }
+            }
             if (textChangedLater) textChangedPending = true;
             else base.OnTextChanged(e);
         }
