@@ -316,7 +316,7 @@ namespace Services.Tests
                 UiHelper.AnswerMessageBoxes(() => UiHelper.Call(pay, "btn_MakeBill_ItemClick", null, null));
                 timer.Dispose();
                 // the statement shows, readable, what it sums
-                Assert.Equal(new[] { "结算年份", "结算月份", "车牌", "车主", "运费", "运输补贴费用", "异常费用", "司机代垫费用", "实际业务产值", "司机借款金额", "帐单金额" }, heads);
+                Assert.Equal(new[] { "结算年份", "结算月份", "运输供应商", "车牌", "车主", "运费", "运输补贴费用", "异常费用", "司机代垫费用", "实际业务产值", "司机借款金额", "帐单金额" }, heads);
                 Assert.Equal("2837.32", money.FormattedValue);
                 Assert.True(TextRenderer.MeasureText("2837.32", money.DataGridView.Font).Width < money.OwningColumn.Width, "cut at " + money.OwningColumn.Width);
                 Assert.Equal(2837.32m, Convert.ToDecimal(Value("SELECT Bill_Money FROM T_AttemBlanceBill WHERE FirstCarNumber=@p0 AND Bill_Month='02'", car)));

@@ -87,7 +87,7 @@ namespace Services.DAL.Pay
                 object had = SqlDb.Scalar("SELECT Bill_No FROM T_AttemBlanceBill WHERE isnull(FirstCarNumber,'')=@p0 AND Bill_Year=@p1 AND Bill_Month=@p2 AND isnull(Bill_BalanceCustCode,'')=@p3",
                     b["FirstCarNumber"].ToString(), b["Bill_Year"].ToString(), b["Bill_Month"].ToString(), b["Bill_BalanceCustCode"].ToString());
                 if (had != null)
-                    return new ReturnValuesClass(false, string.Format("{0},{1}-{2}已经生成了账单.", b["FirstCarNumber"], b["Bill_Year"], b["Bill_Month"])).Serialize();
+                    return new ReturnValuesClass(false, string.Format("{0}({3}),{1}-{2}已经生成了账单.", b["FirstCarNumber"], b["Bill_Year"], b["Bill_Month"], b["Bill_BalanceCust"])).Serialize();
             }
             foreach (DataRow b in ds.T_AttemBlanceBill_ST.Rows)
             {

@@ -89,7 +89,8 @@ namespace Services.UI.Balance.Pay
             this.gridView_Bill.OptionsBehavior.Editable = false;
             // 栏位标题、金额格式同 Frm_MakeBill_ForTraffic_ST 的账单
             foreach (string[] col in new[] {
-                new[] { "Bill_Year", "结算年份" }, new[] { "Bill_Month", "结算月份" }, new[] { "FirstCarNumber", "车牌" }, new[] { "TranOwner", "车主" } })
+                new[] { "Bill_Year", "结算年份" }, new[] { "Bill_Month", "结算月份" }, new[] { "Bill_BalanceCust", "运输供应商" },
+                new[] { "FirstCarNumber", "车牌" }, new[] { "TranOwner", "车主" } })
                 this.gridView_Bill.Columns.AddVisible(col[0], col[1]);
             foreach (string[] col in new[] {
                 new[] { "Bill_TransCharge", "运费" }, new[] { "Bill_TransAdditiveCharge", "运输补贴费用" }, new[] { "Bill_TransUnusualCharge", "异常费用" },
