@@ -149,11 +149,11 @@ namespace Services.UI.Balance.Pay
             dataSet_Data.T_AttemBlanceBill_ST.Clear();
             string y = comboBox_Range_Y.Text, m = comboBox_Range_M.Text;
             if (string.IsNullOrEmpty(y) || string.IsNullOrEmpty(m)) return;
-            string carNos = "";
+            string billed = "";
             foreach (DataRow r in dataSet_Data.V_TransTruckInfo_PayForFee.Rows)
-                carNos += (carNos.Length > 0 ? " OR " : "") + "(" + billFilter(r, "Bill_BalanceCustCode", "FirstCarNumber") + ")";
+                billed += (billed.Length > 0 ? " OR " : "") + "(" + billFilter(r, "Bill_BalanceCustCode", "FirstCarNumber") + ")";
             object obj = CommonQuery.querySingleValueFrmQry(string.Format(
-                "SELECT TOP 1 ISNULL(FirstCarNumber,'')+'('+ISNULL(Bill_BalanceCust,'')+')' FROM dbo.T_AttemBlanceBill WHERE Bill_Year='{0}' AND Bill_Month='{1}' AND ({2})", y, m, carNos));
+                "SELECT TOP 1 ISNULL(FirstCarNumber,'')+'('+ISNULL(Bill_BalanceCust,'')+')' FROM dbo.T_AttemBlanceBill WHERE Bill_Year='{0}' AND Bill_Month='{1}' AND ({2})", y, m, billed));
             if (StringMethod.IsNotNullAndEmpty(obj))
             {
                 MsgMethod.Alert(string.Format("{0},{1}-{2}已经生成了账单.", obj, y, m));
