@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Services.UI.CommonFunction
@@ -48,6 +50,18 @@ namespace Services.UI.CommonFunction
             }
             base.OnFormClosing(e);
         }
+
+        /// <summary>
+        /// Mono 在有模态窗口时，把 context 与模态窗口相同的窗口压回它后面；模态窗口上关过消息框或内层对话框后，
+        /// Mono 把它的 context 置空，与非模态的本窗口相同，本窗口一被点击就落到它后面。每次显示时给本窗口自己的 context。
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && MonoContext != null) MonoContext.SetValue(this, new ApplicationContext());
+            base.OnVisibleChanged(e);
+        }
+
+        private static readonly FieldInfo MonoContext = typeof(Form).GetField("context", BindingFlags.Instance | BindingFlags.NonPublic);
 
         private void InitializeComponent()
         {

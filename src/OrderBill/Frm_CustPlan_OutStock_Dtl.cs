@@ -80,6 +80,8 @@ namespace Services.UI.OrderBill
             InitComboxList_Stock(Combox_IN_STOCK, Combox_OUT_STOCK);
             InitComboxList_CarType(Combox_CARTYPE);
             InitComboxList_OptComList(Combox_OPT_CODE);
+            setDateEditFormat(Date_Plan_StartDateTime, true);
+            setDateEditFormat(Date_Plan_ArriveDateTime, true);
             foreach (Control c in panel_Head.Controls)
                 if (c.Tag != null && c.Tag.ToString().StartsWith("V_")) c.Visible = _TcType == Tc_Type.PC;
 

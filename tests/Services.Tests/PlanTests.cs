@@ -319,6 +319,31 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             f.Close();
         }
 
+        [Fact]
+        public void Booking_PlanTimes_ShowTheTimeTypedAndSaved()
+        {
+            string tc = Booking(Tc_Type.TC, "TP", Waybill());
+            string typed = DateTime.Today.AddDays(4).ToString("yyyy-MM-dd") + " 08:30";
+            foreach (bool again in new[] { false, true })
+            {
+                var dtl = new Frm_CustPlan_OutStock_Dtl(WinOperateType.Edit, Tc_Type.TC, tc);
+                dtl.Show();
+                try
+                {
+                    var arrive = UiHelper.Field<DateEdit>(dtl, "Date_Plan_ArriveDateTime");
+                    if (!again)
+                    {
+                        arrive.SelectAll();
+                        UiHelper.TypeKeys(arrive, typed);
+                        UiHelper.Call(arrive, "OnLeave", EventArgs.Empty);     // Tab
+                    }
+                    Assert.Equal(typed, arrive.Text);
+                    if (!again) Boxes(() => UiHelper.Call(dtl, "btn_Save_ItemClick", null, null));
+                }
+                finally { dtl.Close(); }
+            }
+        }
+
         /// <summary>The waybills that 配载管理's 查找 lists for the plan, with all the warehouses ticked.</summary>
         private static object[] FoundByFind(string tc)
         {

@@ -102,6 +102,29 @@ namespace Services.Tests
         static object Scalar(string sql, params object[] args) { return SqlDb.Scalar(sql, args); }
 
         [Fact]
+        public void NewWaybill_CustomerPicker_AfterAMessageBox_PicksAboveTheScreen()
+        {
+            // When the window manager activates a window while a modal screen is open, Mono raises the screen over it again
+            // if both hold the same context; a message box's loop leaves the screen with none, as a plain window has. The
+            // test display has no window manager, so the picker is checked against that rule.
+            System.Reflection.FieldInfo context = typeof(Form).GetField("context", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var list = OpenList();
+            try
+            {
+                UiHelper.PickInDialog<FrmTB_CustBookingInfo_Detail_DP>(() => UiHelper.Call(list, "btn_New_ItemClick", null, null), dp =>
+                {
+                    WaitLoaded(dp);
+                    Assert.Contains("结算客户必须填写。", UiHelper.AnswerMessageBoxes(() => UiHelper.Call(dp, "barButtonItem1_ItemClick", null, null)));
+                    BaseRecordsForm picker = OpenLookup(dp, "Com_BillCustName", "C0002");
+                    Assert.NotSame(context.GetValue(dp), context.GetValue(picker));
+                    UiHelper.Call(picker.gridControl3, "OnDoubleClick", EventArgs.Empty);
+                    Assert.Equal("C0002", UiHelper.Field<Control>(dp, "txt_BillCustCode").Text);
+                });
+            }
+            finally { list.Close(); }
+        }
+
+        [Fact]
         public void NewWaybill_FromTheListSavesWithNumberGoodsAndIsListed()
         {
             var list = OpenList();
