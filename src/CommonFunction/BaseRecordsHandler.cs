@@ -233,8 +233,10 @@ namespace Services.UI.CommonFunction
                         break;
                     case RecordType.T_TransCompany_Info:
                     case RecordType.T_TransCompany_Info_quote:
-                    case RecordType.Vend:
                         sql = "SELECT TOP 100  Company_Code Code,Company_Short Name FROM dbo.T_TransCompany_Info WHERE   1=1 and ISNULL(System_State,'')='Y' {1} AND (Company_Code LIKE '%{0}%' OR Company_Short LIKE '%{0}%' )  ORDER BY Company_Code";
+                        break;
+                    case RecordType.Vend:
+                        sql = "SELECT TOP 100  Company_Code Code,Company_Short Name,Company_Code PC_VENCODE,Company_Short PC_VENNAME FROM dbo.T_TransCompany_Info WHERE   1=1 and ISNULL(System_State,'')='Y' {1} AND (Company_Code LIKE '%{0}%' OR Company_Short LIKE '%{0}%' )  ORDER BY Company_Code";
                         break;
                     case RecordType.Default:
                         if (!string.IsNullOrEmpty(sqlQuery))

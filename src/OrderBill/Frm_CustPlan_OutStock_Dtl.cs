@@ -98,8 +98,9 @@ namespace Services.UI.OrderBill
             DataRow m = _dtHead.Rows[0];
             if (_OpenType == WinOperateType.Copy)
             {
-                // 复制、下一程：新单号由保存时给出，未配载；下一程从本单的终点出发，并记下本单
+                // 复制、下一程：新单号由保存时给出，未配载，未修改过；下一程从本单的终点出发，并记下本单
                 m[_P + "_NO"] = "";
+                m["Modifier"] = m["ModifyDate"] = DBNull.Value;
                 m[_P + "_STATUS"] = DBNull.Value;
                 m[_P + "_NEXT_NO"] = DBNull.Value;
                 if (m.Table.Columns.Contains("TC_PC_NO")) m["TC_PC_NO"] = DBNull.Value;
@@ -167,6 +168,7 @@ namespace Services.UI.OrderBill
                 MsgMethod.Alert("请填写类型和日期。");
                 return;
             }
+            if (!JudgeControlHasValue(TextBox_AMT, ControlJudgeType.isNullOrDigital, "运费")) return;
             DataRow m = _dtHead.Rows[0];
             foreach (Control c in panel_Head.Controls)
             {

@@ -466,6 +466,25 @@ namespace Services.Tests
         }
 
         [Fact]
+        public void LoansAudit_SupplierPicker_FillsItsBoxesAndListsOnlyItsLoans()
+        {
+            string mine = Dispatch("P", "V001", "外请车", "粤P" + _id, 3000, 500), other = Dispatch("Q", "evnenex", "外请车", "粤Q" + _id, 3000, 500);
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_VENNAME='顺达运输' WHERE PC_NO=@p0", mine);
+            Frm_LoansAudit frm = new Frm_LoansAudit();
+            frm.Show();
+            try
+            {
+                WaybillTests.Lookup(frm, "combox_PC_VENNAME", "V001");
+                Assert.Equal(new[] { "顺达运输", "V001" }, new[] { UiHelper.Field<Control>(frm, "combox_PC_VENNAME").Text, UiHelper.Field<Control>(frm, "TextBox_PC_VENCODE").Text });
+                UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
+                var listed = UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts").Select(v => v.PC_NO).ToList();
+                Assert.Contains(mine, listed);
+                Assert.DoesNotContain(other, listed);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
         public void LoansAudit_AuditedLoanOrAuditedFreight_AreRefused()
         {
             string pc = Dispatch("M", "000100", "外请车", "粤M" + _id, 3000, 2000);

@@ -410,6 +410,7 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         {
             string wb = Waybill();
             string pc = Booking(Tc_Type.PC, "TS", wb);
+            SqlDb.Execute("UPDATE TB_TransTruckInfo SET Modifier='admin-管理员', ModifyDate=getdate() WHERE PC_NO=@p0", pc);   // changed once
             var next = new Frm_CustPlan_OutStock_Dtl(WinOperateType.Copy, Tc_Type.PC, pc, true);
             next.Show();
             UiHelper.Field<ComboBoxEdit>(next, "Combox_EndName").EditValue = "HK-香港";
@@ -417,6 +418,22 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             string second = One("SELECT PC_NEXT_NO FROM TB_TransTruckInfo WHERE PC_NO=@p0", pc).ToString();
             Assert.Equal("GZ-广州", One("SELECT PC_BeginName FROM TB_TransTruckInfo WHERE PC_NO=@p0", second).ToString());
             Assert.Equal(wb, One("SELECT PC_WB_NO FROM TB_TransTruckDet WHERE PC_NO=@p0", second).ToString());
+            Assert.Equal(DBNull.Value, One("SELECT coalesce(Modifier, ModifyDate::text) FROM TB_TransTruckInfo WHERE PC_NO=@p0", second));
+        }
+
+        [Fact]
+        public void Booking_FreightOfLetters_GivesAMessageAndSavesNothing()
+        {
+            var dtl = new Frm_CustPlan_OutStock_Dtl(WinOperateType.New, Tc_Type.PC, "");
+            dtl.Show();
+            try
+            {
+                UiHelper.Field<ComboBoxEdit>(dtl, "Combox_OPT_TYPE").EditValue = "TL";
+                UiHelper.TypeKeys(UiHelper.Field<TextEdit>(dtl, "TextBox_AMT"), "abc");
+                Assert.Equal(new[] { "运费必须为数字。" }, Boxes(() => UiHelper.Call(dtl, "btn_Save_ItemClick", null, null)));
+                Assert.Equal("", UiHelper.Field<TextEdit>(dtl, "TextBox_NO").Text);
+            }
+            finally { dtl.Close(); }
         }
 
         [Fact]
