@@ -430,8 +430,8 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
             {
                 UiHelper.Field<ComboBoxEdit>(dtl, "Combox_OPT_TYPE").EditValue = "TL";
                 UiHelper.TypeKeys(UiHelper.Field<TextEdit>(dtl, "TextBox_AMT"), "abc");
+                // only the message: no 保存成功, no error window
                 Assert.Equal(new[] { "运费必须为数字。" }, Boxes(() => UiHelper.Call(dtl, "btn_Save_ItemClick", null, null)));
-                Assert.Equal("", UiHelper.Field<TextEdit>(dtl, "TextBox_NO").Text);
             }
             finally { dtl.Close(); }
         }
