@@ -805,11 +805,14 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
                 Assert.Equal("入仓单.txt", gv.GetRowCellValue(row, UiHelper.Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "gridColumn40")));
                 var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
                 Assert.Equal(15m, grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "件数").Index, row].Value);
-                // a click on the 附件 cell, then on its text, opens the list of the waybill's files
+                // a click on the 附件 cell, then on its 操作 button, opens the list of the waybill's files
                 var cell = ClickCell(UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "附件", row) as PopupContainerEdit;
-                UiHelper.Call(cell, "OnClick", EventArgs.Empty);
+                Button opt = UiHelper.Field<Panel>(cell, "buttonPanel").Controls.OfType<Button>().Single(b => b.Text == "操作");
+                UiHelper.Click(opt, 5, 5);
                 var files = (DevExpress.XtraGrid.GridControl)cell.Properties.PopupControl.Controls[0];
                 Assert.True(UiHelper.WaitFor(() => files.Rows.Count == 1, 3000));
+                UiHelper.WaitFor(() => false, 500);
+                Assert.True(cell.IsPopupOpen);
                 var buttons = (ButtonEdit)ClickCell(files, "操作", 0);
                 UiHelper.AnswerFileDialog("保存", saved, () => buttons.PerformClick(buttons.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>()
                     .First(b => DGV_AttaFile_ButtonsType.BTN_DOWN.Equals(b.Tag))));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -140,6 +141,10 @@ namespace Services.Tests
                     BarSubItem often = UiHelper.Field<BarSubItem>(next, "barSubItem_oftenUse");
                     Assert.True(UiHelper.WaitFor(() => often.Caption == "我的常用菜单"));
                     Assert.Contains(often.LinksPersistInfo, l => l.Item.Caption.StartsWith("提派安排("));
+                    // the status bar shows it at once, with no other change to the bar
+                    StatusStrip status = next.Controls.OfType<BarDockControl>().SelectMany(d => d.Controls.OfType<StatusStrip>()).Single();
+                    Application.DoEvents();
+                    Assert.True(status.Items.Cast<ToolStripItem>().Single(i => i.Tag == often).Visible);
                 }
                 finally { next.Close(); }
             }

@@ -200,7 +200,13 @@ namespace DevExpress.XtraBars
                 v.DisplayStyle = ToolStripItemDisplayStyle.Image;
             v.ToolTipText = SuperTip != null ? SuperTip.ToString() : link.Caption;
             v.Enabled = enabled;
-            v.Available = link.Visible && visibility != BarItemVisibility.Never;
+            bool available = link.Visible && visibility != BarItemVisibility.Never;
+            if (v.Available != available)
+            {
+                v.Available = available;
+                // Mono lays a strip out again only for an item it has placed before: one hidden until now is laid out here
+                if (v.Owner != null) v.Owner.PerformLayout();
+            }
             if (link.UserWidth > 0 && (link.UserDefine & BarLinkUserDefines.Width) != 0) { v.AutoSize = false; v.Width = link.UserWidth; }
         }
     }

@@ -594,11 +594,15 @@ namespace DevExpress.XtraEditors
         }
 
         public PopupContainerEdit OwnerEdit { get; internal set; }
+        /// <summary>The settings that name this panel as their PopupControl.</summary>
+        internal RepositoryItemPopupContainerEdit Item;
 
-        /// <summary>Shows the panel as a pop-up under the mouse (as a pop-up of its edit when it has one open).</summary>
+        /// <summary>Shows the panel as the pop-up of the edit on screen that uses it (with its Popup event), else under the mouse.</summary>
         public new void Show()
         {
             if (OwnerEdit != null && OwnerEdit.IsPopupOpen) return;
+            PopupContainerEdit edit = Item == null ? null : Item.OwnerEdit as PopupContainerEdit;
+            if (edit != null && !edit.IsDisposed && edit.IsHandleCreated) { edit.ShowPopup(); return; }
             BindingContext bc = BindingContext;
             Font font = Font;
             if (Parent != null && !(Parent is ToolStripDropDown)) Parent.Controls.Remove(this);

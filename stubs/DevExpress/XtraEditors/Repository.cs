@@ -156,7 +156,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
-        public PopupContainerControl PopupControl { get; set; }
+        PopupContainerControl popupControl;
+        public PopupContainerControl PopupControl { get { return popupControl; } set { popupControl = value; if (value != null) value.Item = this; } }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit

@@ -868,11 +868,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (e.KeyCode == Keys.Enter) { RemoveEditor(true); grid.Focus(); e.Handled = true; }
                 else if (e.KeyCode == Keys.Escape) { RemoveEditor(false); grid.Focus(); e.Handled = true; }
             };
-            ed.Leave += (s, e) => { if (!(ed is PopupBaseEdit p && p.IsPopupOpen)) grid.BeginInvoke(new Action(() => { if (activeEditor == ed && !ed.ContainsFocus) RemoveEditor(true); })); };
+            // Mono raises Leave before a click on one of the editor's buttons opens the pop-up: the editor stays while that is open
+            ed.Leave += (s, e) => { if (!IsPopupOpen(ed)) grid.BeginInvoke(new Action(() => { if (activeEditor == ed && !ed.ContainsFocus && !IsPopupOpen(ed)) RemoveEditor(true); })); };
             if (ed is PopupBaseEdit pe) pe.CloseUp += (s, e) => PostEditorValue();
             ShownEditor?.Invoke(this, EventArgs.Empty);
             if (ed is ComboBoxEdit cbe && cbe.Properties.Items.Count > 0 && !cbe.Properties.ReadOnly) cbe.ShowPopup();
         }
+
+        static bool IsPopupOpen(BaseEdit ed) { return ed is PopupBaseEdit p && p.IsPopupOpen; }
 
         void PostEditorValue()
         {
