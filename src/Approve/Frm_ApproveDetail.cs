@@ -58,6 +58,10 @@ namespace Services.UI.Approve
         /// </summary>
         Dictionary<string, object> _attachs = new Dictionary<string, object>();
         /// <summary>
+        /// 本窗口已下载的临时文件
+        /// </summary>
+        HashSet<string> _downloadedFiles = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>
         /// 正在绑定的数据源
         /// </summary>
         List<BindingSource> _bindings = new List<BindingSource>();
@@ -1002,7 +1006,7 @@ namespace Services.UI.Approve
                 Dictionary<object, string> files = (Dictionary<object, string>)_attachs["files"];
                 string path = FileDialogHelper.SaveFile(files[butt.Tag]);
                 if (String.IsNullOrEmpty(path)) return;
-                File.Copy(this.downloadFiles(files[butt.Tag], false), path);
+                File.Copy(this.downloadFiles(files[butt.Tag], false), path, true);
             }
         }
 
@@ -1029,12 +1033,13 @@ namespace Services.UI.Approve
             {
                 throw new ArgumentException("附件文件名无效。", "fileName");
             }
-            // A file already in the temp folder is used again unless isReDown is set. All callers
+            // A file already downloaded by this form is used again unless isReDown is set. All callers
             // here pass false.
-            if (!File.Exists(resultFile) || isReDown)
+            if (!File.Exists(resultFile) || isReDown || !_downloadedFiles.Contains(resultFile))
             {
                 byte[] buf = (byte[])WebService.MainWebService.DownloadFile(fileName, _ApproveCode);
                 File.WriteAllBytes(resultFile, buf);
+                _downloadedFiles.Add(resultFile);
             }
             return resultFile;
         }
