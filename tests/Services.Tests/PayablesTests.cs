@@ -502,6 +502,19 @@ namespace Services.Tests
                 foreach (var v in UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts")) v.Selected = true;
                 Assert.Single(AuditLoans(frm, "1"));
                 Assert.False(UiHelper.Field<Control>(frm, "groupControl2").Visible);
+
+                // 审核面板打开后再勾上已审核的借款：确定时同样拒绝，什么也不审
+                string other = Dispatch("N", "000100", "外请车", "粤N" + _id, 3000, 1000);
+                UiHelper.Field<TextBox>(frm, "TextBox_PC_NO").Text = _id;
+                UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
+                var rows = UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts");
+                foreach (var v in rows) v.Selected = v.PC_NO == other;
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Audit_ItemClick", null, null));
+                Assert.True(UiHelper.Field<Control>(frm, "groupControl2").Visible);
+                foreach (var v in rows) v.Selected = true;
+                UiHelper.Field<TextEdit>(frm, "textEdit1").Text = "1";
+                Assert.Single(UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "button1_Click", null, null)));
+                Assert.Equal("N", Value("SELECT Loan_AuditState FROM TB_TransTruckInfo WHERE PC_NO=@p0", other));
             }
             finally { frm.Close(); }
         }

@@ -79,7 +79,8 @@ namespace Services.UI.Balance.Pay
             gridView1.CloseEditor();
             gridView1.UpdateCurrentRow();
 
-            // If the form has not been queried yet, dts is still null and this line would throw.
+            // If the form has not been queried yet, dts is still null and nothing is selected.
+            if (dts == null) return;
             List<V_LoansAudit> dats = dts.Where(v => v.Selected).ToList();
             if (dats.Count() == 0) return;
             List<V_LoansAudit> datSigned = dats.Where(v => v.AuditState.Equals("Y")).ToList();
@@ -111,10 +112,15 @@ namespace Services.UI.Balance.Pay
             }
 
             // The selection is read again here, so rows ticked or unticked after the panel opened
-            // are included or dropped. The checks made in btn_Audit_ItemClick are not repeated for
+            // are included or dropped. The checks made in btn_Audit_ItemClick are repeated for
             // them.
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
             List<V_LoansAudit> dats = dts.Where(v => v.Selected).ToList();
             if (dats.Count() == 0) return;
+            if (dats.Any(v => v.AuditState.Equals("Y"))) { MsgMethod.Alert("已审核不能重复审核。"); return; }
+            V_LoansAudit billed = dats.FirstOrDefault(v => v.PC_Bill_Flag.Equals("Y"));
+            if (billed != null) { MsgMethod.Alert(billed.PC_NO + "已生成账单，请先删除账单后再审核"); return; }
             StringBuilder pcs = new StringBuilder();
             dats.ForEach(v =>
                             {
@@ -173,6 +179,7 @@ namespace Services.UI.Balance.Pay
             gridView1.UpdateCurrentRow();
 
             StringBuilder pcs = new StringBuilder();
+            if (dts == null) return;
             List<V_LoansAudit> dats = dts.Where(v => v.Selected).ToList();
             if (dats.Count() == 0) return;
             dats.ForEach(v =>
@@ -227,7 +234,7 @@ namespace Services.UI.Balance.Pay
             gridView1.CloseEditor();
             gridView1.UpdateCurrentRow();
             StringBuilder pcs = new StringBuilder();
-            List<V_LoansAudit> dats = dts.Where(v => v.Selected).ToList();
+            List<V_LoansAudit> dats = dts == null ? new List<V_LoansAudit>() : dts.Where(v => v.Selected).ToList();
             if (dats.Count() == 0)
             {
                 MsgMethod.Alert("请先勾选借款记录。");
