@@ -418,6 +418,15 @@ namespace Services.Tests
             Assert.Equal(0m, b["Bill_ManagerCharge"]);
             Assert.Equal(2200m, b["AppWriteoffMoney"]);
             Assert.Equal(10057.52m - 2200m, decimal.Round((decimal)b["AppCheckMoney"], 2));
+
+            // 另一个勾选月份的罚款 100 也扣: 罚款 300
+            DataRow m19 = ds.TB_TruckManageFee.NewRow();
+            m19["Car_Name"] = "A1"; m19["COST_CODE"] = "M19"; m19["COST_AMT"] = 100m;
+            ds.TB_TruckManageFee.Rows.Add(m19);
+            UiHelper.Call(f, "computeMonthBill_ST", ds, "2024", "05", "me");
+            a = ds.T_AttemBlanceBill_ST.Select("FirstCarNumber='A1'")[0];
+            Assert.Equal(300m, a["AmerceMoney"]);
+            Assert.Equal(34656.22m, decimal.Round((decimal)a["Bill_Money"], 2));
         }
 
         private static Frm_LoansAudit OpenLoans(string pcNo)

@@ -1391,12 +1391,11 @@ namespace Services.UI.Balance.Pay
                 b.Bill_TransAdditiveCharge = DBMethod.ColumnSum(vt, "PC_Addi_Amt", string.Format("CarFirst='{0}'", c1));
                 b.Bill_DriverLoanCharge = DBMethod.ColumnSum(vt, "LoanAmt", string.Format("CarFirst='{0}'", c1)) + DBMethod.ColumnSum(vt, "ServiceAmt", string.Format("CarFirst='{0}'", c1));
                 b.ValueSum = b.Bill_TransCharge + b.Bill_DriverAnotherCharge + b.Bill_TransUnusualCharge + b.Bill_TransAdditiveCharge;
-                // Only the first M19 row per truck is used as the penalty and its remark. Any
-                // further M19 rows are ignored.
+                // All M19 rows per truck are summed as the penalty. The first row's remark is used.
                 DataRow[] arr = mf.Select("COST_CODE='M19'" + string.Format(" AND Car_Name='{0}'", c1));
                 if (arr.Length > 0)
                 {
-                    b.AmerceMoney = DBMethod.TransToDecimal(arr[0]["COST_AMT"]);
+                    b.AmerceMoney = DBMethod.ColumnSum(mf, "COST_AMT", "COST_CODE='M19'" + string.Format(" AND Car_Name='{0}'", c1));
                     b.RecMoneyRemark = arr[0]["COST_RMK"].ToString();
                 }
                 else
