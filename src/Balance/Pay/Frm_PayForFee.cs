@@ -289,6 +289,11 @@ namespace Services.UI.Balance.Pay
         {
             gridView_M.CloseEditor();
             gridView_M.UpdateCurrentRow();
+            if (_DataSet_M == null || !_DataSet_M.Tables.Contains(_tblName))
+            {
+                MsgMethod.Alert("请先选择运费信息。");
+                return;
+            }
             DataRow[] drs = _DataSet_M.Tables[_tblName].Select("Selected=true AND ISNULL(AP_STATUS,'N')='Y'");
             if (drs.Length > 0)
             {
@@ -320,6 +325,11 @@ namespace Services.UI.Balance.Pay
         {
             gridView_M.CloseEditor();
             gridView_M.UpdateCurrentRow();
+            if (_DataSet_M == null || !_DataSet_M.Tables.Contains(_tblName))
+            {
+                MsgMethod.Alert("请先选择运费信息。");
+                return;
+            }
             DataRow[] drs = _DataSet_M.Tables[_tblName].Select("Selected=true AND ISNULL(AP_STATUS,'N')='Y'");
             if (drs.Length > 0)
             {
@@ -368,6 +378,7 @@ namespace Services.UI.Balance.Pay
         {
             gridView_M.CloseEditor();
             gridView_M.UpdateCurrentRow();  //这句很重要,可体现最新数据
+            if (_DataSet_M == null || !_DataSet_M.Tables.Contains(_tblName)) return;
             DataRow[] drs = _DataSet_M.Tables[_tblName].Select("Selected=true ");
             if (drs.Length<1)
             {
