@@ -148,11 +148,11 @@ namespace Services.UI.Balance.Receivable
                             // gets no data.
                             if (_dsMain.V_TB_AR_Info_B0809.Columns.Contains(column.FieldName))
                             {
-                                // The merge test takes view row handles _ir and _ir + 1, while the
+                                // The merge test takes view row handles _ir - 1 and _ir, while the
                                 // values come from the table row with the same index.
                                 if (merge && _ir > 0)
                                 {
-                                    CellMergeEventArgs args = new CellMergeEventArgs(_ir, _ir + 1, column);
+                                    CellMergeEventArgs args = new CellMergeEventArgs(_ir - 1, _ir, column);
                                     if (CellIsMerge(args))
                                     {
                                         sheet1.Cells.Merge(_ir, _ivcol, 2, 1, true);
@@ -243,6 +243,7 @@ namespace Services.UI.Balance.Receivable
                     // The view is exported as it is shown into memory, then loaded into Aspose so
                     // the sheet can be renamed and cells merged.
                     _gv.ExportToXls(_stream, new XlsExportOptions(true, true));
+                    _stream.Position = 0;
                     wb = new Workbook(_stream);
                     Worksheet sheet1 = wb.Worksheets[0];
                     sheet1.Name = "应收费用";
@@ -253,13 +254,13 @@ namespace Services.UI.Balance.Receivable
                             GridColumn column = _gv.Columns[c];
                             if (column.VisibleIndex < 0) continue;
                             // Each pass checks the pair (_ir, _ir + 1). With 5 rows it checks the
-                            // pairs 1-2, 2-3 and 3-4.
-                            for (int _ir = 1; _ir < _gv.RowCount - 1; _ir++)
+                            // pairs 0-1, 1-2, 2-3 and 3-4.
+                            for (int _ir = 0; _ir < _gv.RowCount - 1; _ir++)
                             {
                                 CellMergeEventArgs args = new CellMergeEventArgs(_ir, _ir + 1, column);
                                 if (CellIsMerge(args))
                                 {
-                                    sheet1.Cells.Merge(_ir, column.VisibleIndex, 2, 1, true);
+                                    sheet1.Cells.Merge(_ir + 1, column.VisibleIndex, 2, 1, true);
                                 }
                             }
                         }
@@ -284,8 +285,9 @@ namespace Services.UI.Balance.Receivable
                     wb.Save(_path);
 
                 }
-                catch (Exception)
+                catch (Exception err)
                 {
+                    MsgMethod.Alert(err.Message);
                 }
                 finally
                 {
