@@ -204,8 +204,8 @@ namespace Services.UI.Balance.Receivable
                     object min = dt2.Compute("MIN(BK_Chg_Qty)", string.Format("BK_Rec_Code='{0}' AND BK_CcyCode='{1}'", row["BK_Rec_Code"], row["BK_CcyCode"]));
                     // A quantity column is added only when some row for this code and currency has
                     // a quantity other than 1. Without the parentheses, && binds tighter than ||,
-                    // so this reads as (max != null && max != 1) || (min != null && min != 1).
-                    if (max != null && Convert.ToDecimal(max) != 1 || min != null && Convert.ToDecimal(min) != 1)
+                    // so this reads as (max has a value && max != 1) || (min has a value && min != 1).
+                    if (max != null && max != DBNull.Value && Convert.ToDecimal(max) != 1 || min != null && min != DBNull.Value && Convert.ToDecimal(min) != 1)
                     {
                         GridColumn gcQty = FnGetClmNotThrowException(clms, clmQty);
                         if (null == gcQty)
