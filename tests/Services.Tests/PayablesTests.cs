@@ -613,11 +613,15 @@ namespace Services.Tests
         public void ARBase_Query_ShowsWaybillsWithChargeColumns()
         {
             string wb = Waybill("R", "B01-公路");
+            // a charge line without a quantity
+            SqlDb.Execute("INSERT INTO TB_BillReceiptForDetailAll (BK_WB_NO, BK_NO, BK_Rec_Code, BK_Rec_Name, BK_CcyCode, BK_TaxRate, BK_Chg_Qty, BK_AMT, BK_CHG_WB_NO, BK_CchId, BK_BusinessType) "
+                + "VALUES (@p0, @p0, 'F03', '杂费', 'RMB', 6, NULL, 50, @p0, '1', 'B01-公路')", wb);
             FrmARMenu_Base frm = OpenAR(wb);
             try
             {
                 Assert.Single(ARRows(frm).Rows);
                 Assert.Equal(800m, ARRows(frm).Rows[0]["Add_F01_RMB_6.0000"]);
+                Assert.Equal(50m, ARRows(frm).Rows[0]["Add_F03_RMB_6.0000"]);
                 Assert.Equal(2m, ARRows(frm).Rows[0]["Add_F02_RMB_6.0000_Qty"]);
                 Assert.Equal("提货费_R6.0000", UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "_gv").Columns.ColumnByFieldName("Add_F02_RMB_6.0000").Caption);
             }

@@ -306,7 +306,7 @@ namespace Services.UI.Balance.Receivable
                     // A quantity column is added only when some row of that code, currency and
                     // rate has a quantity other than 1. When every quantity is 1, the amount
                     // column stands alone.
-                    if ((data != null && Convert.ToDecimal(data) != 1) || dataMIN != null && (Convert.ToDecimal(dataMIN) != 1))
+                    if ((data != null && data != DBNull.Value && Convert.ToDecimal(data) != 1) || dataMIN != null && dataMIN != DBNull.Value && (Convert.ToDecimal(dataMIN) != 1))
                     {
                         GridColumn gcTMP = gridColumnColl.ColumnByFieldName(colNmQty);
                         if (null == gcTMP)
