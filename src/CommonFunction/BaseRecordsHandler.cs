@@ -209,7 +209,7 @@ namespace Services.UI.CommonFunction
                 switch (recordType)
                 {
                     case RecordType.TB_BaseWareHouseInfo:
-                        sql = "SELECT TOP 100 [STK_CODE] Code ,[STK_DESC] Name FROM [TB_BaseWareHouseInfo] WHERE 1=1 {1} AND STK_CODE LIKE '%{0}%' OR STK_DESC LIKE '%{0}%'";
+                        sql = "SELECT TOP 100 [STK_CODE] Code ,[STK_DESC] Name FROM [TB_BaseWareHouseInfo] WHERE 1=1 {1} AND (STK_CODE LIKE '%{0}%' OR STK_DESC LIKE '%{0}%')";
                         break;
                     case RecordType.T_custExisting:
                     case RecordType.Customer:
