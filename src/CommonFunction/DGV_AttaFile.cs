@@ -566,7 +566,7 @@ namespace Services.UI.CommonFunction
                 {
                     // Multiple files download on a plain background thread; saveFile may show
                     // alerts from that thread.
-                    th = new System.Threading.ThreadStart(delegate() { mdls.ForEach(mdl => saveFile(mdl, sPath + LocalFileName(mdl.F_Name))); });
+                    th = new System.Threading.ThreadStart(delegate() { mdls.ForEach(mdl => { try { saveFile(mdl, sPath + LocalFileName(mdl.F_Name)); } catch (Exception) { MsgMethod.Alert("下载文件时发生错误。"); } }); });
                     new System.Threading.Thread(th).Start();
 
                     MsgMethod.Show(string.Format("附件共{0}个，将会在后台逐个下载。", mdls.Count));
