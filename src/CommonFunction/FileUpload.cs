@@ -46,7 +46,7 @@ namespace Services.UI.CommonFunction
                     {
                         try
                         {
-                            fs = new FileStream(_fP.ToString(), FileMode.Open);
+                            fs = new FileStream(_fP.ToString(), FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                             b = new byte[fs.Length];
                             fs.Read(b, 0, (int)fs.Length);
                             string rst = _webSvs.MainWebService.UploadFile(b, fNames[(int)_i], sign);
@@ -115,7 +115,7 @@ namespace Services.UI.CommonFunction
             byte[] b = null;
             try
             {
-                fs = new FileStream(fi.FullName, FileMode.Open, FileAccess.Read);
+                fs = new FileStream(fi.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 b = new byte[fs.Length];
                 fs.Read(b, 0, (int)fs.Length);
                 string rst = _webSvs.MainWebService.UploadFileM(b, JSonMethod.Serialize(aFileInf));
