@@ -36,9 +36,10 @@ namespace Services.UI.CommonFunction
                 {
                     if (outed)
                     {
-                        string cont = StringMethod.Left(sbLog.ToString(), 30000);
+                        string cont;
                         lock (lockLog)
                         {
+                            cont = StringMethod.Left(sbLog.ToString(), 30000);
                             outed = false;
                             sbLog = new StringBuilder(cont);
                         }
