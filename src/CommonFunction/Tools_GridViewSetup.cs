@@ -316,6 +316,8 @@ namespace Services.UI.CommonFunction
         /// <param name="list"></param>
         public static void SaveSetup(string path, List_GridViewSetup list)
         {
+            if (SetupsStore.ContainsKey(path))
+                SetupsStore.Remove(path);
             // The file sits under the application's startup folder, named after the key plus .txt,
             // and any existing file is replaced.
             path = mXmlUrl + "\\" + path + ".txt";
