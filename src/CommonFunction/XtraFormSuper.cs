@@ -131,19 +131,19 @@ namespace Services.UI.CommonFunction
                 if(ctl.Controls.Count < 1)
                 {
                     if(null == ctl.Tag || 
-                        string.IsNullOrEmpty(ctl.Tag.ToString())) break;
+                        string.IsNullOrEmpty(ctl.Tag.ToString())) continue;
 
                     object vl = model.getFiledVl(ctl.Tag.ToString());
                     string ctlType = ctl.GetType().FullName;
 
-                    if(ctlType.Contains("TextBox") ||
+                    if(!ctlType.Contains("RadioButton") && (ctlType.Contains("TextBox") ||
                         ctlType.Contains("Label") ||
                         ctlType.Contains("ComboBox") ||
                         ctlType.Contains("Button") ||
                         ctlType.Contains("ButtonItem") ||
                         ctlType.Contains("PopupContainerEdit") ||
                         ctlType.Contains("LinkLabel") ||
-                        ctlType.Contains("Date"))
+                        ctlType.Contains("Date")))
                     {
                         ctl.Text = vl.ToString();
                     }
@@ -198,17 +198,17 @@ namespace Services.UI.CommonFunction
                 if(ctl.Controls.Count < 1)
                 {
                     if(null == ctl.Tag ||
-                        string.IsNullOrEmpty(ctl.Tag.ToString())) break;
+                        string.IsNullOrEmpty(ctl.Tag.ToString())) continue;
 
                     string ctlType = ctl.GetType().FullName;
-                    if(ctlType.Contains("TextBox") ||
+                    if(!ctlType.Contains("RadioButton") && (ctlType.Contains("TextBox") ||
                         ctlType.Contains("Label") ||
                         ctlType.Contains("ComboBox") ||
                         ctlType.Contains("Button") ||
                         ctlType.Contains("ButtonItem") ||
                         ctlType.Contains("PopupContainerEdit") ||
                         ctlType.Contains("LinkLabel") ||
-                        ctlType.Contains("Date"))
+                        ctlType.Contains("Date")))
                     {
                         model.setFiledVl(ctl.Tag.ToString(), ctl.Text);
                     }
@@ -1386,7 +1386,7 @@ namespace Services.UI.CommonFunction
                     }
                 }
                 foreach(Control ctl in cont.Controls)
-                    setControlEnable(ctl, enable, exception);
+                    setControlEnable_NoAction(ctl, enable, exception);
             }
             else if(ctype.Contains("TextBox") ||
                 ctype.Contains("CheckBox") ||
@@ -1481,8 +1481,7 @@ namespace Services.UI.CommonFunction
                 {
                     if(ctl.Controls.Count > 0)
                     {
-                        foreach(Control cont in ctl.Controls)
-                            cleanTextFrmParentControl(cont, exceptions);
+                        cleanTextFrmParentControl(ctl, exceptions);
                     }
                 }
             }
@@ -1571,8 +1570,9 @@ namespace Services.UI.CommonFunction
             {
                 foreach(Control cot in cont.Controls)
                 {
-                    if(null != findControlFrmName(cot, cNm))
-                        return cot;
+                    Control found = findControlFrmName(cot, cNm);
+                    if(null != found)
+                        return found;
                 }
             }
             return null;
@@ -1598,8 +1598,9 @@ namespace Services.UI.CommonFunction
             {
                 foreach(Control cot in cont.Controls)
                 {
-                    if(null != findLabelFrmName(cot, lblTxt))
-                        return cot;
+                    Control found = findLabelFrmName(cot, lblTxt);
+                    if(null != found)
+                        return found;
                 }
             }
             return null;
