@@ -150,8 +150,16 @@ namespace Services.UI
 			// The result is a quoted, comma-separated list meant for a SQL IN clause, for example
 			// 'Ann','Bob'. The current user always comes first, followed by each subordinate.
 			string userList = "'" + SqlEscape(CommonData.UserName_Chinese) + "'";
-			DataSet ds = WebService.MainWebService.GetDataSetbysql("select T_sonUser.Employee_name as sonUserName ,T_fatherUser.Employee_name as FatherUserName\r\nfrom T_sysUserRelation_New,T_sysUserManage as T_sonUser,T_sysUserManage as T_fatherUser\r\nwhere T_sysUserRelation_New .User_name=T_sonUser.User_name\r\n and T_sysUserRelation_New .fatheruser_name=T_fatherUser.User_name\r\n and fatheruser_name='" + SqlEscape(CommonData.UserName) + "'");
-			if (ds.Tables[0].Rows.Count > 0)
+			DataSet ds = null;
+			try
+			{
+				ds = WebService.MainWebService.GetDataSetbysql("select T_sonUser.Employee_name as sonUserName ,T_fatherUser.Employee_name as FatherUserName\r\nfrom T_sysUserRelation_New,T_sysUserManage as T_sonUser,T_sysUserManage as T_fatherUser\r\nwhere T_sysUserRelation_New .User_name=T_sonUser.User_name\r\n and T_sysUserRelation_New .fatheruser_name=T_fatherUser.User_name\r\n and fatheruser_name='" + SqlEscape(CommonData.UserName) + "'");
+			}
+			catch (Exception ex)
+			{
+				LogMethod.Log(ex.Message);
+			}
+			if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 			{
 				foreach (DataRow row in ds.Tables[0].Rows)
 				{
@@ -186,9 +194,9 @@ namespace Services.UI
 			{
 				return edition;
 			}
-			doc.Load(settingFile);
 			try
 			{
+				doc.Load(settingFile);
 				XmlNode node = doc.SelectSingleNode("//UpdateMainVersion");
 				if (node != null)
 				{
