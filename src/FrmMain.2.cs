@@ -138,7 +138,7 @@ namespace Services.UI
 
         private void barEdit_Stocks_EditValueChanged(object sender, EventArgs e)
         {
-            CommonData.UserStkCodeName = barEdit_Stocks.EditValue.ToString();
+            CommonData.UserStkCodeName = barEdit_Stocks.EditValue == null ? "" : barEdit_Stocks.EditValue.ToString();
         }
 
         /// <summary>
@@ -158,11 +158,9 @@ namespace Services.UI
             string filePath = info.FullName + "\\AutoUpdateSetting.xml";
             if (!System.IO.File.Exists(filePath))
                 return Edition;
-            // Load sits outside the try, so an unreadable or malformed file throws to the caller
-            // instead of returning an error text.
-            doc.Load(filePath);
             try
             {
+                doc.Load(filePath);
                 var node = doc.SelectSingleNode("//UpdateMainVersion");
                 if (null != node)
                 {
