@@ -534,13 +534,20 @@ namespace Services.UI.OrderBill
                 {
                     System.Threading.Thread.Sleep(1000);
                     _isInitTime = false;
-                    Invoke(new InvokeDelegate(() =>
+                    try
                     {
-                        InitDateValue();
-                        InitGoodsNameList();
-                        InitGoodsUnit();
-                        AutoScroll = true;
-                    }));
+                        Invoke(new InvokeDelegate(() =>
+                        {
+                            InitDateValue();
+                            InitGoodsNameList();
+                            InitGoodsUnit();
+                            AutoScroll = true;
+                        }));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        if (!IsDisposed && IsHandleCreated) throw;
+                    }
                 };
                 new System.Threading.Thread(workerThreadStart).Start();
             }
