@@ -418,7 +418,7 @@ namespace Services.UI.OrderBill
                 //判断途径香港的情况下，报关方必须为本公司或第二方。
                 if (rt_code.Contains("HKG"))
                 {
-                    if (!"S,C".Contains(radio_BK_BROKER_SEL.EditValue.ToString()))
+                    if (Array.IndexOf(new[] { "S", "C" }, Convert.ToString(radio_BK_BROKER_SEL.EditValue)) < 0)
                     {
                         MsgMethod.Alert("途经香港的运单必须选择报关方。");
                         return false;
