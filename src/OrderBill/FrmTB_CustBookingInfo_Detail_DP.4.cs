@@ -301,9 +301,10 @@ namespace Services.UI.OrderBill
             decimal.TryParse(r["BK_ToT_VOL_WT"].ToString(), out wallsjGW);
             decimal.TryParse(r["BK_ToT_WT"].ToString(), out wallsjCBM);
             // The stored chargeable weight is the larger of total gross weight and total
-            // volumetric weight. tot_final_wgt, computed above, is not written here. The two local
+            // volumetric weight. tot_final_wgt, computed above, is used when it is larger. The two local
             // variable names are swapped relative to what they hold.
-            r["BK_ToT_CHG_WT"] = wallsjCBM > wallsjGW ? wallsjCBM : wallsjGW;
+            decimal chgWgt = wallsjCBM > wallsjGW ? wallsjCBM : wallsjGW;
+            r["BK_ToT_CHG_WT"] = tot_final_wgt > chgWgt ? tot_final_wgt : chgWgt;
             // AcceptChanges on the whole dataset also clears pending changes on every other table.
             this.dataSetTB_Main.AcceptChanges();
         }
