@@ -596,7 +596,7 @@ namespace Services.UI.OrderBill
 
                 // The second part of initialisation runs after a one-second delay on a worker
                 // thread, and all control work is marshalled back through Invoke. If the form is
-                // closed within that second, Invoke can throw on a disposed handle. Anything added
+                // closed within that second, the deferred work is skipped. Anything added
                 // here must not touch controls outside the delegate.
                 ThreadStart threadStart = new ThreadStart(() =>
                 {
@@ -605,6 +605,8 @@ namespace Services.UI.OrderBill
                     // volatile because it is written on the worker thread. Code that checks it
                     // sees false from this point, while the delegate is still setting values.
                     _isInitTime = false;
+                    try
+                    {
                     this.Invoke(new InvokeDelegate(() =>
                     {
                         InitDateValue();
@@ -622,6 +624,11 @@ namespace Services.UI.OrderBill
 
                         getInStockOptInfo(); // 获取仓储操作信息!
                     }));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        if (!IsDisposed && IsHandleCreated) throw;
+                    }
                 });
 
 
