@@ -369,7 +369,7 @@ namespace Services.UI.OrderBill
                 var strRtCode = Com_RT_Code1.EditValue.ToString() + Com_RT_Code2.EditValue.ToString();
                 if (strRtCode.Contains("HKG"))
                 {
-                    if (!"S,C".Contains(radio_BK_BROKER_SEL.EditValue.ToString()))
+                    if (Array.IndexOf(new[] { "S", "C" }, Convert.ToString(radio_BK_BROKER_SEL.EditValue)) < 0)
                     {
                         MsgMethod.Alert("途经香港的运单必须选择报关方。");
                         return false;
