@@ -362,8 +362,12 @@ ORDER BY BK_WB_NO DESC", billCustCode.Replace("'", "''")));
                             }
                             dataSet_Add.V_SalesPriceLine.ImportRow(drv.Row);
                             // ImportRow appends at the end, so the last row is the one just
-                            // imported.
-                            _RowPriceLine_1 = dataSet_Add.V_SalesPriceLine.Rows[dataSet_Add.V_SalesPriceLine.Rows.Count - 1];
+                            // imported; its values are moved to a row at the front.
+                            DataRow _imported = dataSet_Add.V_SalesPriceLine.Rows[dataSet_Add.V_SalesPriceLine.Rows.Count - 1];
+                            _RowPriceLine_1 = dataSet_Add.V_SalesPriceLine.NewRow();
+                            _RowPriceLine_1.ItemArray = _imported.ItemArray;
+                            dataSet_Add.V_SalesPriceLine.Rows.Remove(_imported);
+                            dataSet_Add.V_SalesPriceLine.Rows.InsertAt(_RowPriceLine_1, 0);
                             // AcceptChanges removes the deleted old row, so row positions stay as
                             // line 1 then line 2.
                             dataSet_Add.V_SalesPriceLine.AcceptChanges();
