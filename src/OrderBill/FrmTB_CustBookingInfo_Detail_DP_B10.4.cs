@@ -203,7 +203,7 @@ namespace Services.UI.OrderBill
                     // A waybill and line already present in the detail table is not imported
                     // again. The values are put straight into the filter, so a quote in BK_OLD_NO
                     // breaks the expression.
-                    DataRow[] aa = dataSetTB_Main.TB_CustBookingDetail.Select(string.Format("BK_OLD_NO='{0}' AND BK_OLD_LINE={1}", r["BK_OLD_NO"], r["BK_OLD_LINE"]));
+                    DataRow[] aa = dataSetTB_Main.TB_CustBookingDetail.Select(string.Format("BK_OLD_NO='{0}' AND {1}", r["BK_OLD_NO"], StringMethod.IsNullOrEmpty(r["BK_OLD_LINE"]) ? "BK_OLD_LINE IS NULL" : "BK_OLD_LINE=" + r["BK_OLD_LINE"]));
                     if (aa.Count() == 0)
                     {
                         dataSetTB_Main.TB_CustBookingDetail.ImportRow(r);
@@ -242,7 +242,7 @@ namespace Services.UI.OrderBill
                     // Before matching, empty keys on both sides are set to 0 or "". Stock entries
                     // that are neither outbound nor receipt, and whose item number differs from
                     // txt_itemNoNorash, get an extra NRCHIN entry when they carry an old quantity.
-                    _stockGoodsList.ForEach(sg =>
+                    _stockGoodsList.ToList().ForEach(sg =>
                     {
                         if (StringMethod.IsNullOrEmpty(sg.BK_OLD_LINE)) sg.BK_OLD_LINE = 0;
                         if (StringMethod.IsNullOrEmpty(sg.BK_OLD_NO)) sg.BK_OLD_NO = "";
@@ -648,6 +648,7 @@ namespace Services.UI.OrderBill
                     // Accepting here marks the baseline that RejectChanges rolls back to if any
                     // Excel row is short.
                     dataSetTB_Main.TB_CustBookingDetail.AcceptChanges();
+                    dataSet_Add.TB_CustBookingDetail.AcceptChanges();
                     int lNo = dataSetTB_Main.TB_CustBookingDetail.Rows.Count;
                     int ctsIdx = -1;
                     int lotNoIdx = -1;
@@ -689,6 +690,7 @@ namespace Services.UI.OrderBill
                                     MsgMethod.Alert(string.Format("Excel中第{0}行EG LOT:{1}，库存中没有足够的货物。", i + 1, lotNo));
                                     // 回滚
                                     dataSetTB_Main.TB_CustBookingDetail.RejectChanges();
+                                    dataSet_Add.TB_CustBookingDetail.RejectChanges();
                                     ReCalculateTotalGoods();
                                     return;
                                 }
@@ -793,10 +795,10 @@ namespace Services.UI.OrderBill
 
             // Matching rows are taken in the order the caller sorted them (name, in-date, waybill,
             // line), so earlier stock is drawn first. The loop does not stop once cts reaches 0,
-            // but later rows then fail the quantity test only if their quantity is below 0.
+            // but later rows are then skipped.
             stkLst.ForEach(stkMdl =>
             {
-                if (stkMdl.BK_ITM_EG_LOT_NO == lotNo)
+                if (cts > 0 && stkMdl.BK_ITM_EG_LOT_NO == lotNo)
                 {
                     // 开始计算。。
                     if (stkMdl.BK_ITM_QTY >= cts)
