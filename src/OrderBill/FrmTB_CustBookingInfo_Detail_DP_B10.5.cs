@@ -319,9 +319,9 @@ namespace Services.UI.OrderBill
                             }
                             if (itm.Equals("系统订单号") || itm.Equals("唛头"))
                             {
-                                // Dictionary.Add throws on a repeated key. For example, a template
-                                // with both "系统订单号" and "唛头" columns would fail here.
-                                columHeader.Add("BK_PO_NO", j);
+                                // A template with both "系统订单号" and "唛头" columns maps the later
+                                // one to BK_PO_NO.
+                                columHeader["BK_PO_NO"] = j;
                                 continue;
                             }
                             if (itm.Equals("进仓编号"))
@@ -398,8 +398,8 @@ namespace Services.UI.OrderBill
                     continue;
                 }
 
-                int vol_rate = 167;//体积系数
-                int.TryParse(txt_BK_VOL_XISHU.Text, out vol_rate);
+                decimal vol_rate;//体积系数
+                if (!decimal.TryParse(txt_BK_VOL_XISHU.Text, out vol_rate)) vol_rate = 167;
 
 
 
@@ -616,14 +616,14 @@ namespace Services.UI.OrderBill
             DBMethod.DtForEach(dataSetTB_Main.TB_CustBookingDetail, r =>
             {
                 #region 设置体积、毛重比例
-                // The rate is 0 when any input is null or when the volume or VCBM value reads as
-                // "0". This guards the division below.
+                // The rate is 0 when any input is null or when the volume or VCBM value is zero.
+                // This guards the division below.
                 if (DBNull.Value == r["BK_ITM_VOLUME"]
                 || DBNull.Value == r["BK_ITM_VALUE"]
                 || DBNull.Value == r["BK_ITM_QTY"]
                 || DBNull.Value == r["BK_ITM_VCBM"]
-                || r["BK_ITM_VCBM"].ToString().Equals("0")
-                || r["BK_ITM_VOLUME"].ToString().Equals("0"))
+                || Convert.ToDecimal(r["BK_ITM_VCBM"]) == 0
+                || Convert.ToDecimal(r["BK_ITM_VOLUME"]) == 0)
                     r["BK_RATE"] = 0;
                 else
                 {
