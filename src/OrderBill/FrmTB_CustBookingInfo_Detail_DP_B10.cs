@@ -326,13 +326,15 @@ namespace Services.UI.OrderBill
                 // background thread. By then the bindings set up in the switch above are in place.
                 // The thread only sleeps and clears _isInitTime; all control work is marshalled
                 // back to the UI thread through Invoke. If the form is closed within that second,
-                // Invoke has no window handle to post to.
+                // the deferred work is skipped.
                 new System.Threading.Thread(() =>
                 {
                     System.Threading.Thread.Sleep(1000);
                     // _isInitTime is volatile because this background thread writes it and the UI
                     // thread reads it. It stays true throughout the first second after loading.
                     _isInitTime = false;
+                    try
+                    {
                     this.Invoke(new InvokeDelegate(() =>
                     {
                         this.InitDateValue();
@@ -347,6 +349,11 @@ namespace Services.UI.OrderBill
                         if (_OpenType == WinOperateType.Copy)
                             ReCalculateTotalGoods();
                     }));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        if (!IsDisposed && IsHandleCreated) throw;
+                    }
                 }).Start();
 
 
