@@ -138,7 +138,7 @@ namespace Services.UI.OrderBill
             // "1=1" lets the AND clause below be appended even when no filter is set.
             if (string.IsNullOrEmpty(Filter)) Filter = "1=1";
             // Only items of the current price list count, even if other rows are still ticked.
-            var itmRows = dataSet_Main.TB_VenPriceRecItem.Select(Filter + string.Format(" AND RP_NO='{0}' AND Selected=true", _RpRow["RP_NO"]));
+            var itmRows = _RpRow == null ? new DataRow[0] : dataSet_Main.TB_VenPriceRecItem.Select(Filter + string.Format(" AND RP_NO='{0}' AND Selected=true", _RpRow["RP_NO"]));
             if (itmRows.Length < 1)
             {
                 MsgMethod.Alert("先选择费用项目。");
@@ -316,7 +316,7 @@ namespace Services.UI.OrderBill
         {
             // Skipped while the vendor handler rebuilds the list. Otherwise each item added would
             // re-filter.
-            if (_running) return;
+            if (_running || _RpRow == null) return;
             string addrCode = cmb_Opt_Addr_Name.Text;
             string Filter = string.Format("RP_NO='{0}'", _RpRow["RP_NO"]);
             // An empty address keeps the whole price list visible.
