@@ -129,11 +129,11 @@ namespace Services.UI.OrderBill
             {
                 // The editor is closed and the row posted so the new tick reaches the data before
                 // the totals are recomputed.
+                DataRow _Label_DataRow = gridView_lable.GetDataRow(e.RowHandle);
                 gridView_lable.CloseEditor();
                 gridView_lable.UpdateCurrentRow();
-                // The value is also written to the table row directly, which assumes the grid's
-                // row handle matches the table's row index.
-                dataSet_M.TB_LabelList.Rows[e.RowHandle][e.Column.FieldName] = e.Value;
+                // The value is also written directly to the data row behind the grid's row handle.
+                _Label_DataRow[e.Column.FieldName] = e.Value;
                 CalLabelSummary();
             }
         }

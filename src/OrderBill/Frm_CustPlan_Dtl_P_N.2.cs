@@ -446,7 +446,7 @@ namespace Services.UI.OrderBill
         }
         private void gridView_lable_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            dataSet_M.TB_LabelList.Rows[e.RowHandle][e.Column.FieldName] = e.Value;
+            gridView_lable.GetDataRow(e.RowHandle)[e.Column.FieldName] = e.Value;
 
             CalLabelSummary();
         }
