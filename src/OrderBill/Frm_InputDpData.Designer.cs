@@ -468,13 +468,13 @@ namespace Services.UI.OrderBill
             styleFormatCondition1.ApplyToRow = true;
             styleFormatCondition1.Column = this.colDispatchingCode;
             styleFormatCondition1.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
-            styleFormatCondition1.Value1 = "\"\"";
+            styleFormatCondition1.Value1 = "";
             styleFormatCondition2.Appearance.BackColor = System.Drawing.Color.Red;
             styleFormatCondition2.Appearance.Options.UseBackColor = true;
             styleFormatCondition2.ApplyToRow = true;
             styleFormatCondition2.Column = this.colOrderCode;
             styleFormatCondition2.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
-            styleFormatCondition2.Value1 = "\"\"";
+            styleFormatCondition2.Value1 = "";
             this.gridView_M.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
             styleFormatCondition1,
             styleFormatCondition2});
