@@ -109,9 +109,14 @@ GROUP BY fee.BK_CustName,CONVERT(CHAR(7),ATD_DATE,120)";
 
                 //查询客户金额统计信息；
                 MList<DtlRptSea> mlist = WebService.GetModelListByQry<DtlRptSea>(strQry);
-                // If the query returns no rows, the method leaves here. The finally block still
-                // runs EndUpdate, but the grid is not rebound.
-                if (mlist == null || mlist.RowsTotal < 1) return;
+                // If the query returns no rows, the grid and chart are emptied and the method
+                // leaves here. The finally block still runs EndUpdate.
+                if (mlist == null || mlist.RowsTotal < 1)
+                {
+                    this.gridControl1.DataSource = null;
+                    query_Chart(string.Empty);
+                    return;
+                }
                 mlist.list.ForEach(m =>
                 {
                     // The three amounts are divided by 10000 so they show in 万RMB, as the band
