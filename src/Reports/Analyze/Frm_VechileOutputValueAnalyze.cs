@@ -277,7 +277,7 @@ namespace Services.UI.Reports.Analyze
                     }
                 }
             }
-            else if (cmb_year.Text.Equals("2019"))
+            else
             {
                 foreach (Control control in panelControl5.Controls)
                 {
@@ -287,7 +287,7 @@ namespace Services.UI.Reports.Analyze
                         DevExpress.XtraEditors.CheckEdit check = (DevExpress.XtraEditors.CheckEdit)control;
                         int intCount = 0;
                         int.TryParse(check.Tag.ToString(), out intCount);
-                        if (intCount > 0 && intCount < 8) check.Checked = false; else check.Checked = true;
+                        if (cmb_year.Text.Equals("2019") && intCount > 0 && intCount < 8) check.Checked = false; else check.Checked = true;
                     }
                 }
             }

@@ -273,7 +273,7 @@ namespace Services.UI.Reports.Analyze
                     }
                 }
             }
-            else if (cmb_year.Text.Equals("2019"))
+            else
             {
                 foreach (System.Windows.Forms.Control c in panelControl5.Controls)
                 {
@@ -284,7 +284,7 @@ namespace Services.UI.Reports.Analyze
                         DevExpress.XtraEditors.CheckEdit chk = (DevExpress.XtraEditors.CheckEdit)c;
                         int t = 0;
                         int.TryParse(chk.Tag.ToString(), out t);
-                        if (t > 0 && t < 8) chk.Checked = false;
+                        if (cmb_year.Text.Equals("2019") && t > 0 && t < 8) chk.Checked = false;
                         else chk.Checked = true;
                     }
                 }
