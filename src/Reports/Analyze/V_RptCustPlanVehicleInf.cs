@@ -1538,7 +1538,8 @@ namespace Services.UI.Reports.Analyze
                     // columns in the same order as the banded master columns.
                     foreach (GridColumn item in gridView2.Columns)
                     {
-                        item.VisibleIndex = _gClmVsbIndx[item];
+                        if (item.Visible)
+                            item.VisibleIndex = _gClmVsbIndx[item];
                     }
                 }
             }
