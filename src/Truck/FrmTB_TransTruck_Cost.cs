@@ -90,7 +90,7 @@ namespace Services.UI.Truck
                     CostName COST_Name,
                     CostType COST_Type,
                     [CostCcyCode] COST_CCY,
-                    CONVERT(DECIMAL,{5})  COST_Rate,
+                    CONVERT(DECIMAL(38,10),{5})  COST_Rate,
                     '{3}' COST_OPT_CODE ,
                     '{4}' Recorder
                  FROM [dbo].[TB_BaseCostItemInfo] WHERE 1=1 AND CostType='{0}' AND CostActType='{2}'",

@@ -489,11 +489,14 @@ namespace Services.Tests
             string pcNo = NewOrder(list, "CH-中港车", "1700", "", null, "HKD");
             Focus(list, pcNo);
             UiHelper.Field<ComboBoxEdit>(list, "Combox_CostType").SelectedIndex = 0;
+            object rate = null;
             WithDialog<FrmTB_TransTruck_Cost>(() => UiHelper.Call(list, "btn_Cost_Click", null, null), cost =>
             {
+                rate = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(cost, "gridView1").GetDataRow(0)["COST_Rate"];     // 汇率
                 TypeAmount(cost, "A01", 100m);
                 UiHelper.Call(cost, "btn_Save_ItemClick", null, null);
             });
+            Assert.Equal(0.92m, Convert.ToDecimal(rate));
             // 1700 HKD and 100 HKD at 0.92
             Assert.Equal(1656m, Scalar("SELECT PC_TOTAL_AMT_RMB FROM TB_TransTruckInfo WHERE PC_NO=@p0", pcNo));
             Focus(list, pcNo);
