@@ -79,7 +79,7 @@ namespace Services.UI.Truck
             this.groupControl_EditFree.Size = new System.Drawing.Size(297, 109);
             this.groupControl_EditFree.TabIndex = 77;
             this.groupControl_EditFree.Text = "修改运费";
-            this.groupControl_EditFree.Visible = false;
+            this.groupControl_EditFree.Visible = true;
             // 
             // btn_EditFree_Cancel
             // 

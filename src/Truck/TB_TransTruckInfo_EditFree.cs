@@ -16,7 +16,6 @@ namespace Services.UI.Truck
             // Shows the amount through free.ToString(), so a null free throws before the dialog
             // opens; the numeric currency mask on this editor governs how the text appears.
             TextBox_PC_AMT.Text = free.ToString();
-            groupControl_EditFree.Visible = true;
         }
 
         private void btn_EditFree_OK_Click(object sender, EventArgs e)
