@@ -80,6 +80,8 @@ namespace Services.UI.WebClient
         protected override WebResponse GetWebResponse(WebRequest request)
         {
             DateTime before = CommonData.ServerTime;
+            RequestStoped = false;
+            ThrowExcpt = true;
             try
             {
                 //开始一个线程:该线程用来检测
