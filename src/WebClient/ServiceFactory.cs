@@ -220,7 +220,7 @@ namespace Services.UI.WebClient
                     }
                     else
                     {
-                        p.SetValue(t, Convert.ChangeType(row[p.Name], p.PropertyType), null);
+                        p.SetValue(t, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType), null);
                     }
                 }
             }
@@ -242,6 +242,8 @@ namespace Services.UI.WebClient
             MList<T> tlist = new MList<T>();
             DataSet ds = WebServiceCommonMethod(typeof(Services.DAL.CommonClass), "GetListByPage",
                 new object[] { TableName, strWhere, pageNum, rowCounts, orderby, selectColumns });
+            if (ds == null)
+                return tlist;
             if (ds.Tables.Count > 0)
                 tlist.list = LoadModelList<T>(ds.Tables[0]);
             if (ds.ExtendedProperties.ContainsKey("CurrentPage"))
@@ -283,8 +285,10 @@ namespace Services.UI.WebClient
             MList<T> tlist = new MList<T>();
             DataSet ds = MainWebService.GetDataSetbysql(sql);
             if (!ds.IsNullOrEmpty())
+            {
                 tlist.list = LoadModelList<T>(ds.Tables[0]);
-            tlist.RowsTotal = ds.Tables[0].Rows.Count;
+                tlist.RowsTotal = ds.Tables[0].Rows.Count;
+            }
             return tlist;
         }
 
