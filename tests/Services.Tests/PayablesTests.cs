@@ -418,6 +418,15 @@ namespace Services.Tests
             Assert.Equal(0m, b["Bill_ManagerCharge"]);
             Assert.Equal(2200m, b["AppWriteoffMoney"]);
             Assert.Equal(10057.52m - 2200m, decimal.Round((decimal)b["AppCheckMoney"], 2));
+
+            // 另一个勾选月份的罚款 100 也扣: 罚款 300
+            DataRow m19 = ds.TB_TruckManageFee.NewRow();
+            m19["Car_Name"] = "A1"; m19["COST_CODE"] = "M19"; m19["COST_AMT"] = 100m;
+            ds.TB_TruckManageFee.Rows.Add(m19);
+            UiHelper.Call(f, "computeMonthBill_ST", ds, "2024", "05", "me");
+            a = ds.T_AttemBlanceBill_ST.Select("FirstCarNumber='A1'")[0];
+            Assert.Equal(300m, a["AmerceMoney"]);
+            Assert.Equal(34656.22m, decimal.Round((decimal)a["Bill_Money"], 2));
         }
 
         private static Frm_LoansAudit OpenLoans(string pcNo)
@@ -502,6 +511,19 @@ namespace Services.Tests
                 foreach (var v in UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts")) v.Selected = true;
                 Assert.Single(AuditLoans(frm, "1"));
                 Assert.False(UiHelper.Field<Control>(frm, "groupControl2").Visible);
+
+                // 审核面板打开后再勾上已审核的借款：确定时同样拒绝，什么也不审
+                string other = Dispatch("N", "000100", "外请车", "粤N" + _id, 3000, 1000);
+                UiHelper.Field<TextBox>(frm, "TextBox_PC_NO").Text = _id;
+                UiHelper.Call(frm, "btn_Query_ItemClick", null, null);
+                var rows = UiHelper.Field<System.ComponentModel.BindingList<Services.MODEL.Balance.Pay.V_LoansAudit>>(frm, "dts");
+                foreach (var v in rows) v.Selected = v.PC_NO == other;
+                UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "btn_Audit_ItemClick", null, null));
+                Assert.True(UiHelper.Field<Control>(frm, "groupControl2").Visible);
+                foreach (var v in rows) v.Selected = true;
+                UiHelper.Field<TextEdit>(frm, "textEdit1").Text = "1";
+                Assert.Single(UiHelper.AnswerMessageBoxes(() => UiHelper.Call(frm, "button1_Click", null, null)));
+                Assert.Equal("N", Value("SELECT Loan_AuditState FROM TB_TransTruckInfo WHERE PC_NO=@p0", other));
             }
             finally { frm.Close(); }
         }
@@ -591,11 +613,15 @@ namespace Services.Tests
         public void ARBase_Query_ShowsWaybillsWithChargeColumns()
         {
             string wb = Waybill("R", "B01-公路");
+            // a charge line without a quantity
+            SqlDb.Execute("INSERT INTO TB_BillReceiptForDetailAll (BK_WB_NO, BK_NO, BK_Rec_Code, BK_Rec_Name, BK_CcyCode, BK_TaxRate, BK_Chg_Qty, BK_AMT, BK_CHG_WB_NO, BK_CchId, BK_BusinessType) "
+                + "VALUES (@p0, @p0, 'F03', '杂费', 'RMB', 6, NULL, 50, @p0, '1', 'B01-公路')", wb);
             FrmARMenu_Base frm = OpenAR(wb);
             try
             {
                 Assert.Single(ARRows(frm).Rows);
                 Assert.Equal(800m, ARRows(frm).Rows[0]["Add_F01_RMB_6.0000"]);
+                Assert.Equal(50m, ARRows(frm).Rows[0]["Add_F03_RMB_6.0000"]);
                 Assert.Equal(2m, ARRows(frm).Rows[0]["Add_F02_RMB_6.0000_Qty"]);
                 Assert.Equal("提货费_R6.0000", UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "_gv").Columns.ColumnByFieldName("Add_F02_RMB_6.0000").Caption);
             }
