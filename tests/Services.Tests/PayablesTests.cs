@@ -14,9 +14,9 @@ using Xunit;
 namespace Services.Tests
 {
     /// <summary>
-    /// 结算中心 jobs: freight payables, affiliated-truck statements, driver loans, receivables (issue 10).
-    /// Dispatch orders, their costs and waybills belong to screens not written yet (issues 7 and 9), and the receivable
-    /// charge lines come from the maker's freight calculator: the tests insert those rows with SQL.
+    /// 结算中心 jobs: freight payables, affiliated-truck statements, driver loans, receivables.
+    /// Dispatch orders, their costs and waybills are inserted with SQL as their screens save them, and so are the
+    /// receivable charge lines, which come from the maker's freight calculator.
     /// </summary>
     [Collection("UI")]
     public class PayablesTests
@@ -31,7 +31,7 @@ namespace Services.Tests
             }
         }
 
-        /// <summary>A dispatch order as the dispatch screens save it (issue 9), with its subsidy cost line.</summary>
+        /// <summary>A dispatch order as the dispatch screens save it, with its subsidy cost line.</summary>
         private string Dispatch(string suffix, string venCode, string manageType, string carFirst, decimal amt, decimal loan)
         {
             string pc = _id + suffix;
@@ -557,7 +557,7 @@ namespace Services.Tests
             finally { frm.Close(); }
         }
 
-        /// <summary>A waybill as the waybill screens save it (issue 7), with the charge lines the maker's freight calculator writes.</summary>
+        /// <summary>A waybill as the waybill screens save it, with the charge lines the maker's freight calculator writes.</summary>
         private string Waybill(string suffix, string businessType)
         {
             string wb = _id + suffix;

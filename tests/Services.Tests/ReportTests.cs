@@ -18,7 +18,7 @@ using Xunit;
 namespace Services.Tests
 {
     /// <summary>
-    /// 日报查询 / 报表分析 reports (issue 12), on waybills and dispatch orders entered through their screens.
+    /// 日报查询 / 报表分析 reports, on waybills and dispatch orders entered through their screens.
     /// Rows that no screen of this program writes are inserted with SQL, each said where it is done.
     /// </summary>
     [Collection("UI")]
@@ -171,7 +171,7 @@ namespace Services.Tests
             string cust = "海运客户" + _id;
             string wb = SeaAirWaybill("S1", cust, "B08-海运", 20000);
             SeaAirWaybill("S2", cust, "B08-海运", 10000);
-            // the receivable audit of 应收运费信息 (issue 10's screen) sets this status
+            // the receivable audit of 应收运费信息 sets this status
             SqlDb.Execute("UPDATE TB_CustBookingSignStatus SET AR_OPT_STATUS='Y' WHERE BK_WB_NO=@p0", wb);
 
             Frm_SeaBusiness frm = Show(new Frm_SeaBusiness());
@@ -323,7 +323,7 @@ namespace Services.Tests
             {
                 Mdl_CustPlanVehicleCity before = PlanCity(frm, "华南地区", "深圳");
                 string p1 = NewOrder("粤" + _id + "P", "900", "深圳", "上海"), p2 = NewOrder("粤" + _id + "Q", "900", "深圳", "上海");
-                // the planned start/arrival and car type of a booked truck come from the car-booking screens (issue 8, not here yet): SQL
+                // the planned start/arrival and car type of a booked truck come from the car-booking screens: SQL
                 SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_PLAN_CarType='5T', PC_Plan_StartDateTime=getdate(), PC_Plan_ArriveDateTime=getdate() + interval '1 day' WHERE PC_NO=@p0", p1);
                 SqlDb.Execute("UPDATE TB_TransTruckInfo SET PC_PLAN_CarType='40HQ', PC_Plan_StartDateTime=getdate() + interval '2 day', PC_Plan_ArriveDateTime=getdate() + interval '3 day' WHERE PC_NO=@p0", p2);
                 Mdl_CustPlanVehicleCity after = PlanCity(frm, "华南地区", "深圳");
