@@ -298,11 +298,10 @@ namespace Services.UI.OrderBill
             }
 
             decimal wallsjGW = 0.00M, wallsjCBM = 0.00M;
-            decimal.TryParse(r["BK_ToT_VOL_WT"].ToString(), out wallsjGW);
-            decimal.TryParse(r["BK_ToT_WT"].ToString(), out wallsjCBM);
+            decimal.TryParse(r["BK_ToT_VOL_WT"].ToString(), out wallsjCBM);
+            decimal.TryParse(r["BK_ToT_WT"].ToString(), out wallsjGW);
             // The stored chargeable weight is the larger of total gross weight and total
-            // volumetric weight. tot_final_wgt, computed above, is used when it is larger. The two local
-            // variable names are swapped relative to what they hold.
+            // volumetric weight. tot_final_wgt, computed above, is used when it is larger.
             decimal chgWgt = wallsjCBM > wallsjGW ? wallsjCBM : wallsjGW;
             r["BK_ToT_CHG_WT"] = tot_final_wgt > chgWgt ? tot_final_wgt : chgWgt;
             // AcceptChanges on the whole dataset also clears pending changes on every other table.
