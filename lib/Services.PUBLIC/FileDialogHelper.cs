@@ -1,5 +1,6 @@
 // Services.PUBLIC (the program's own library): open/save file dialogs.
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Services.PUBLIC
@@ -10,6 +11,17 @@ namespace Services.PUBLIC
     public static class FileDialogHelper
     {
         private const string ExcelFilter = "Excel 文件|*.xls;*.xlsx|所有文件|*.*";
+
+        /// <summary>双击即运行的文件类型（程序、脚本、安装包、快捷方式、注册表文件）</summary>
+        private static readonly string[] ProgramExtensions = { ".exe", ".com", ".bat", ".cmd", ".dll", ".scr", ".pif", ".msi", ".cpl", ".msc", ".jar",
+            ".vbs", ".vbe", ".js", ".jse", ".wsf", ".wsh", ".ps1", ".hta", ".lnk", ".reg" };
+
+        /// <summary>是否程序、脚本等打开即运行的文件（按扩展名；Windows 忽略文件名末尾的点和空格）：附件只另存，不直接打开</summary>
+        public static bool IsProgramFile(string fileName)
+        {
+            string name = (fileName ?? "").TrimEnd('.', ' ').ToLower();
+            return ProgramExtensions.Any(name.EndsWith);
+        }
 
         /// <summary>
         /// 显示对话框，是否按了确定；之后焦点回到打开对话框前的控件（Mono 关闭对话框后不把焦点交还任何窗口，点击 RichTextBox 等也取不回焦点）

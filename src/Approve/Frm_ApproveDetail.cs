@@ -980,7 +980,7 @@ namespace Services.UI.Approve
             Control link = (Control)sender;
 
             // In a new request, clicking a name replaces that file. In other modes the click
-            // downloads the file and opens it.
+            // downloads the file and opens it, unless opening it would run it (a program or script).
             if (this._winOperateType == WinOperateType.New)
             {
                 aOrRattach(link.Tag);
@@ -988,6 +988,7 @@ namespace Services.UI.Approve
             else
             {
                 Dictionary<object, string> files = (Dictionary<object, string>)_attachs["files"];
+                if (FileDialogHelper.IsProgramFile(files[link.Tag])) { MsgMethod.Alert("程序或脚本文件不能直接打开，请另存后查看。"); return; }
                 Process.Start(this.downloadFiles(files[link.Tag], false));
             }
         }

@@ -345,6 +345,7 @@ namespace Services.UI.CommonFunction
                         btn.BtnClick2 = new Action<Mdl_AttachFileInfo>(mdl =>
                         {
                             if (btn.CanClick != null && !btn.CanClick(_gv.FocusedRowHandle)) return;
+                            if (FileDialogHelper.IsProgramFile(mdl.F_Name)) { MsgMethod.Alert("程序或脚本文件不能直接打开，请下载后查看。"); return; }
 
                             // Each open gets its own time-stamped subfolder, for example TempPath
                             // + "250101093000\a.pdf". Opens within the same second share a folder.

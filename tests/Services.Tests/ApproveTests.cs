@@ -209,6 +209,11 @@ namespace Services.Tests
             WithFileDialog(target, () => UiHelper.Call(frm, "delSaveBtn_Click", save, EventArgs.Empty));
             frm.Close();
             Assert.Equal(File.ReadAllBytes(src), File.ReadAllBytes(target));
+            // a click on a script's name tells to save it; opening it would run it
+            frm = Open(new Frm_ApproveDetail(WinOperateType.View, NewRequest(SeedDispatchNote(), TempFile("run.vbs", 20))));
+            LinkLabel link = AllControls(frm).OfType<LinkLabel>().Single(l => l.Text == "run.vbs");
+            Assert.Single(UiHelper.AnswerMessageBoxes(() => UiHelper.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]))));
+            frm.Close();
         }
 
         [Fact]

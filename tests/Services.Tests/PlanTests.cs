@@ -788,35 +788,45 @@ INSERT INTO TB_LabelList (BK_WB_NO, BK_CARGO_ID, BK_PLT, BK_CTN, BK_WT, BK_Vol) 
         [Fact]
         public void InStockRegist_ListsThePiecesAndTheAttachmentsKeptForTheWaybillAndDownloadsOne()
         {
-            string wb = Waybill(), dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "regist-" + wb);
+            string wb = Waybill(), wbScript = Waybill(), dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "regist-" + wb);
             SqlDb.Execute("UPDATE TB_CustBookingInfo SET BK_TOT_PCS=15 WHERE BK_WB_NO=@p0", wb);
             System.IO.Directory.CreateDirectory(dir);
-            string file = System.IO.Path.Combine(dir, "入仓单.txt"), saved = System.IO.Path.Combine(dir, "saved.txt");
+            string file = System.IO.Path.Combine(dir, "入仓单.txt"), script = System.IO.Path.Combine(dir, "run.vbs"), saved = System.IO.Path.Combine(dir, "saved.txt");
             System.IO.File.WriteAllText(file, "inbound " + wb);
+            System.IO.File.WriteAllText(script, "MsgBox 1");
             Assert.Equal("", FileUpload.upload(file, new Services.MODEL.Models.Mdl_AttachFileInfo { F_Class = "Order", F_Key = wb, F_Key2 = "I", Recorder = "admin" }));
+            Assert.Equal("", FileUpload.upload(script, new Services.MODEL.Models.Mdl_AttachFileInfo { F_Class = "Order", F_Key = wbScript, F_Key2 = "I", Recorder = "admin" }));
             var f = new Frm_InStockRegist();
             f.Show();
             try
             {
                 var gv = UiHelper.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView2");
                 Assert.True(UiHelper.WaitFor(() => gv.DataRowCount > 0, 5000));
-                int row = 0;
-                while (!wb.Equals(gv.GetRowCellValue(row, "BK_WB_NO"))) row++;
+                Func<string, int> rowOf = w => { int r = 0; while (!w.Equals(gv.GetRowCellValue(r, "BK_WB_NO"))) r++; return r; };
+                int row = rowOf(wb);
                 Assert.Equal("入仓单.txt", gv.GetRowCellValue(row, UiHelper.Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "gridColumn40")));
                 var grid = UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
                 Assert.Equal(15m, grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "件数").Index, row].Value);
-                // a click on the 附件 cell, then on its 操作 button, opens the list of the waybill's files
-                var cell = ClickCell(UiHelper.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1"), "附件", row) as PopupContainerEdit;
-                Button opt = UiHelper.Field<Panel>(cell, "buttonPanel").Controls.OfType<Button>().Single(b => b.Text == "操作");
-                UiHelper.Click(opt, 5, 5);
-                var files = (DevExpress.XtraGrid.GridControl)cell.Properties.PopupControl.Controls[0];
-                Assert.True(UiHelper.WaitFor(() => files.Rows.Count == 1, 3000));
-                UiHelper.WaitFor(() => false, 500);
-                Assert.True(cell.IsPopupOpen);
-                var buttons = (ButtonEdit)ClickCell(files, "操作", 0);
-                UiHelper.AnswerFileDialog("保存", saved, () => buttons.PerformClick(buttons.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>()
-                    .First(b => DGV_AttaFile_ButtonsType.BTN_DOWN.Equals(b.Tag))));
+                // a click on the 附件 cell, then on its 操作 button, opens the list of the waybill's files; returns the 操作 cell of its first file
+                Func<int, ButtonEdit> firstFile = r =>
+                {
+                    var cell = ClickCell(grid, "附件", r) as PopupContainerEdit;
+                    Button opt = UiHelper.Field<Panel>(cell, "buttonPanel").Controls.OfType<Button>().Single(b => b.Text == "操作");
+                    UiHelper.Click(opt, 5, 5);
+                    var files = (DevExpress.XtraGrid.GridControl)cell.Properties.PopupControl.Controls[0];
+                    Assert.True(UiHelper.WaitFor(() => files.Rows.Count == 1, 3000));
+                    UiHelper.WaitFor(() => false, 500);
+                    Assert.True(cell.IsPopupOpen);
+                    return (ButtonEdit)ClickCell(files, "操作", 0);
+                };
+                Func<ButtonEdit, DGV_AttaFile_ButtonsType, DevExpress.XtraEditors.Controls.EditorButton> button = (edit, type) =>
+                    edit.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().First(b => type.Equals(b.Tag));
+                var buttons = firstFile(row);
+                UiHelper.AnswerFileDialog("保存", saved, () => buttons.PerformClick(button(buttons, DGV_AttaFile_ButtonsType.BTN_DOWN)));
                 Assert.Equal("inbound " + wb, System.IO.File.ReadAllText(saved));
+                // 打开 on a script tells to download it; opening it would run it
+                buttons = firstFile(rowOf(wbScript));
+                Assert.Contains("不能直接打开", Assert.Single(Boxes(() => buttons.PerformClick(button(buttons, DGV_AttaFile_ButtonsType.BTN_OPEN)))));
             }
             finally { f.Close(); System.IO.Directory.Delete(dir, true); }
         }
