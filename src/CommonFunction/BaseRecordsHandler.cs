@@ -37,7 +37,7 @@ namespace Services.UI.CommonFunction
             // 为什么这么写？因为这是静态方法，如果调用
             // 这个函数，必须经过构造函数初始化，这样不
             // 符合业务要求。
-            if (wsFunction == null)
+            if (wsFunction == null || delegateWebService != null)
             {
                 if (delegateWebService != null)
                     wsFunction = delegateWebService;
