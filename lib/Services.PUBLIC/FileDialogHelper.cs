@@ -1,4 +1,4 @@
-// Services.PUBLIC (the program's own library): open/save file dialogs.
+// Services.PUBLIC (the program's own library): open/save file dialogs, and which files are not opened directly.
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
