@@ -21,6 +21,11 @@ namespace Services.Tests
             UiHelper.Login("admin", "admin123");
         }
 
+        public PlanTests()
+        {
+            lock (UiHelper.Errors) UiHelper.Errors.Clear();
+        }
+
         /// <summary>A waybill with two labels. Waybills belong to the waybill screens (another issue, not here yet): seeded with SQL.</summary>
         private static string Waybill()
         {

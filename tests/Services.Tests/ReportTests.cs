@@ -29,6 +29,7 @@ namespace Services.Tests
 
         public ReportTests()
         {
+            lock (UiHelper.Errors) UiHelper.Errors.Clear();
             UiHelper.Login("admin", "admin123");
         }
 

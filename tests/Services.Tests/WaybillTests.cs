@@ -22,6 +22,12 @@ namespace Services.Tests
             UiHelper.Login("admin", "admin123");
         }
 
+        /// <summary>Each test checks the error windows of its own steps, not those an earlier test left behind.</summary>
+        public WaybillTests()
+        {
+            lock (UiHelper.Errors) UiHelper.Errors.Clear();
+        }
+
         /// <summary>Waits for a detail screen's delayed second part of loading.</summary>
         internal static void WaitLoaded(Form f)
         {
